@@ -1,0 +1,1757 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+
+namespace DormeVan.WinFinance
+{
+    public partial class frmFundMng : DormeVan.WinMain.frmBasePrint2
+    {
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Symbol", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("LocaleID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSettle", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeCode", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefCN", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefEN", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefBIG", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExchangeRate", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn18 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 11);
+            Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn21 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn22 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn23 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchBankID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn24 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID_C", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn25 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID_D", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn26 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn27 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankName", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn28 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankMoneyType", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountName", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn30 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankAccount", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn31 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DisplayName", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn32 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsPublic", 11);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn33 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankNameEN", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankAddress", 13);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn35 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankCode", 14);
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton("ToPrePay");
+            Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton2 = new Infragistics.Win.UltraWinEditors.EditorButton("GetPrePayAmount");
+            Infragistics.Win.Appearance appearance34 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn36 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn37 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn38 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchBankID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn39 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID_C", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn40 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID_D", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn41 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn42 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankName", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn43 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankMoneyType", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn44 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountName", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn45 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankAccount", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn46 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DisplayName", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn47 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsPublic", 11);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn48 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankNameEN", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn49 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankAddress", 13);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn50 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BankCode", 14);
+            Infragistics.Win.Appearance appearance45 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance46 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance47 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn51 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn52 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Symbol", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn53 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("LocaleID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn54 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSettle", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn55 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeCode", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn56 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefCN", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn57 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefEN", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn58 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeDefBIG", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn59 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExchangeRate", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn60 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn61 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn62 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 11);
+            Infragistics.Win.Appearance appearance48 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance49 = new Infragistics.Win.Appearance();
+            Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand8 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn69 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn70 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Code", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn71 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn72 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn73 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn74 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 5);
+            Infragistics.Win.Appearance appearance53 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance54 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance55 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance57 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance58 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance59 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand9 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn75 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn76 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn77 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn78 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn79 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
+            Infragistics.Win.Appearance appearance60 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance61 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand10 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn80 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountID", 0);
+            Infragistics.Win.Appearance appearance62 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn81 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn82 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobID", 2);
+            Infragistics.Win.Appearance appearance63 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn83 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BalanceDirectionID", 3);
+            Infragistics.Win.Appearance appearance64 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn84 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountMoneyTypeID", 4);
+            Infragistics.Win.Appearance appearance65 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn85 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountAmount", 5);
+            Infragistics.Win.Appearance appearance66 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn86 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FundMoneyTypeID", 6);
+            Infragistics.Win.Appearance appearance67 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn87 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FundAmount", 7);
+            Infragistics.Win.Appearance appearance68 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn88 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FundID", 8);
+            Infragistics.Win.Appearance appearance69 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn89 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceTypeID", 9);
+            Infragistics.Win.Appearance appearance70 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn90 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceNo", 10);
+            Infragistics.Win.Appearance appearance71 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn91 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceAmount", 11);
+            Infragistics.Win.Appearance appearance72 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn92 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountGroupID", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn93 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountStatusID", 13);
+            Infragistics.Win.Appearance appearance73 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn94 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Creator", 14);
+            Infragistics.Win.Appearance appearance74 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn95 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CreateTime", 15);
+            Infragistics.Win.Appearance appearance75 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn96 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 16);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn97 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 17);
+            Infragistics.Win.Appearance appearance76 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn98 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxInvoiceID", 18);
+            Infragistics.Win.Appearance appearance77 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn99 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SourceAccountID", 19);
+            Infragistics.Win.Appearance appearance78 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn100 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SalesCommisionStatusID", 20);
+            Infragistics.Win.Appearance appearance79 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn101 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsExport", 21);
+            Infragistics.Win.Appearance appearance80 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn102 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExportID", 22);
+            Infragistics.Win.Appearance appearance81 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn103 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountBranchID", 23);
+            Infragistics.Win.Appearance appearance82 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn104 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceHeader", 24);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn105 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TimeStamp", 25);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn106 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SettleAmount", 26);
+            Infragistics.Win.Appearance appearance83 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn107 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OtherNo", 27);
+            Infragistics.Win.Appearance appearance84 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn108 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxInvoiceNo", 28);
+            Infragistics.Win.Appearance appearance86 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand11 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn109 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn110 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn111 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 2);
+            Infragistics.Win.Appearance appearance87 = new Infragistics.Win.Appearance();
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmFundMng));
+            Infragistics.Win.Appearance appearance88 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance89 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance91 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance93 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance92 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance94 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance90 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand12 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn112 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn113 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn114 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorTypeID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn115 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PasswdHash", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn116 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RoleID", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn117 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn118 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorName", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn119 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Phone", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn120 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Fax", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn121 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Mobile", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn122 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EMail", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn123 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EffTime", 11);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn124 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExpTime", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn125 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn126 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Msn", 14);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn127 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PasswdSalt", 15);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn128 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsOP", 16);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn129 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSales", 17);
+            Infragistics.Win.Appearance appearance95 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance97 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand13 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn130 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorID", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn131 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn132 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorTypeID", 2);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn133 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PasswdHash", 3);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn134 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RoleID", 4);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn135 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 5);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn136 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorName", 6);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn137 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Phone", 7);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn138 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Fax", 8);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn139 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Mobile", 9);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn140 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EMail", 10);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn141 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EffTime", 11);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn142 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ExpTime", 12);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn143 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn144 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Msn", 14);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn145 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PasswdSalt", 15);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn146 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsOP", 16);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn147 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSales", 17);
+            Infragistics.Win.Appearance appearance96 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance98 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance99 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance100 = new Infragistics.Win.Appearance();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.UNEAmount = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEMemo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.GBFundInfo = new System.Windows.Forms.GroupBox();
+            this.UCCommisionMoneyType = new LHHComLib.ComboBoxHz2Py();
+            this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTEVoucherNumber = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCCommisionBank = new Infragistics.Win.UltraWinGrid.UltraCombo();
+            this.UCEIsDisplayTaxNo = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UNEFactAmount = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.UNEAvailableAmount = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
+            this.ULAvailableAmount = new Infragistics.Win.Misc.UltraLabel();
+            this.UNEPrePayAmount = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.UNEBankCommision = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCBranchBank = new Infragistics.Win.UltraWinGrid.UltraCombo();
+            this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
+            this.UDTEFundDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+            this.UTECheckNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCMoneyType = new LHHComLib.ComboBoxHz2Py();
+            this.UOSBalanceDirection = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.UTEFundID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UCFundType = new Infragistics.Win.UltraWinGrid.UltraCombo();
+            this.ultraLabel16 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCFundStatus = new LHHComLib.ComboBoxHz2Py();
+            this.ultraLabel15 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
+            this.UGAccount = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.GBQueryCondition = new System.Windows.Forms.GroupBox();
+            this.UCCoagent = new LHHComLib.ComboBoxHz2Py();
+            this.UBSearch = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.UBDisable = new Infragistics.Win.Misc.UltraButton();
+            this.BTNVoucher = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.UTEActiveJobID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
+            this.UBSendNotice = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.UCEIsConfirmed = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UDTEConfirmDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
+            this.UCConfirmOp = new LHHComLib.ComboBoxHz2Py();
+            this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.UCCreator = new LHHComLib.ComboBoxHz2Py();
+            this.UDTECreateTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
+            this.UDDBNextFund = new Infragistics.Win.Misc.UltraDropDownButton();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider();
+            this.UDDBPreviousFund = new Infragistics.Win.Misc.UltraDropDownButton();
+            ((System.ComponentModel.ISupportInitialize)(this.UTM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMemo)).BeginInit();
+            this.GBFundInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCommisionMoneyType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEVoucherNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCommisionBank)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEFactAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEAvailableAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEPrePayAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEBankCommision)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchBank)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEFundDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECheckNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCMoneyType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UOSBalanceDirection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEFundID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFundType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFundStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGAccount)).BeginInit();
+            this.GBQueryCondition.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCoagent)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEActiveJobID)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEConfirmDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCConfirmOp)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCreator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTECreateTime)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // UDDBPrint
+            // 
+            this.UDDBPrint.Location = new System.Drawing.Point(491, 5);
+            this.UDDBPrint.Name = "UDDBPrint";
+            // 
+            // UBClose
+            // 
+            this.UBClose.Location = new System.Drawing.Point(727, 5);
+            this.UBClose.Name = "UBClose";
+            // 
+            // UBSave
+            // 
+            this.UBSave.Location = new System.Drawing.Point(653, 5);
+            this.UBSave.Name = "UBSave";
+            this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
+            // 
+            // UTM
+            // 
+            this.UTM.MenuSettings.ForceSerialization = true;
+            this.UTM.ToolbarSettings.ForceSerialization = true;
+            // 
+            // ultraLabel2
+            // 
+            appearance19.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel2.Appearance = appearance19;
+            this.ultraLabel2.Location = new System.Drawing.Point(16, 36);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(70, 21);
+            this.ultraLabel2.TabIndex = 79;
+            this.ultraLabel2.Text = "收付币种：";
+            // 
+            // UNEAmount
+            // 
+            this.UNEAmount.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UNEAmount.Location = new System.Drawing.Point(263, 36);
+            this.UNEAmount.Name = "UNEAmount";
+            this.UNEAmount.Nullable = true;
+            this.UNEAmount.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.UNEAmount.Size = new System.Drawing.Size(111, 21);
+            this.UNEAmount.TabIndex = 6;
+            this.UNEAmount.Click += new System.EventHandler(this.UNEAmountFund_Click);
+            this.UNEAmount.ValueChanged += new System.EventHandler(this.UNEAmount_ValueChanged);
+            this.UNEAmount.Leave += new System.EventHandler(this.UNEAmountFund_Leave);
+            this.UNEAmount.Enter += new System.EventHandler(this.UNEAmountFund_Enter);
+            // 
+            // ultraLabel3
+            // 
+            appearance22.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel3.Appearance = appearance22;
+            this.ultraLabel3.Location = new System.Drawing.Point(16, 103);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel3.TabIndex = 81;
+            this.ultraLabel3.Text = "收付备注：";
+            // 
+            // UTEMemo
+            // 
+            this.UTEMemo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UTEMemo.Location = new System.Drawing.Point(73, 102);
+            this.UTEMemo.Name = "UTEMemo";
+            this.UTEMemo.Size = new System.Drawing.Size(681, 21);
+            this.UTEMemo.TabIndex = 17;
+            // 
+            // GBFundInfo
+            // 
+            this.GBFundInfo.Controls.Add(this.UCCommisionMoneyType);
+            this.GBFundInfo.Controls.Add(this.ultraLabel21);
+            this.GBFundInfo.Controls.Add(this.UTEVoucherNumber);
+            this.GBFundInfo.Controls.Add(this.ultraLabel20);
+            this.GBFundInfo.Controls.Add(this.UCCommisionBank);
+            this.GBFundInfo.Controls.Add(this.UCEIsDisplayTaxNo);
+            this.GBFundInfo.Controls.Add(this.UNEFactAmount);
+            this.GBFundInfo.Controls.Add(this.UNEAvailableAmount);
+            this.GBFundInfo.Controls.Add(this.ultraLabel13);
+            this.GBFundInfo.Controls.Add(this.ULAvailableAmount);
+            this.GBFundInfo.Controls.Add(this.UNEPrePayAmount);
+            this.GBFundInfo.Controls.Add(this.UTEMemo);
+            this.GBFundInfo.Controls.Add(this.UNEBankCommision);
+            this.GBFundInfo.Controls.Add(this.ultraLabel12);
+            this.GBFundInfo.Controls.Add(this.UNEAmount);
+            this.GBFundInfo.Controls.Add(this.UCBranchBank);
+            this.GBFundInfo.Controls.Add(this.ultraLabel9);
+            this.GBFundInfo.Controls.Add(this.UDTEFundDate);
+            this.GBFundInfo.Controls.Add(this.ultraLabel5);
+            this.GBFundInfo.Controls.Add(this.UTECheckNo);
+            this.GBFundInfo.Controls.Add(this.UCMoneyType);
+            this.GBFundInfo.Controls.Add(this.UOSBalanceDirection);
+            this.GBFundInfo.Controls.Add(this.UTEFundID);
+            this.GBFundInfo.Controls.Add(this.UCFundType);
+            this.GBFundInfo.Controls.Add(this.ultraLabel16);
+            this.GBFundInfo.Controls.Add(this.ultraLabel2);
+            this.GBFundInfo.Controls.Add(this.ultraLabel3);
+            this.GBFundInfo.Controls.Add(this.ultraLabel10);
+            this.GBFundInfo.Controls.Add(this.ultraLabel4);
+            this.GBFundInfo.Controls.Add(this.ultraLabel1);
+            this.GBFundInfo.Controls.Add(this.ultraLabel14);
+            this.GBFundInfo.Controls.Add(this.UCFundStatus);
+            this.GBFundInfo.Controls.Add(this.ultraLabel15);
+            this.GBFundInfo.Controls.Add(this.ultraLabel19);
+            this.GBFundInfo.Location = new System.Drawing.Point(5, 75);
+            this.GBFundInfo.Name = "GBFundInfo";
+            this.GBFundInfo.Size = new System.Drawing.Size(782, 128);
+            this.GBFundInfo.TabIndex = 3;
+            this.GBFundInfo.TabStop = false;
+            this.GBFundInfo.Text = "收付信息";
+            // 
+            // UCCommisionMoneyType
+            // 
+            appearance23.FontData.Name = "Microsoft Sans Serif";
+            appearance23.FontData.SizeInPoints = 8F;
+            this.UCCommisionMoneyType.Appearance = appearance23;
+            this.UCCommisionMoneyType.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand2.ColHeadersVisible = false;
+            ultraGridColumn9.Header.VisiblePosition = 0;
+            ultraGridColumn9.Hidden = true;
+            ultraGridColumn10.Header.VisiblePosition = 1;
+            ultraGridColumn10.Hidden = true;
+            ultraGridColumn11.Header.VisiblePosition = 2;
+            ultraGridColumn11.Hidden = true;
+            ultraGridColumn12.Header.VisiblePosition = 3;
+            ultraGridColumn12.Hidden = true;
+            ultraGridColumn13.Header.VisiblePosition = 4;
+            ultraGridColumn13.Hidden = true;
+            ultraGridColumn14.Header.VisiblePosition = 5;
+            ultraGridColumn14.Width = 112;
+            ultraGridColumn15.Header.VisiblePosition = 6;
+            ultraGridColumn15.Hidden = true;
+            ultraGridColumn15.Width = 112;
+            ultraGridColumn16.Header.VisiblePosition = 7;
+            ultraGridColumn16.Hidden = true;
+            ultraGridColumn16.Width = 112;
+            ultraGridColumn17.Header.VisiblePosition = 8;
+            ultraGridColumn17.Hidden = true;
+            ultraGridColumn18.Header.VisiblePosition = 9;
+            ultraGridColumn18.Hidden = true;
+            ultraGridColumn19.Header.VisiblePosition = 10;
+            ultraGridColumn19.Hidden = true;
+            ultraGridColumn20.Header.VisiblePosition = 11;
+            ultraGridColumn20.Hidden = true;
+            ultraGridBand2.Columns.AddRange(new object[] {
+            ultraGridColumn9,
+            ultraGridColumn10,
+            ultraGridColumn11,
+            ultraGridColumn12,
+            ultraGridColumn13,
+            ultraGridColumn14,
+            ultraGridColumn15,
+            ultraGridColumn16,
+            ultraGridColumn17,
+            ultraGridColumn18,
+            ultraGridColumn19,
+            ultraGridColumn20});
+            this.UCCommisionMoneyType.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+            this.UCCommisionMoneyType.DisplayMember = "";
+            this.UCCommisionMoneyType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCommisionMoneyType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCommisionMoneyType.Location = new System.Drawing.Point(263, 80);
+            this.UCCommisionMoneyType.Name = "UCCommisionMoneyType";
+            this.UCCommisionMoneyType.Size = new System.Drawing.Size(111, 21);
+            this.UCCommisionMoneyType.TabIndex = 14;
+            this.UCCommisionMoneyType.ValueMember = "MoneyTypeID";
+            this.UCCommisionMoneyType.ValueChanged += new System.EventHandler(this.UCCommisionMoneyType_ValueChanged);
+            // 
+            // ultraLabel21
+            // 
+            appearance24.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel21.Appearance = appearance24;
+            this.ultraLabel21.Location = new System.Drawing.Point(193, 80);
+            this.ultraLabel21.Name = "ultraLabel21";
+            this.ultraLabel21.Size = new System.Drawing.Size(80, 21);
+            this.ultraLabel21.TabIndex = 260;
+            this.ultraLabel21.Text = "手续费币种：";
+            // 
+            // UTEVoucherNumber
+            // 
+            this.UTEVoucherNumber.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UTEVoucherNumber.Location = new System.Drawing.Point(643, 80);
+            this.UTEVoucherNumber.Name = "UTEVoucherNumber";
+            this.UTEVoucherNumber.Size = new System.Drawing.Size(111, 21);
+            this.UTEVoucherNumber.TabIndex = 16;
+            this.UTEVoucherNumber.Validating += new System.ComponentModel.CancelEventHandler(this.UTEVoucherNumber_Validating);
+            // 
+            // ultraLabel20
+            // 
+            appearance25.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel20.Appearance = appearance25;
+            this.ultraLabel20.Location = new System.Drawing.Point(586, 80);
+            this.ultraLabel20.Name = "ultraLabel20";
+            this.ultraLabel20.Size = new System.Drawing.Size(66, 21);
+            this.ultraLabel20.TabIndex = 258;
+            this.ultraLabel20.Text = "凭  证  号：";
+            // 
+            // UCCommisionBank
+            // 
+            appearance26.FontData.Name = "Microsoft Sans Serif";
+            appearance26.FontData.SizeInPoints = 8F;
+            this.UCCommisionBank.Appearance = appearance26;
+            this.UCCommisionBank.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridColumn21.Header.VisiblePosition = 9;
+            ultraGridColumn21.Hidden = true;
+            ultraGridColumn22.Header.VisiblePosition = 10;
+            ultraGridColumn22.Hidden = true;
+            ultraGridColumn23.Header.VisiblePosition = 0;
+            ultraGridColumn23.Hidden = true;
+            ultraGridColumn24.Header.VisiblePosition = 1;
+            ultraGridColumn24.Hidden = true;
+            ultraGridColumn25.Header.VisiblePosition = 2;
+            ultraGridColumn25.Hidden = true;
+            ultraGridColumn26.Header.VisiblePosition = 3;
+            ultraGridColumn26.Hidden = true;
+            ultraGridColumn27.Header.VisiblePosition = 4;
+            ultraGridColumn27.Hidden = true;
+            ultraGridColumn28.Header.Caption = "币种";
+            ultraGridColumn28.Header.VisiblePosition = 6;
+            ultraGridColumn29.Header.VisiblePosition = 7;
+            ultraGridColumn29.Hidden = true;
+            ultraGridColumn30.Header.Caption = "银行帐号";
+            ultraGridColumn30.Header.VisiblePosition = 8;
+            ultraGridColumn31.Header.Caption = "显示名称";
+            ultraGridColumn31.Header.VisiblePosition = 5;
+            ultraGridColumn32.Header.VisiblePosition = 11;
+            ultraGridColumn32.Hidden = true;
+            ultraGridColumn33.Header.VisiblePosition = 12;
+            ultraGridColumn33.Hidden = true;
+            ultraGridColumn34.Header.VisiblePosition = 13;
+            ultraGridColumn34.Hidden = true;
+            ultraGridColumn35.Header.VisiblePosition = 14;
+            ultraGridColumn35.Hidden = true;
+            ultraGridBand3.Columns.AddRange(new object[] {
+            ultraGridColumn21,
+            ultraGridColumn22,
+            ultraGridColumn23,
+            ultraGridColumn24,
+            ultraGridColumn25,
+            ultraGridColumn26,
+            ultraGridColumn27,
+            ultraGridColumn28,
+            ultraGridColumn29,
+            ultraGridColumn30,
+            ultraGridColumn31,
+            ultraGridColumn32,
+            ultraGridColumn33,
+            ultraGridColumn34,
+            ultraGridColumn35});
+            this.UCCommisionBank.DisplayLayout.BandsSerializer.Add(ultraGridBand3);
+            this.UCCommisionBank.DisplayMember = "";
+            this.UCCommisionBank.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCommisionBank.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCommisionBank.Location = new System.Drawing.Point(73, 80);
+            this.UCCommisionBank.Name = "UCCommisionBank";
+            this.UCCommisionBank.Size = new System.Drawing.Size(111, 21);
+            this.UCCommisionBank.TabIndex = 13;
+            this.UCCommisionBank.ValueMember = "BranchBankID";
+            this.UCCommisionBank.ValueChanged += new System.EventHandler(this.UCCommisionBank_ValueChanged);
+            // 
+            // UCEIsDisplayTaxNo
+            // 
+            this.UCEIsDisplayTaxNo.Location = new System.Drawing.Point(298, 18);
+            this.UCEIsDisplayTaxNo.Name = "UCEIsDisplayTaxNo";
+            this.UCEIsDisplayTaxNo.Size = new System.Drawing.Size(84, 13);
+            this.UCEIsDisplayTaxNo.TabIndex = 2;
+            this.UCEIsDisplayTaxNo.Text = "显示税票号";
+            this.UCEIsDisplayTaxNo.CheckedChanged += new System.EventHandler(this.UCEIsDisplayTaxNo_CheckedChanged);
+            // 
+            // UNEFactAmount
+            // 
+            this.UNEFactAmount.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UNEFactAmount.Location = new System.Drawing.Point(643, 58);
+            this.UNEFactAmount.Name = "UNEFactAmount";
+            this.UNEFactAmount.Nullable = true;
+            this.UNEFactAmount.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.UNEFactAmount.ReadOnly = true;
+            this.UNEFactAmount.Size = new System.Drawing.Size(111, 21);
+            this.UNEFactAmount.TabIndex = 12;
+            this.UNEFactAmount.TabStop = false;
+            // 
+            // UNEAvailableAmount
+            // 
+            editorButton1.Key = "ToPrePay";
+            editorButton1.Text = "←";
+            this.UNEAvailableAmount.ButtonsLeft.Add(editorButton1);
+            this.UNEAvailableAmount.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UNEAvailableAmount.Location = new System.Drawing.Point(643, 36);
+            this.UNEAvailableAmount.Name = "UNEAvailableAmount";
+            this.UNEAvailableAmount.Nullable = true;
+            this.UNEAvailableAmount.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.UNEAvailableAmount.ReadOnly = true;
+            this.UNEAvailableAmount.Size = new System.Drawing.Size(111, 21);
+            this.UNEAvailableAmount.TabIndex = 8;
+            this.UNEAvailableAmount.TabStop = false;
+            this.UNEAvailableAmount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UNEAvailableAmount_EditorButtonClick);
+            // 
+            // ultraLabel13
+            // 
+            appearance31.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel13.Appearance = appearance31;
+            this.ultraLabel13.Location = new System.Drawing.Point(586, 58);
+            this.ultraLabel13.Name = "ultraLabel13";
+            this.ultraLabel13.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel13.TabIndex = 116;
+            this.ultraLabel13.Text = "银行金额：";
+            // 
+            // ULAvailableAmount
+            // 
+            appearance32.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ULAvailableAmount.Appearance = appearance32;
+            this.ULAvailableAmount.Location = new System.Drawing.Point(586, 36);
+            this.ULAvailableAmount.Name = "ULAvailableAmount";
+            this.ULAvailableAmount.Size = new System.Drawing.Size(79, 20);
+            this.ULAvailableAmount.TabIndex = 79;
+            this.ULAvailableAmount.Text = "可支余额：";
+            // 
+            // UNEPrePayAmount
+            // 
+            editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button;
+            editorButton2.Key = "GetPrePayAmount";
+            editorButton2.Text = " =";
+            this.UNEPrePayAmount.ButtonsLeft.Add(editorButton2);
+            this.UNEPrePayAmount.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UNEPrePayAmount.Location = new System.Drawing.Point(453, 36);
+            this.UNEPrePayAmount.MaskInput = "{LOC}-nnnnnnnn.nn";
+            this.UNEPrePayAmount.Name = "UNEPrePayAmount";
+            this.UNEPrePayAmount.Nullable = true;
+            this.UNEPrePayAmount.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.UNEPrePayAmount.Size = new System.Drawing.Size(111, 21);
+            this.UNEPrePayAmount.TabIndex = 7;
+            this.UNEPrePayAmount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UNEPrePayAmount_EditorButtonClick);
+            this.UNEPrePayAmount.Click += new System.EventHandler(this.UNEPrePayAmount_Click);
+            this.UNEPrePayAmount.ValueChanged += new System.EventHandler(this.UNEPrePayAmount_ValueChanged);
+            this.UNEPrePayAmount.Enter += new System.EventHandler(this.UNEPrePayAmount_Enter);
+            // 
+            // UNEBankCommision
+            // 
+            this.UNEBankCommision.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UNEBankCommision.Location = new System.Drawing.Point(453, 80);
+            this.UNEBankCommision.MaskInput = "{LOC}-nnnnnnnnnn.nn";
+            this.UNEBankCommision.Name = "UNEBankCommision";
+            this.UNEBankCommision.Nullable = true;
+            this.UNEBankCommision.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.UNEBankCommision.Size = new System.Drawing.Size(111, 21);
+            this.UNEBankCommision.TabIndex = 15;
+            this.UNEBankCommision.Click += new System.EventHandler(this.UNEBankCommision_Click);
+            this.UNEBankCommision.ValueChanged += new System.EventHandler(this.UNEBankCommision_ValueChanged);
+            this.UNEBankCommision.Leave += new System.EventHandler(this.UNEBankCommision_Leave);
+            this.UNEBankCommision.Enter += new System.EventHandler(this.UNEBankCommision_Enter);
+            // 
+            // ultraLabel12
+            // 
+            appearance34.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel12.Appearance = appearance34;
+            this.ultraLabel12.Location = new System.Drawing.Point(395, 81);
+            this.ultraLabel12.Name = "ultraLabel12";
+            this.ultraLabel12.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel12.TabIndex = 114;
+            this.ultraLabel12.Text = "手  续  费：";
+            // 
+            // UCBranchBank
+            // 
+            appearance35.FontData.Name = "Microsoft Sans Serif";
+            appearance35.FontData.SizeInPoints = 8F;
+            this.UCBranchBank.Appearance = appearance35;
+            this.UCBranchBank.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridColumn36.Header.VisiblePosition = 9;
+            ultraGridColumn36.Hidden = true;
+            ultraGridColumn37.Header.VisiblePosition = 10;
+            ultraGridColumn37.Hidden = true;
+            ultraGridColumn38.Header.VisiblePosition = 0;
+            ultraGridColumn38.Hidden = true;
+            ultraGridColumn39.Header.VisiblePosition = 1;
+            ultraGridColumn39.Hidden = true;
+            ultraGridColumn40.Header.VisiblePosition = 2;
+            ultraGridColumn40.Hidden = true;
+            ultraGridColumn41.Header.VisiblePosition = 3;
+            ultraGridColumn41.Hidden = true;
+            ultraGridColumn42.Header.VisiblePosition = 4;
+            ultraGridColumn42.Hidden = true;
+            ultraGridColumn43.Header.Caption = "币种";
+            ultraGridColumn43.Header.VisiblePosition = 6;
+            ultraGridColumn44.Header.VisiblePosition = 7;
+            ultraGridColumn44.Hidden = true;
+            ultraGridColumn45.Header.Caption = "银行帐号";
+            ultraGridColumn45.Header.VisiblePosition = 8;
+            ultraGridColumn46.Header.Caption = "显示名称";
+            ultraGridColumn46.Header.VisiblePosition = 5;
+            ultraGridColumn47.Header.VisiblePosition = 11;
+            ultraGridColumn47.Hidden = true;
+            ultraGridColumn48.Header.VisiblePosition = 12;
+            ultraGridColumn48.Hidden = true;
+            ultraGridColumn49.Header.VisiblePosition = 13;
+            ultraGridColumn49.Hidden = true;
+            ultraGridColumn50.Header.VisiblePosition = 14;
+            ultraGridColumn50.Hidden = true;
+            ultraGridBand4.Columns.AddRange(new object[] {
+            ultraGridColumn36,
+            ultraGridColumn37,
+            ultraGridColumn38,
+            ultraGridColumn39,
+            ultraGridColumn40,
+            ultraGridColumn41,
+            ultraGridColumn42,
+            ultraGridColumn43,
+            ultraGridColumn44,
+            ultraGridColumn45,
+            ultraGridColumn46,
+            ultraGridColumn47,
+            ultraGridColumn48,
+            ultraGridColumn49,
+            ultraGridColumn50});
+            this.UCBranchBank.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
+            this.UCBranchBank.DisplayMember = "";
+            this.UCBranchBank.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCBranchBank.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCBranchBank.Location = new System.Drawing.Point(453, 58);
+            this.UCBranchBank.Name = "UCBranchBank";
+            this.UCBranchBank.Size = new System.Drawing.Size(111, 21);
+            this.UCBranchBank.TabIndex = 11;
+            this.UCBranchBank.ValueMember = "BranchBankID";
+            this.UCBranchBank.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UCBranchBank_InitializeLayout);
+            this.UCBranchBank.ValueChanged += new System.EventHandler(this.UCBranchBank_ValueChanged);
+            // 
+            // ultraLabel9
+            // 
+            appearance45.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel9.Appearance = appearance45;
+            this.ultraLabel9.Location = new System.Drawing.Point(395, 58);
+            this.ultraLabel9.Name = "ultraLabel9";
+            this.ultraLabel9.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel9.TabIndex = 112;
+            this.ultraLabel9.Text = "银行帐户：";
+            // 
+            // UDTEFundDate
+            // 
+            this.UDTEFundDate.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
+            this.UDTEFundDate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UDTEFundDate.Location = new System.Drawing.Point(453, 14);
+            this.UDTEFundDate.Name = "UDTEFundDate";
+            this.UDTEFundDate.Size = new System.Drawing.Size(111, 21);
+            this.UDTEFundDate.TabIndex = 3;
+            this.UDTEFundDate.Value = null;
+            // 
+            // ultraLabel5
+            // 
+            appearance46.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel5.Appearance = appearance46;
+            this.ultraLabel5.Location = new System.Drawing.Point(395, 14);
+            this.ultraLabel5.Name = "ultraLabel5";
+            this.ultraLabel5.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel5.TabIndex = 110;
+            this.ultraLabel5.Text = "收付日期：";
+            // 
+            // UTECheckNo
+            // 
+            this.UTECheckNo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UTECheckNo.Location = new System.Drawing.Point(263, 58);
+            this.UTECheckNo.Name = "UTECheckNo";
+            this.UTECheckNo.Size = new System.Drawing.Size(111, 21);
+            this.UTECheckNo.TabIndex = 10;
+            // 
+            // UCMoneyType
+            // 
+            appearance47.FontData.Name = "Microsoft Sans Serif";
+            appearance47.FontData.SizeInPoints = 8F;
+            this.UCMoneyType.Appearance = appearance47;
+            this.UCMoneyType.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand5.ColHeadersVisible = false;
+            ultraGridColumn51.Header.VisiblePosition = 0;
+            ultraGridColumn51.Hidden = true;
+            ultraGridColumn52.Header.VisiblePosition = 1;
+            ultraGridColumn52.Hidden = true;
+            ultraGridColumn53.Header.VisiblePosition = 2;
+            ultraGridColumn53.Hidden = true;
+            ultraGridColumn54.Header.VisiblePosition = 3;
+            ultraGridColumn54.Hidden = true;
+            ultraGridColumn55.Header.VisiblePosition = 4;
+            ultraGridColumn55.Hidden = true;
+            ultraGridColumn56.Header.VisiblePosition = 5;
+            ultraGridColumn56.Width = 112;
+            ultraGridColumn57.Header.VisiblePosition = 6;
+            ultraGridColumn57.Hidden = true;
+            ultraGridColumn57.Width = 112;
+            ultraGridColumn58.Header.VisiblePosition = 7;
+            ultraGridColumn58.Hidden = true;
+            ultraGridColumn58.Width = 112;
+            ultraGridColumn59.Header.VisiblePosition = 8;
+            ultraGridColumn59.Hidden = true;
+            ultraGridColumn60.Header.VisiblePosition = 9;
+            ultraGridColumn60.Hidden = true;
+            ultraGridColumn61.Header.VisiblePosition = 10;
+            ultraGridColumn61.Hidden = true;
+            ultraGridColumn62.Header.VisiblePosition = 11;
+            ultraGridColumn62.Hidden = true;
+            ultraGridBand5.Columns.AddRange(new object[] {
+            ultraGridColumn51,
+            ultraGridColumn52,
+            ultraGridColumn53,
+            ultraGridColumn54,
+            ultraGridColumn55,
+            ultraGridColumn56,
+            ultraGridColumn57,
+            ultraGridColumn58,
+            ultraGridColumn59,
+            ultraGridColumn60,
+            ultraGridColumn61,
+            ultraGridColumn62});
+            this.UCMoneyType.DisplayLayout.BandsSerializer.Add(ultraGridBand5);
+            this.UCMoneyType.DisplayMember = "";
+            this.UCMoneyType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCMoneyType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCMoneyType.Location = new System.Drawing.Point(73, 36);
+            this.UCMoneyType.Name = "UCMoneyType";
+            this.UCMoneyType.Size = new System.Drawing.Size(111, 21);
+            this.UCMoneyType.TabIndex = 5;
+            this.UCMoneyType.ValueMember = "MoneyTypeID";
+            this.UCMoneyType.ValueChanged += new System.EventHandler(this.UCMoneyType_ValueChanged);
+            // 
+            // UOSBalanceDirection
+            // 
+            appearance48.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.UOSBalanceDirection.Appearance = appearance48;
+            this.UOSBalanceDirection.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.UOSBalanceDirection.ItemAppearance = appearance49;
+            valueListItem1.DataValue = "Income";
+            valueListItem1.DisplayText = "收入";
+            valueListItem2.DataValue = "Payout";
+            valueListItem2.DisplayText = "支出";
+            this.UOSBalanceDirection.Items.Add(valueListItem1);
+            this.UOSBalanceDirection.Items.Add(valueListItem2);
+            this.UOSBalanceDirection.Location = new System.Drawing.Point(196, 17);
+            this.UOSBalanceDirection.Name = "UOSBalanceDirection";
+            this.UOSBalanceDirection.Size = new System.Drawing.Size(96, 15);
+            this.UOSBalanceDirection.TabIndex = 1;
+            this.UOSBalanceDirection.ValueChanged += new System.EventHandler(this.UOSBalanceDirection_ValueChanged);
+            // 
+            // UTEFundID
+            // 
+            this.UTEFundID.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UTEFundID.Location = new System.Drawing.Point(73, 14);
+            this.UTEFundID.Name = "UTEFundID";
+            this.UTEFundID.ReadOnly = true;
+            this.UTEFundID.Size = new System.Drawing.Size(111, 21);
+            this.UTEFundID.TabIndex = 0;
+            // 
+            // UCFundType
+            // 
+            this.UCFundType.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand8.ColHeadersVisible = false;
+            ultraGridColumn69.Header.Caption = "标识";
+            ultraGridColumn69.Header.VisiblePosition = 0;
+            ultraGridColumn69.Hidden = true;
+            ultraGridColumn70.Header.Caption = "代码";
+            ultraGridColumn70.Header.VisiblePosition = 1;
+            ultraGridColumn70.Hidden = true;
+            ultraGridColumn71.Header.Caption = "名称";
+            ultraGridColumn71.Header.VisiblePosition = 2;
+            ultraGridColumn72.Header.Caption = "备注";
+            ultraGridColumn72.Header.VisiblePosition = 3;
+            ultraGridColumn72.Hidden = true;
+            ultraGridColumn73.Header.VisiblePosition = 4;
+            ultraGridColumn73.Hidden = true;
+            ultraGridColumn74.Header.VisiblePosition = 5;
+            ultraGridColumn74.Hidden = true;
+            ultraGridBand8.Columns.AddRange(new object[] {
+            ultraGridColumn69,
+            ultraGridColumn70,
+            ultraGridColumn71,
+            ultraGridColumn72,
+            ultraGridColumn73,
+            ultraGridColumn74});
+            this.UCFundType.DisplayLayout.BandsSerializer.Add(ultraGridBand8);
+            this.UCFundType.DisplayMember = "";
+            this.UCFundType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCFundType.Location = new System.Drawing.Point(73, 58);
+            this.UCFundType.Name = "UCFundType";
+            this.UCFundType.Size = new System.Drawing.Size(111, 21);
+            this.UCFundType.TabIndex = 9;
+            this.UCFundType.ValueMember = "ID";
+            // 
+            // ultraLabel16
+            // 
+            appearance53.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel16.Appearance = appearance53;
+            this.ultraLabel16.Location = new System.Drawing.Point(205, 36);
+            this.ultraLabel16.Name = "ultraLabel16";
+            this.ultraLabel16.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel16.TabIndex = 85;
+            this.ultraLabel16.Text = "收付金额：";
+            // 
+            // ultraLabel10
+            // 
+            appearance54.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel10.Appearance = appearance54;
+            this.ultraLabel10.Location = new System.Drawing.Point(16, 15);
+            this.ultraLabel10.Name = "ultraLabel10";
+            this.ultraLabel10.Size = new System.Drawing.Size(70, 19);
+            this.ultraLabel10.TabIndex = 75;
+            this.ultraLabel10.Text = "收  付  号：";
+            // 
+            // ultraLabel4
+            // 
+            appearance55.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel4.Appearance = appearance55;
+            this.ultraLabel4.Location = new System.Drawing.Point(205, 58);
+            this.ultraLabel4.Name = "ultraLabel4";
+            this.ultraLabel4.Size = new System.Drawing.Size(66, 21);
+            this.ultraLabel4.TabIndex = 108;
+            this.ultraLabel4.Text = "支  票  号：";
+            // 
+            // ultraLabel1
+            // 
+            appearance57.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel1.Appearance = appearance57;
+            this.ultraLabel1.Location = new System.Drawing.Point(16, 57);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(64, 22);
+            this.ultraLabel1.TabIndex = 111;
+            this.ultraLabel1.Text = "票据种类：";
+            // 
+            // ultraLabel14
+            // 
+            appearance58.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel14.Appearance = appearance58;
+            this.ultraLabel14.Location = new System.Drawing.Point(395, 36);
+            this.ultraLabel14.Name = "ultraLabel14";
+            this.ultraLabel14.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel14.TabIndex = 118;
+            this.ultraLabel14.Text = "预收金额：";
+            // 
+            // UCFundStatus
+            // 
+            appearance59.FontData.Name = "Microsoft Sans Serif";
+            appearance59.FontData.SizeInPoints = 8F;
+            this.UCFundStatus.Appearance = appearance59;
+            this.UCFundStatus.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand9.ColHeadersVisible = false;
+            ultraGridColumn75.Header.VisiblePosition = 0;
+            ultraGridColumn75.Hidden = true;
+            ultraGridColumn76.Header.VisiblePosition = 1;
+            ultraGridColumn76.Width = 72;
+            ultraGridColumn77.Header.VisiblePosition = 2;
+            ultraGridColumn77.Hidden = true;
+            ultraGridColumn77.Width = 72;
+            ultraGridColumn78.Header.VisiblePosition = 3;
+            ultraGridColumn78.Hidden = true;
+            ultraGridColumn79.Header.VisiblePosition = 4;
+            ultraGridColumn79.Width = 72;
+            ultraGridBand9.Columns.AddRange(new object[] {
+            ultraGridColumn75,
+            ultraGridColumn76,
+            ultraGridColumn77,
+            ultraGridColumn78,
+            ultraGridColumn79});
+            ultraGridBand9.SummaryFooterCaption = "Grand Summaries";
+            this.UCFundStatus.DisplayLayout.BandsSerializer.Add(ultraGridBand9);
+            this.UCFundStatus.DisplayMember = "";
+            this.UCFundStatus.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCFundStatus.Enabled = false;
+            this.UCFundStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCFundStatus.Location = new System.Drawing.Point(643, 14);
+            this.UCFundStatus.Name = "UCFundStatus";
+            this.UCFundStatus.Size = new System.Drawing.Size(111, 21);
+            this.UCFundStatus.TabIndex = 4;
+            this.UCFundStatus.ValueMember = "ID";
+            // 
+            // ultraLabel15
+            // 
+            appearance60.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel15.Appearance = appearance60;
+            this.ultraLabel15.Location = new System.Drawing.Point(586, 14);
+            this.ultraLabel15.Name = "ultraLabel15";
+            this.ultraLabel15.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel15.TabIndex = 254;
+            this.ultraLabel15.Text = "收付状态：";
+            // 
+            // ultraLabel19
+            // 
+            appearance61.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel19.Appearance = appearance61;
+            this.ultraLabel19.Location = new System.Drawing.Point(4, 81);
+            this.ultraLabel19.Name = "ultraLabel19";
+            this.ultraLabel19.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel19.TabIndex = 256;
+            this.ultraLabel19.Text = "手续费帐户：";
+            // 
+            // UGAccount
+            // 
+            this.UGAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            appearance62.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn80.CellAppearance = appearance62;
+            ultraGridColumn80.Header.Caption = "帐单号";
+            ultraGridColumn80.Header.VisiblePosition = 0;
+            ultraGridColumn80.Hidden = true;
+            ultraGridColumn80.Width = 79;
+            ultraGridColumn81.Header.Caption = "单位名称";
+            ultraGridColumn81.Header.VisiblePosition = 1;
+            ultraGridColumn81.Hidden = true;
+            ultraGridColumn81.Width = 83;
+            ultraGridColumn82.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance63.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn82.CellAppearance = appearance63;
+            ultraGridColumn82.Header.Caption = "作业号";
+            ultraGridColumn82.Header.VisiblePosition = 2;
+            ultraGridColumn82.Width = 95;
+            ultraGridColumn83.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance64.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn83.CellAppearance = appearance64;
+            ultraGridColumn83.Header.Caption = "收支";
+            ultraGridColumn83.Header.VisiblePosition = 3;
+            ultraGridColumn83.Width = 44;
+            ultraGridColumn84.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance65.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn84.CellAppearance = appearance65;
+            ultraGridColumn84.Header.Caption = "帐单币种";
+            ultraGridColumn84.Header.VisiblePosition = 4;
+            ultraGridColumn84.Width = 61;
+            ultraGridColumn85.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance66.TextHAlign = Infragistics.Win.HAlign.Right;
+            ultraGridColumn85.CellAppearance = appearance66;
+            ultraGridColumn85.Format = "###,###,##0.00";
+            ultraGridColumn85.Header.Caption = "帐单金额";
+            ultraGridColumn85.Header.VisiblePosition = 5;
+            ultraGridColumn85.Width = 70;
+            ultraGridColumn86.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance67.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn86.CellAppearance = appearance67;
+            ultraGridColumn86.Header.Caption = "收付币种";
+            ultraGridColumn86.Header.VisiblePosition = 7;
+            ultraGridColumn86.Width = 57;
+            appearance68.TextHAlign = Infragistics.Win.HAlign.Right;
+            ultraGridColumn87.CellAppearance = appearance68;
+            ultraGridColumn87.Format = "N";
+            ultraGridColumn87.Header.Caption = "收付金额";
+            ultraGridColumn87.Header.VisiblePosition = 8;
+            ultraGridColumn87.Width = 73;
+            appearance69.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn88.CellAppearance = appearance69;
+            ultraGridColumn88.Header.Caption = "收付号";
+            ultraGridColumn88.Header.VisiblePosition = 13;
+            ultraGridColumn88.Hidden = true;
+            ultraGridColumn88.Width = 73;
+            appearance70.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn89.CellAppearance = appearance70;
+            ultraGridColumn89.Header.Caption = "帐单类型";
+            ultraGridColumn89.Header.VisiblePosition = 14;
+            ultraGridColumn89.Hidden = true;
+            ultraGridColumn90.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance71.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn90.CellAppearance = appearance71;
+            ultraGridColumn90.Header.Caption = "票据号";
+            ultraGridColumn90.Header.VisiblePosition = 9;
+            ultraGridColumn90.Width = 88;
+            appearance72.TextHAlign = Infragistics.Win.HAlign.Right;
+            ultraGridColumn91.CellAppearance = appearance72;
+            ultraGridColumn91.Format = "###,###,##0.00";
+            ultraGridColumn91.Header.Caption = "发票金额";
+            ultraGridColumn91.Header.VisiblePosition = 15;
+            ultraGridColumn91.Hidden = true;
+            ultraGridColumn92.Header.VisiblePosition = 16;
+            ultraGridColumn92.Hidden = true;
+            appearance73.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn93.CellAppearance = appearance73;
+            ultraGridColumn93.Header.Caption = "状态";
+            ultraGridColumn93.Header.VisiblePosition = 20;
+            ultraGridColumn93.Hidden = true;
+            ultraGridColumn93.Width = 55;
+            appearance74.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn94.CellAppearance = appearance74;
+            ultraGridColumn94.Header.Caption = "创建人";
+            ultraGridColumn94.Header.VisiblePosition = 18;
+            ultraGridColumn94.Hidden = true;
+            ultraGridColumn94.Width = 67;
+            ultraGridColumn95.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance75.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn95.CellAppearance = appearance75;
+            ultraGridColumn95.Header.Caption = "创建时间";
+            ultraGridColumn95.Header.VisiblePosition = 19;
+            ultraGridColumn95.Hidden = true;
+            ultraGridColumn95.Width = 69;
+            ultraGridColumn96.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            ultraGridColumn96.Header.Caption = "备注";
+            ultraGridColumn96.Header.VisiblePosition = 21;
+            ultraGridColumn96.Width = 95;
+            appearance76.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn97.CellAppearance = appearance76;
+            ultraGridColumn97.Header.Caption = "分公司";
+            ultraGridColumn97.Header.VisiblePosition = 17;
+            ultraGridColumn97.Hidden = true;
+            ultraGridColumn98.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance77.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn98.CellAppearance = appearance77;
+            ultraGridColumn98.Header.VisiblePosition = 11;
+            ultraGridColumn98.Hidden = true;
+            ultraGridColumn98.Width = 62;
+            appearance78.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn99.CellAppearance = appearance78;
+            ultraGridColumn99.Header.Caption = "源帐单号";
+            ultraGridColumn99.Header.VisiblePosition = 22;
+            ultraGridColumn99.Hidden = true;
+            appearance79.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn100.CellAppearance = appearance79;
+            ultraGridColumn100.Header.Caption = "提成状态";
+            ultraGridColumn100.Header.VisiblePosition = 23;
+            ultraGridColumn100.Hidden = true;
+            appearance80.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn101.CellAppearance = appearance80;
+            ultraGridColumn101.Header.Caption = "财务导出标志";
+            ultraGridColumn101.Header.VisiblePosition = 24;
+            ultraGridColumn101.Hidden = true;
+            appearance81.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn102.CellAppearance = appearance81;
+            ultraGridColumn102.Header.VisiblePosition = 25;
+            ultraGridColumn102.Hidden = true;
+            appearance82.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn103.CellAppearance = appearance82;
+            ultraGridColumn103.Header.Caption = "财务归属分公司";
+            ultraGridColumn103.Header.VisiblePosition = 26;
+            ultraGridColumn103.Hidden = true;
+            ultraGridColumn104.Header.VisiblePosition = 27;
+            ultraGridColumn104.Hidden = true;
+            ultraGridColumn105.Header.VisiblePosition = 28;
+            ultraGridColumn105.Hidden = true;
+            appearance83.TextHAlign = Infragistics.Win.HAlign.Right;
+            ultraGridColumn106.CellAppearance = appearance83;
+            ultraGridColumn106.Format = "N";
+            ultraGridColumn106.Header.Caption = "核销金额";
+            ultraGridColumn106.Header.VisiblePosition = 6;
+            ultraGridColumn106.Width = 84;
+            ultraGridColumn107.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance84.TextHAlign = Infragistics.Win.HAlign.Center;
+            ultraGridColumn107.CellAppearance = appearance84;
+            ultraGridColumn107.Header.Caption = "对方号码";
+            ultraGridColumn107.Header.VisiblePosition = 12;
+            ultraGridColumn107.Width = 74;
+            ultraGridColumn108.Header.Caption = "税票号";
+            ultraGridColumn108.Header.VisiblePosition = 10;
+            ultraGridColumn108.Hidden = true;
+            ultraGridBand10.Columns.AddRange(new object[] {
+            ultraGridColumn80,
+            ultraGridColumn81,
+            ultraGridColumn82,
+            ultraGridColumn83,
+            ultraGridColumn84,
+            ultraGridColumn85,
+            ultraGridColumn86,
+            ultraGridColumn87,
+            ultraGridColumn88,
+            ultraGridColumn89,
+            ultraGridColumn90,
+            ultraGridColumn91,
+            ultraGridColumn92,
+            ultraGridColumn93,
+            ultraGridColumn94,
+            ultraGridColumn95,
+            ultraGridColumn96,
+            ultraGridColumn97,
+            ultraGridColumn98,
+            ultraGridColumn99,
+            ultraGridColumn100,
+            ultraGridColumn101,
+            ultraGridColumn102,
+            ultraGridColumn103,
+            ultraGridColumn104,
+            ultraGridColumn105,
+            ultraGridColumn106,
+            ultraGridColumn107,
+            ultraGridColumn108});
+            this.UGAccount.DisplayLayout.BandsSerializer.Add(ultraGridBand10);
+            this.UGAccount.Location = new System.Drawing.Point(5, 206);
+            this.UGAccount.Name = "UGAccount";
+            this.UGAccount.Size = new System.Drawing.Size(782, 249);
+            this.UGAccount.TabIndex = 4;
+            this.UGAccount.Text = "帐单列表";
+            this.UGAccount.AfterRowActivate += new System.EventHandler(this.UGAccount_AfterRowActivate);
+            this.UGAccount.DoubleClick += new System.EventHandler(this.UGAccount_DoubleClick);
+            this.UGAccount.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGAccount_InitializeLayout);
+            this.UGAccount.AfterCellUpdate += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.UGAccount_AfterCellUpdate);
+            this.UGAccount.BeforeCellUpdate += new Infragistics.Win.UltraWinGrid.BeforeCellUpdateEventHandler(this.UGAccount_BeforeCellUpdate);
+            this.UGAccount.Enter += new System.EventHandler(this.UGAccount_Enter);
+            // 
+            // GBQueryCondition
+            // 
+            this.GBQueryCondition.Controls.Add(this.UCCoagent);
+            this.GBQueryCondition.Controls.Add(this.UBSearch);
+            this.GBQueryCondition.Controls.Add(this.ultraLabel6);
+            this.GBQueryCondition.Location = new System.Drawing.Point(5, 32);
+            this.GBQueryCondition.Name = "GBQueryCondition";
+            this.GBQueryCondition.Size = new System.Drawing.Size(259, 44);
+            this.GBQueryCondition.TabIndex = 0;
+            this.GBQueryCondition.TabStop = false;
+            this.GBQueryCondition.Text = "查询区";
+            // 
+            // UCCoagent
+            // 
+            appearance86.FontData.Name = "Microsoft Sans Serif";
+            this.UCCoagent.Appearance = appearance86;
+            this.UCCoagent.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridColumn109.Header.VisiblePosition = 0;
+            ultraGridColumn109.Hidden = true;
+            ultraGridColumn110.Header.Caption = "简称";
+            ultraGridColumn110.Header.VisiblePosition = 1;
+            ultraGridColumn110.Width = 150;
+            ultraGridColumn111.Header.Caption = "全称";
+            ultraGridColumn111.Header.VisiblePosition = 2;
+            ultraGridColumn111.Width = 250;
+            ultraGridBand11.Columns.AddRange(new object[] {
+            ultraGridColumn109,
+            ultraGridColumn110,
+            ultraGridColumn111});
+            ultraGridBand11.SummaryFooterCaption = "Grand Summaries";
+            this.UCCoagent.DisplayLayout.BandsSerializer.Add(ultraGridBand11);
+            this.UCCoagent.DisplayMember = "";
+            this.UCCoagent.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCoagent.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCoagent.Location = new System.Drawing.Point(73, 15);
+            this.UCCoagent.Name = "UCCoagent";
+            this.UCCoagent.Size = new System.Drawing.Size(147, 21);
+            this.UCCoagent.TabIndex = 83;
+            this.UCCoagent.ValueMember = "CoagentID";
+            // 
+            // UBSearch
+            // 
+            appearance87.Image = ((object)(resources.GetObject("appearance48.Image")));
+            appearance87.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance87.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBSearch.Appearance = appearance87;
+            this.UBSearch.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UBSearch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBSearch.Location = new System.Drawing.Point(224, 14);
+            this.UBSearch.Name = "UBSearch";
+            this.UBSearch.Size = new System.Drawing.Size(26, 23);
+            this.UBSearch.TabIndex = 2;
+            this.UBSearch.Click += new System.EventHandler(this.UBSearch_Click);
+            // 
+            // ultraLabel6
+            // 
+            appearance88.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel6.Appearance = appearance88;
+            this.ultraLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel6.Location = new System.Drawing.Point(12, 16);
+            this.ultraLabel6.Name = "ultraLabel6";
+            this.ultraLabel6.Size = new System.Drawing.Size(79, 19);
+            this.ultraLabel6.TabIndex = 82;
+            this.ultraLabel6.Text = "单位名称：";
+            // 
+            // UBDisable
+            // 
+            this.UBDisable.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance89.Image = ((object)(resources.GetObject("appearance50.Image")));
+            appearance89.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance89.ImageHAlign = Infragistics.Win.HAlign.Left;
+            appearance89.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBDisable.Appearance = appearance89;
+            this.UBDisable.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UBDisable.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.UBDisable.Location = new System.Drawing.Point(16, 4);
+            this.UBDisable.Name = "UBDisable";
+            this.UBDisable.Size = new System.Drawing.Size(68, 24);
+            this.UBDisable.TabIndex = 5;
+            this.UBDisable.Text = "作废";
+            this.UBDisable.Visible = false;
+            this.UBDisable.Click += new System.EventHandler(this.UBDisable_Click);
+            // 
+            // BTNVoucher
+            // 
+            this.BTNVoucher.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance91.Image = ((object)(resources.GetObject("appearance51.Image")));
+            appearance91.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance91.ImageHAlign = Infragistics.Win.HAlign.Left;
+            appearance91.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.BTNVoucher.Appearance = appearance91;
+            this.BTNVoucher.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.BTNVoucher.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.BTNVoucher.Location = new System.Drawing.Point(578, 5);
+            this.BTNVoucher.Name = "BTNVoucher";
+            this.BTNVoucher.Size = new System.Drawing.Size(60, 24);
+            this.BTNVoucher.TabIndex = 9;
+            this.BTNVoucher.Text = "凭证";
+            this.BTNVoucher.Click += new System.EventHandler(this.BTNVoucher_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.UTEActiveJobID);
+            this.groupBox1.Controls.Add(this.ultraLabel11);
+            this.groupBox1.Controls.Add(this.UBSendNotice);
+            this.groupBox1.Location = new System.Drawing.Point(268, 32);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(320, 44);
+            this.groupBox1.TabIndex = 1;
+            this.groupBox1.TabStop = false;
+            // 
+            // UTEActiveJobID
+            // 
+            this.UTEActiveJobID.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UTEActiveJobID.Location = new System.Drawing.Point(60, 15);
+            this.UTEActiveJobID.Name = "UTEActiveJobID";
+            this.UTEActiveJobID.ReadOnly = true;
+            this.UTEActiveJobID.Size = new System.Drawing.Size(116, 21);
+            this.UTEActiveJobID.TabIndex = 0;
+            // 
+            // ultraLabel11
+            // 
+            appearance93.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel11.Appearance = appearance93;
+            this.ultraLabel11.Location = new System.Drawing.Point(12, 16);
+            this.ultraLabel11.Name = "ultraLabel11";
+            this.ultraLabel11.Size = new System.Drawing.Size(60, 19);
+            this.ultraLabel11.TabIndex = 110;
+            this.ultraLabel11.Text = "作业号：";
+            // 
+            // UBSendNotice
+            // 
+            appearance92.Image = ((object)(resources.GetObject("appearance53.Image")));
+            appearance92.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            appearance92.ImageHAlign = Infragistics.Win.HAlign.Left;
+            appearance92.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.UBSendNotice.Appearance = appearance92;
+            this.UBSendNotice.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UBSendNotice.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.UBSendNotice.Location = new System.Drawing.Point(192, 14);
+            this.UBSendNotice.Name = "UBSendNotice";
+            this.UBSendNotice.Size = new System.Drawing.Size(111, 23);
+            this.UBSendNotice.TabIndex = 1;
+            this.UBSendNotice.Text = "发送到款通知";
+            this.UBSendNotice.Click += new System.EventHandler(this.UBSendNotice_Click);
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.UCEIsConfirmed);
+            this.groupBox2.Location = new System.Drawing.Point(595, 32);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(192, 44);
+            this.groupBox2.TabIndex = 2;
+            this.groupBox2.TabStop = false;
+            // 
+            // UCEIsConfirmed
+            // 
+            this.UCEIsConfirmed.Location = new System.Drawing.Point(56, 19);
+            this.UCEIsConfirmed.Name = "UCEIsConfirmed";
+            this.UCEIsConfirmed.Size = new System.Drawing.Size(76, 13);
+            this.UCEIsConfirmed.TabIndex = 256;
+            this.UCEIsConfirmed.Text = "确认收付";
+            this.UCEIsConfirmed.CheckedChanged += new System.EventHandler(this.UCEIsConfirmed_CheckedChanged);
+            // 
+            // UDTEConfirmDate
+            // 
+            this.UDTEConfirmDate.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
+            this.UDTEConfirmDate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UDTEConfirmDate.Location = new System.Drawing.Point(632, 12);
+            this.UDTEConfirmDate.Name = "UDTEConfirmDate";
+            this.UDTEConfirmDate.ReadOnly = true;
+            this.UDTEConfirmDate.Size = new System.Drawing.Size(112, 21);
+            this.UDTEConfirmDate.TabIndex = 3;
+            this.UDTEConfirmDate.Value = null;
+            // 
+            // ultraLabel7
+            // 
+            appearance94.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel7.Appearance = appearance94;
+            this.ultraLabel7.Location = new System.Drawing.Point(572, 12);
+            this.ultraLabel7.Name = "ultraLabel7";
+            this.ultraLabel7.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel7.TabIndex = 258;
+            this.ultraLabel7.Text = "确认时间：";
+            // 
+            // UCConfirmOp
+            // 
+            appearance90.FontData.Name = "Microsoft Sans Serif";
+            this.UCConfirmOp.Appearance = appearance90;
+            this.UCConfirmOp.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand12.ColHeadersVisible = false;
+            ultraGridColumn112.Header.Caption = "操作员简码";
+            ultraGridColumn112.Header.VisiblePosition = 0;
+            ultraGridColumn112.Hidden = true;
+            ultraGridColumn113.Header.Caption = "分公司简码";
+            ultraGridColumn113.Header.VisiblePosition = 1;
+            ultraGridColumn113.Hidden = true;
+            ultraGridColumn114.Header.VisiblePosition = 2;
+            ultraGridColumn114.Hidden = true;
+            ultraGridColumn115.Header.VisiblePosition = 3;
+            ultraGridColumn115.Hidden = true;
+            ultraGridColumn116.Header.VisiblePosition = 4;
+            ultraGridColumn116.Hidden = true;
+            ultraGridColumn117.Header.VisiblePosition = 5;
+            ultraGridColumn117.Hidden = true;
+            ultraGridColumn118.Header.Caption = "操作员姓名";
+            ultraGridColumn118.Header.VisiblePosition = 6;
+            ultraGridColumn118.Width = 86;
+            ultraGridColumn119.Header.VisiblePosition = 7;
+            ultraGridColumn119.Hidden = true;
+            ultraGridColumn120.Header.VisiblePosition = 8;
+            ultraGridColumn120.Hidden = true;
+            ultraGridColumn121.Header.VisiblePosition = 9;
+            ultraGridColumn121.Hidden = true;
+            ultraGridColumn122.Header.VisiblePosition = 10;
+            ultraGridColumn122.Hidden = true;
+            ultraGridColumn123.Header.VisiblePosition = 11;
+            ultraGridColumn123.Hidden = true;
+            ultraGridColumn124.Header.VisiblePosition = 12;
+            ultraGridColumn124.Hidden = true;
+            ultraGridColumn125.Header.VisiblePosition = 13;
+            ultraGridColumn125.Hidden = true;
+            ultraGridColumn126.Header.VisiblePosition = 14;
+            ultraGridColumn126.Hidden = true;
+            ultraGridColumn127.Header.VisiblePosition = 15;
+            ultraGridColumn127.Hidden = true;
+            ultraGridColumn128.Header.VisiblePosition = 16;
+            ultraGridColumn128.Hidden = true;
+            ultraGridColumn129.Header.VisiblePosition = 17;
+            ultraGridColumn129.Hidden = true;
+            ultraGridBand12.Columns.AddRange(new object[] {
+            ultraGridColumn112,
+            ultraGridColumn113,
+            ultraGridColumn114,
+            ultraGridColumn115,
+            ultraGridColumn116,
+            ultraGridColumn117,
+            ultraGridColumn118,
+            ultraGridColumn119,
+            ultraGridColumn120,
+            ultraGridColumn121,
+            ultraGridColumn122,
+            ultraGridColumn123,
+            ultraGridColumn124,
+            ultraGridColumn125,
+            ultraGridColumn126,
+            ultraGridColumn127,
+            ultraGridColumn128,
+            ultraGridColumn129});
+            ultraGridBand12.SummaryFooterCaption = "Grand Summaries";
+            this.UCConfirmOp.DisplayLayout.BandsSerializer.Add(ultraGridBand12);
+            this.UCConfirmOp.DisplayMember = "";
+            this.UCConfirmOp.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCConfirmOp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCConfirmOp.Location = new System.Drawing.Point(448, 12);
+            this.UCConfirmOp.Name = "UCConfirmOp";
+            this.UCConfirmOp.ReadOnly = true;
+            this.UCConfirmOp.Size = new System.Drawing.Size(96, 21);
+            this.UCConfirmOp.TabIndex = 2;
+            this.UCConfirmOp.ValueMember = "OperatorID";
+            // 
+            // ultraLabel8
+            // 
+            appearance95.TextHAlign = Infragistics.Win.HAlign.Center;
+            appearance95.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel8.Appearance = appearance95;
+            this.ultraLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel8.Location = new System.Drawing.Point(388, 12);
+            this.ultraLabel8.Name = "ultraLabel8";
+            this.ultraLabel8.Size = new System.Drawing.Size(64, 20);
+            this.ultraLabel8.TabIndex = 260;
+            this.ultraLabel8.Text = "确  认  人：";
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.UCCreator);
+            this.groupBox3.Controls.Add(this.UDTECreateTime);
+            this.groupBox3.Controls.Add(this.ultraLabel17);
+            this.groupBox3.Controls.Add(this.ultraLabel18);
+            this.groupBox3.Controls.Add(this.UCConfirmOp);
+            this.groupBox3.Controls.Add(this.UDTEConfirmDate);
+            this.groupBox3.Controls.Add(this.ultraLabel7);
+            this.groupBox3.Controls.Add(this.ultraLabel8);
+            this.groupBox3.Location = new System.Drawing.Point(5, 455);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(782, 40);
+            this.groupBox3.TabIndex = 9;
+            this.groupBox3.TabStop = false;
+            // 
+            // UCCreator
+            // 
+            appearance97.FontData.Name = "Microsoft Sans Serif";
+            this.UCCreator.Appearance = appearance97;
+            this.UCCreator.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            ultraGridBand13.ColHeadersVisible = false;
+            ultraGridColumn130.Header.Caption = "操作员简码";
+            ultraGridColumn130.Header.VisiblePosition = 0;
+            ultraGridColumn130.Hidden = true;
+            ultraGridColumn131.Header.Caption = "分公司简码";
+            ultraGridColumn131.Header.VisiblePosition = 1;
+            ultraGridColumn131.Hidden = true;
+            ultraGridColumn132.Header.VisiblePosition = 2;
+            ultraGridColumn132.Hidden = true;
+            ultraGridColumn133.Header.VisiblePosition = 3;
+            ultraGridColumn133.Hidden = true;
+            ultraGridColumn134.Header.VisiblePosition = 4;
+            ultraGridColumn134.Hidden = true;
+            ultraGridColumn135.Header.VisiblePosition = 5;
+            ultraGridColumn135.Hidden = true;
+            ultraGridColumn136.Header.Caption = "操作员姓名";
+            ultraGridColumn136.Header.VisiblePosition = 6;
+            ultraGridColumn136.Width = 86;
+            ultraGridColumn137.Header.VisiblePosition = 7;
+            ultraGridColumn137.Hidden = true;
+            ultraGridColumn138.Header.VisiblePosition = 8;
+            ultraGridColumn138.Hidden = true;
+            ultraGridColumn139.Header.VisiblePosition = 9;
+            ultraGridColumn139.Hidden = true;
+            ultraGridColumn140.Header.VisiblePosition = 10;
+            ultraGridColumn140.Hidden = true;
+            ultraGridColumn141.Header.VisiblePosition = 11;
+            ultraGridColumn141.Hidden = true;
+            ultraGridColumn142.Header.VisiblePosition = 12;
+            ultraGridColumn142.Hidden = true;
+            ultraGridColumn143.Header.VisiblePosition = 13;
+            ultraGridColumn143.Hidden = true;
+            ultraGridColumn144.Header.VisiblePosition = 14;
+            ultraGridColumn144.Hidden = true;
+            ultraGridColumn145.Header.VisiblePosition = 15;
+            ultraGridColumn145.Hidden = true;
+            ultraGridColumn146.Header.VisiblePosition = 16;
+            ultraGridColumn146.Hidden = true;
+            ultraGridColumn147.Header.VisiblePosition = 17;
+            ultraGridColumn147.Hidden = true;
+            ultraGridBand13.Columns.AddRange(new object[] {
+            ultraGridColumn130,
+            ultraGridColumn131,
+            ultraGridColumn132,
+            ultraGridColumn133,
+            ultraGridColumn134,
+            ultraGridColumn135,
+            ultraGridColumn136,
+            ultraGridColumn137,
+            ultraGridColumn138,
+            ultraGridColumn139,
+            ultraGridColumn140,
+            ultraGridColumn141,
+            ultraGridColumn142,
+            ultraGridColumn143,
+            ultraGridColumn144,
+            ultraGridColumn145,
+            ultraGridColumn146,
+            ultraGridColumn147});
+            ultraGridBand13.SummaryFooterCaption = "Grand Summaries";
+            this.UCCreator.DisplayLayout.BandsSerializer.Add(ultraGridBand13);
+            this.UCCreator.DisplayMember = "";
+            this.UCCreator.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UCCreator.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCCreator.Location = new System.Drawing.Point(64, 12);
+            this.UCCreator.Name = "UCCreator";
+            this.UCCreator.ReadOnly = true;
+            this.UCCreator.Size = new System.Drawing.Size(96, 21);
+            this.UCCreator.TabIndex = 0;
+            this.UCCreator.ValueMember = "OperatorID";
+            // 
+            // UDTECreateTime
+            // 
+            this.UDTECreateTime.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
+            this.UDTECreateTime.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.UDTECreateTime.Location = new System.Drawing.Point(248, 12);
+            this.UDTECreateTime.Name = "UDTECreateTime";
+            this.UDTECreateTime.ReadOnly = true;
+            this.UDTECreateTime.Size = new System.Drawing.Size(112, 21);
+            this.UDTECreateTime.TabIndex = 1;
+            this.UDTECreateTime.Value = null;
+            // 
+            // ultraLabel17
+            // 
+            appearance96.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel17.Appearance = appearance96;
+            this.ultraLabel17.Location = new System.Drawing.Point(188, 12);
+            this.ultraLabel17.Name = "ultraLabel17";
+            this.ultraLabel17.Size = new System.Drawing.Size(79, 20);
+            this.ultraLabel17.TabIndex = 262;
+            this.ultraLabel17.Text = "核销时间：";
+            // 
+            // ultraLabel18
+            // 
+            appearance98.TextHAlign = Infragistics.Win.HAlign.Center;
+            appearance98.TextVAlign = Infragistics.Win.VAlign.Middle;
+            this.ultraLabel18.Appearance = appearance98;
+            this.ultraLabel18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.ultraLabel18.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ultraLabel18.Location = new System.Drawing.Point(12, 12);
+            this.ultraLabel18.Name = "ultraLabel18";
+            this.ultraLabel18.Size = new System.Drawing.Size(64, 20);
+            this.ultraLabel18.TabIndex = 264;
+            this.ultraLabel18.Text = "核销人：";
+            // 
+            // UDDBNextFund
+            // 
+            this.UDDBNextFund.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance99.Image = ((object)(resources.GetObject("appearance60.Image")));
+            this.UDDBNextFund.Appearance = appearance99;
+            this.UDDBNextFund.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UDDBNextFund.Location = new System.Drawing.Point(395, 5);
+            this.UDDBNextFund.Name = "UDDBNextFund";
+            this.UDDBNextFund.PopupItemKey = "NextFund";
+            this.UDDBNextFund.PopupItemProvider = this.UTM;
+            this.UDDBNextFund.Size = new System.Drawing.Size(81, 24);
+            this.UDDBNextFund.TabIndex = 7;
+            this.UDDBNextFund.Text = "下一笔";
+            this.UDDBNextFund.Visible = false;
+            this.UDDBNextFund.Click += new System.EventHandler(this.UDDBNextFund_Click);
+            // 
+            // errorProvider1
+            // 
+            this.errorProvider1.ContainerControl = this;
+            // 
+            // UDDBPreviousFund
+            // 
+            this.UDDBPreviousFund.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance100.Image = ((object)(resources.GetObject("appearance61.Image")));
+            this.UDDBPreviousFund.Appearance = appearance100;
+            this.UDDBPreviousFund.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UDDBPreviousFund.Location = new System.Drawing.Point(299, 5);
+            this.UDDBPreviousFund.Name = "UDDBPreviousFund";
+            this.UDDBPreviousFund.PopupItemKey = "NextFund";
+            this.UDDBPreviousFund.PopupItemProvider = this.UTM;
+            this.UDDBPreviousFund.Size = new System.Drawing.Size(81, 24);
+            this.UDDBPreviousFund.TabIndex = 6;
+            this.UDDBPreviousFund.Text = "上一笔";
+            this.UDDBPreviousFund.Visible = false;
+            this.UDDBPreviousFund.Click += new System.EventHandler(this.UDDBPreviousFund_Click);
+            // 
+            // frmFundMng
+            // 
+            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            this.ClientSize = new System.Drawing.Size(792, 498);
+            this.Controls.Add(this.UDDBPreviousFund);
+            this.Controls.Add(this.UDDBNextFund);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.BTNVoucher);
+            this.Controls.Add(this.GBQueryCondition);
+            this.Controls.Add(this.UGAccount);
+            this.Controls.Add(this.GBFundInfo);
+            this.Controls.Add(this.UBDisable);
+            this.Name = "frmFundMng";
+            this.Text = "收付管理";
+            this.Load += new System.EventHandler(this.frmFundMng_Load);
+            this.Controls.SetChildIndex(this.UDDBPrint, 0);
+            this.Controls.SetChildIndex(this.UBDisable, 0);
+            this.Controls.SetChildIndex(this.UBSave, 0);
+            this.Controls.SetChildIndex(this.UBClose, 0);
+            this.Controls.SetChildIndex(this.GBFundInfo, 0);
+            this.Controls.SetChildIndex(this.UGAccount, 0);
+            this.Controls.SetChildIndex(this.GBQueryCondition, 0);
+            this.Controls.SetChildIndex(this.BTNVoucher, 0);
+            this.Controls.SetChildIndex(this.groupBox1, 0);
+            this.Controls.SetChildIndex(this.groupBox2, 0);
+            this.Controls.SetChildIndex(this.groupBox3, 0);
+            this.Controls.SetChildIndex(this.UDDBNextFund, 0);
+            this.Controls.SetChildIndex(this.UDDBPreviousFund, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.UTM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMemo)).EndInit();
+            this.GBFundInfo.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UCCommisionMoneyType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEVoucherNumber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCCommisionBank)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEFactAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEAvailableAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEPrePayAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEBankCommision)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCBranchBank)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEFundDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTECheckNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCMoneyType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UOSBalanceDirection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEFundID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFundType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFundStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGAccount)).EndInit();
+            this.GBQueryCondition.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UCCoagent)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UTEActiveJobID)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UDTEConfirmDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCConfirmOp)).EndInit();
+            this.groupBox3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UCCreator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UDTECreateTime)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAmount;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo;
+        private GroupBox GBFundInfo;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel14;
+        private LHHComLib.ComboBoxHz2Py UCFundStatus;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel15;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel16;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFundID;
+        private Infragistics.Win.UltraWinGrid.UltraCombo UCFundType;
+        private Infragistics.Win.UltraWinGrid.UltraGrid UGAccount;
+        private GroupBox GBQueryCondition;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckNo;
+        private LHHComLib.ComboBoxHz2Py UCMoneyType;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSBalanceDirection;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEPrePayAmount;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEBankCommision;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
+        private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchBank;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEFundDate;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFactAmount;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAvailableAmount;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
+        private Infragistics.Win.Misc.UltraLabel ULAvailableAmount;
+        private LHHComLib.ComboBoxHz2Py UCCoagent;
+        private Infragistics.Win.Misc.UltraButton UBSearch;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private GroupBox groupBox1;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEActiveJobID;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
+        private Infragistics.Win.Misc.UltraButton UBSendNotice;
+        private GroupBox groupBox2;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsConfirmed;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEConfirmDate;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
+        private LHHComLib.ComboBoxHz2Py UCConfirmOp;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
+        private GroupBox groupBox3;
+        private LHHComLib.ComboBoxHz2Py UCCreator;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECreateTime;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel17;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel18;
+        private Infragistics.Win.Misc.UltraButton UBDisable;
+        private Infragistics.Win.Misc.UltraButton BTNVoucher;
+        private Infragistics.Win.Misc.UltraDropDownButton UDDBNextFund;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsDisplayTaxNo;
+        private ErrorProvider errorProvider1;
+        private Infragistics.Win.Misc.UltraDropDownButton UDDBPreviousFund;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel19;
+        private LHHComLib.ComboBoxHz2Py UCCommisionMoneyType;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel21;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEVoucherNumber;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel20;
+        private Infragistics.Win.UltraWinGrid.UltraCombo UCCommisionBank;
+    }
+}
