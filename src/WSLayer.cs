@@ -563,7 +563,7 @@ namespace DormeVan.WinFinance
 
         #region 返回Web服务应用
 
-        private static WebService.ServiceWse GetWebServiceReference()
+        internal static WebService.ServiceWse GetWebServiceReference()
         {
             return GetWebServiceReference(WinMain.frmMain.guid);
         }
@@ -574,7 +574,7 @@ namespace DormeVan.WinFinance
         /// <param name="username">登录用户名</param>
         /// <param name="password">登录密码</param>
         /// <returns>Web服务引用</returns>
-        private static WebService.ServiceWse GetWebServiceReference(string username, string password)
+        internal static WebService.ServiceWse GetWebServiceReference(string username, string password)
         {
             WebService.ServiceWse wseService = new WebService.ServiceWse();
 
@@ -602,7 +602,7 @@ namespace DormeVan.WinFinance
         /// </summary>
         /// <param name="guid">登录用户ID</param>
         /// <returns>Web服务引用</returns>
-        private static WebService.ServiceWse GetWebServiceReference(string guid)
+        internal static WebService.ServiceWse GetWebServiceReference(string guid)
         {
             WebService.ServiceWse wseService = new WebService.ServiceWse();
 

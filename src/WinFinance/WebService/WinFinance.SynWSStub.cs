@@ -8,7 +8,7 @@
  * before those calls. A reply arrives as an object array, with the return value first and any ref
  * DataSets after it.
  */
-namespace WinFinance.WebService {
+namespace DormeVan.WinFinance.WebService {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
