@@ -332,6 +332,14 @@ namespace DormeVan.WinFinance
             // 
             this.UTM.MenuSettings.ForceSerialization = true;
             this.UTM.ToolbarSettings.ForceSerialization = true;
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NextFund");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool1 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("FundID", "OSNextType");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool2 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("VoucherNumber", "OSNextType");
+            stateButtonTool1.SharedProps.Caption = "按收付编号";
+            stateButtonTool2.SharedProps.Caption = "按凭证号";
+            popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { stateButtonTool1, stateButtonTool2 });
+            this.UTM.OptionSets.Add("OSNextType");
+            this.UTM.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { popupMenuTool1, stateButtonTool1, stateButtonTool2 });
             // 
             // ultraLabel2
             // 
@@ -1692,66 +1700,5 @@ namespace DormeVan.WinFinance
             this.ResumeLayout(false);
 
         }
-
-        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAmount;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo;
-        private GroupBox GBFundInfo;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel14;
-        private LHHComLib.ComboBoxHz2Py UCFundStatus;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel15;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel16;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFundID;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCFundType;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGAccount;
-        private GroupBox GBQueryCondition;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckNo;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSBalanceDirection;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEPrePayAmount;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEBankCommision;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCBranchBank;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEFundDate;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFactAmount;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAvailableAmount;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private Infragistics.Win.Misc.UltraLabel ULAvailableAmount;
-        private LHHComLib.ComboBoxHz2Py UCCoagent;
-        private Infragistics.Win.Misc.UltraButton UBSearch;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private GroupBox groupBox1;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEActiveJobID;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
-        private Infragistics.Win.Misc.UltraButton UBSendNotice;
-        private GroupBox groupBox2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsConfirmed;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEConfirmDate;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private LHHComLib.ComboBoxHz2Py UCConfirmOp;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        private GroupBox groupBox3;
-        private LHHComLib.ComboBoxHz2Py UCCreator;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECreateTime;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel17;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel18;
-        private Infragistics.Win.Misc.UltraButton UBDisable;
-        private Infragistics.Win.Misc.UltraButton BTNVoucher;
-        private Infragistics.Win.Misc.UltraDropDownButton UDDBNextFund;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsDisplayTaxNo;
-        private ErrorProvider errorProvider1;
-        private Infragistics.Win.Misc.UltraDropDownButton UDDBPreviousFund;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel19;
-        private LHHComLib.ComboBoxHz2Py UCCommisionMoneyType;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel21;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEVoucherNumber;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel20;
-        private Infragistics.Win.UltraWinGrid.UltraCombo UCCommisionBank;
     }
 }

@@ -22,6 +22,7 @@ namespace DormeVan.WinMain
 		public static string startupPath;
 		public static string isPreviewBeforePrint;
 		public static DataSet memoryDB;
+		public static MemoryDB omdb = new MemoryDB();
 		#endregion
 
 		public MenuStrip MSMain;
@@ -36,7 +37,7 @@ namespace DormeVan.WinMain
 			this.WindowState = FormWindowState.Maximized;
 			this.Text = companyName + " - " + Convert.ToString(rowOperator["OperatorName"]);
 			DataTable secuObj = memoryDB.Tables["SecuObj"];
-			foreach (DataRow row in secuObj.Select("ParentID IS NULL OR ParentID = ''", "SN"))
+			foreach (DataRow row in secuObj.Select("(ParentID IS NULL OR ParentID = '') AND SecuObjType IN ('Menu', 'Form')", "SN"))
 				this.MSMain.Items.Add(BuildMenuItem(row, secuObj));
 		}
 
@@ -45,7 +46,7 @@ namespace DormeVan.WinMain
 		{
 			ToolStripMenuItem item = new ToolStripMenuItem(Convert.ToString(row["SecuObjNameCN"]));
 			item.Tag = row;
-			foreach (DataRow child in secuObj.Select("ParentID = '" + Convert.ToString(row["SecuObjID"]).Replace("'", "''") + "'", "SN"))
+			foreach (DataRow child in secuObj.Select("ParentID = '" + Convert.ToString(row["SecuObjID"]).Replace("'", "''") + "' AND SecuObjType IN ('Menu', 'Form')", "SN"))
 				item.DropDownItems.Add(BuildMenuItem(child, secuObj));
 			if (Convert.ToString(row["SecuObjType"]) == "Form")
 				item.Click += new EventHandler(MenuItem_Click);

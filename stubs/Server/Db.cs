@@ -64,6 +64,17 @@ namespace DormeVan.Server
             }
         }
 
+        /// <summary>As Fill, without key information: a view's rows may repeat (or leave null) the keys of its base tables.</summary>
+        public static DataSet FillView(string table, string sql, params object[] parms)
+        {
+            DataSet ds = new DataSet();
+            using (SqliteConnection conn = Open())
+            {
+                new SqliteDataAdapter(NewCommand(conn, sql, parms)).Fill(ds, table);
+            }
+            return ds;
+        }
+
         public static object Scalar(string sql, params object[] parms)
         {
             using (SqliteConnection conn = Open())

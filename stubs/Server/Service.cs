@@ -243,5 +243,271 @@ namespace DormeVan.Server
             return true;
         }
         #endregion
+
+        #region Fund
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetFundByCondition(string condition)
+        {
+            CheckSession();
+            return Db.Fill("Fund", "SELECT * FROM Fund " + condition);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet QueryFund(string queryFactor, string secuString)
+        {
+            CheckSession();
+            string sql = "SELECT * FROM Fund WHERE (FundID LIKE @q OR CheckNo LIKE @q OR VoucherNumber LIKE @q OR JobIDInfo LIKE @q OR Memo LIKE @q OR CoagentID LIKE @q)";
+            if (secuString != null && secuString.Trim() != "") sql += " AND (" + secuString + ")";
+            return Db.Fill("Fund", sql, "@q", "%" + queryFactor + "%");
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetFundByFundID(string id)
+        {
+            CheckSession();
+            return Db.Fill("Fund", "SELECT * FROM Fund WHERE FundID=@id", "@id", id);
+        }
+
+        /// <summary>"F" + the branch id's last two characters (3-char prefix) + year (yy) + 4-digit number, e.g. F01250001.</summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public string NewFundID(string branchID)
+        {
+            CheckSession();
+            string branch = (branchID == null ? "" : branchID).PadLeft(2, '0');
+            return Db.NextID("Fund", "FundID", "F" + branch.Substring(branch.Length - 2) + DateTime.Now.ToString("yy"));
+        }
+
+        /// <summary>
+        /// Saves the Fund row, then what it settles: each AccountFundInfo row with an amount is upserted into
+        /// AccountFund for this fund, a row whose FundAmount and SettleAmount are both null is removed; a bill
+        /// settled in part is split (SplitAccount); the touched bills' status is recomputed.
+        /// </summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public bool SaveFund(ref DataSet fundData, DataSet accountFundInfoData)
+        {
+            CheckSession();
+            DataRow fund = fundData.Tables["Fund"].Select("", "", DataViewRowState.CurrentRows)[0];
+            string fundID = fund["FundID"].ToString();
+            object fundMoneyTypeID = fund["FundMoneyTypeID"];
+            Db.SaveChanges(fundData);
+            if (accountFundInfoData == null || !accountFundInfoData.Tables.Contains("AccountFundInfo")) return true;
+            foreach (DataRow r in accountFundInfoData.Tables["AccountFundInfo"].Select("", "", DataViewRowState.CurrentRows))
+            {
+                string accountID = r["AccountID"].ToString();
+                if (r["FundAmount"] == DBNull.Value && r["SettleAmount"] == DBNull.Value)
+                    Db.Execute("DELETE FROM AccountFund WHERE AccountID=@a AND FundID=@f", "@a", accountID, "@f", fundID);
+                else
+                    Db.Execute("INSERT OR REPLACE INTO AccountFund (AccountID, FundID, FundMoneyTypeID, FundAmount, SettleAmount) VALUES (@a, @f, @m, @fa, @sa)",
+                        "@a", accountID, "@f", fundID, "@m", r["FundMoneyTypeID"] == DBNull.Value ? fundMoneyTypeID : r["FundMoneyTypeID"],
+                        "@fa", r["FundAmount"], "@sa", r["SettleAmount"]);
+                if (r["SettleAmount"] != DBNull.Value)
+                    SplitAccount(accountID, Convert.ToDecimal(r["SettleAmount"]));
+                UpdateAccountStatus(accountID);
+            }
+            return true;
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public bool DisableFund(string fundID)
+        {
+            CheckSession();
+            DataTable bills = Db.Fill("AccountFund", "SELECT AccountID FROM AccountFund WHERE FundID=@f", "@f", fundID).Tables[0];
+            Db.Execute("DELETE FROM AccountFund WHERE FundID=@f", "@f", fundID);
+            int n = Db.Execute("UPDATE Fund SET FundStatusID='Disabled' WHERE FundID=@f", "@f", fundID);
+            foreach (DataRow r in bills.Rows) UpdateAccountStatus(r["AccountID"].ToString());
+            return n > 0;
+        }
+
+        /// <summary>A bill settled in part keeps the settled amount; the rest goes to a new Normal bill (AccountID + "-nnnn", SourceAccountID = the bill).</summary>
+        private static void SplitAccount(string accountID, decimal settleAmount)
+        {
+            if (Db.Scalar("SELECT AccountID FROM Account WHERE AccountID=@a AND ROUND(ABS(@s), 2) < ROUND(ABS(AccountAmount), 2)", "@a", accountID, "@s", settleAmount) == null)
+                return;
+            Db.Execute("INSERT INTO Account (AccountID, JobID, CoagentID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount, AccountStatusID, InvoiceTypeID, " +
+                "InvoiceNo, InvoiceHeader, OtherNo, SourceAccountID, Creator, CreateTime, AccountBranchID, BranchID, Memo, AccountGroupID, TemplateID) " +
+                "SELECT @n, JobID, CoagentID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount - @s, 'Normal', InvoiceTypeID, InvoiceNo, InvoiceHeader, " +
+                "OtherNo, AccountID, Creator, CreateTime, AccountBranchID, BranchID, Memo, AccountGroupID, TemplateID FROM Account WHERE AccountID=@a",
+                "@n", Db.NextID("Account", "AccountID", accountID + "-"), "@s", settleAmount, "@a", accountID);
+            Db.Execute("UPDATE Account SET AccountAmount=@s WHERE AccountID=@a", "@s", settleAmount, "@a", accountID);
+        }
+
+        /// <summary>A bill is 'Settle' when the settled amounts of its Normal funds reach its amount, else 'Normal' (void bills stay).</summary>
+        private static void UpdateAccountStatus(string accountID)
+        {
+            Db.Execute("UPDATE Account SET AccountStatusID = CASE WHEN (SELECT ROUND(SUM(ABS(af.SettleAmount)), 2) FROM AccountFund af " +
+                "INNER JOIN Fund f ON f.FundID=af.FundID WHERE af.AccountID=Account.AccountID AND f.FundStatusID='Normal') >= ROUND(ABS(AccountAmount), 2) " +
+                "THEN 'Settle' ELSE 'Normal' END WHERE AccountID=@a AND AccountStatusID IN ('Normal', 'Settle')", "@a", accountID);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public bool ConfirmFund(DataSet idData)
+        {
+            CheckSession();
+            object op = Db.Scalar("SELECT OperatorID FROM Session WHERE Guid=@g", "@g", CredentialSoapHeaderValue.Guid);
+            foreach (DataRow row in idData.Tables["ID"].Rows)
+                Db.Execute("UPDATE Fund SET IsConfirmed=1, ConfirmOp=@op, ConfirmDate=@t WHERE FundID=@id", "@op", op, "@t", DateTime.Now, "@id", row["ID"].ToString());
+            return true;
+        }
+
+        /// <summary>One line per Normal fund whose amount less prepayment differs from what it settles on bills; "" when all agree.</summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public string CheckFundAccount(DataSet fundData)
+        {
+            CheckSession();
+            System.Text.StringBuilder log = new System.Text.StringBuilder();
+            foreach (DataRow row in fundData.Tables["Fund"].Rows)
+            {
+                DataRowCollection r = Db.Fill("Check", "SELECT ROUND(IFNULL(FundAmount, 0) - IFNULL(PrePayAmount, 0), 2) AS Fund, " +
+                    "(SELECT ROUND(IFNULL(SUM(FundAmount), 0), 2) FROM AccountFund WHERE FundID=@id) AS Bills FROM Fund WHERE FundID=@id AND FundStatusID='Normal'",
+                    "@id", row["FundID"].ToString()).Tables[0].Rows;
+                if (r.Count > 0 && Convert.ToDecimal(r[0]["Fund"]) != Convert.ToDecimal(r[0]["Bills"]))
+                    log.AppendLine(row["FundID"] + ": fund " + Convert.ToDecimal(r[0]["Fund"]).ToString("0.00") + ", bills " + Convert.ToDecimal(r[0]["Bills"]).ToString("0.00"));
+            }
+            return log.ToString();
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetAccountFundInfoByCondition(string condition)
+        {
+            CheckSession();
+            return Db.FillView("AccountFundInfo", "SELECT * FROM AccountFundInfo " + condition);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public decimal GetCoagentPrepayAmount(string coagentID, string moneyTypeID)
+        {
+            CheckSession();
+            return Math.Round(Convert.ToDecimal(Db.Scalar("SELECT IFNULL(SUM(PrePayAmount), 0) FROM Fund WHERE CoagentID=@c AND FundMoneyTypeID=@m AND FundStatusID='Normal'",
+                "@c", coagentID, "@m", moneyTypeID)), 2);
+        }
+        #endregion
+
+        #region Job and notice
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetJobByJobID(string id)
+        {
+            CheckSession();
+            return Db.Fill("Job", "SELECT * FROM Job WHERE JobID=@id", "@id", id);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetJobByCondition(string condition)
+        {
+            CheckSession();
+            return Db.Fill("Job", "SELECT * FROM Job " + condition);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetJobCoPrincipalByCondition(string condition)
+        {
+            CheckSession();
+            return Db.Fill("JobCoPrincipal", "SELECT * FROM JobCoPrincipal " + condition);
+        }
+
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public bool NewNotice(string receiverID, string receiverGroupID, string noticeTypeID, string title, string content, string url,
+            string attribute1, string attribute2, string attribute3, bool isSendMail, string senderID)
+        {
+            CheckSession();
+            return Db.Execute("INSERT INTO Notice (ReceiverID, ReceiverGroupID, NoticeTypeID, Title, Content, Url, Attribute1, Attribute2, Attribute3, IsSendMail, SenderID, CreateTime) " +
+                "VALUES (@r, @rg, @nt, @ti, @c, @u, @a1, @a2, @a3, @m, @s, @t)", "@r", receiverID, "@rg", receiverGroupID, "@nt", noticeTypeID, "@ti", title,
+                "@c", content, "@u", url, "@a1", attribute1, "@a2", attribute2, "@a3", attribute3, "@m", isSendMail, "@s", senderID, "@t", DateTime.Now) > 0;
+        }
+        #endregion
+
+        #region Voucher
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetBranchVoucherConfigByBranchID(string id)
+        {
+            CheckSession();
+            return Db.Fill("BranchVoucherConfig", "SELECT * FROM BranchVoucherConfig WHERE BranchID=@id", "@id", id);
+        }
+
+        /// <summary>Bills with their job and the funds that settle them (view VAccount), selected with the client's WHERE text.</summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetVAccountByCondition(string condition)
+        {
+            CheckSession();
+            return Db.FillView("VAccount", "SELECT * FROM VAccount " + condition);
+        }
+
+        /// <summary>The SysParmValue of the row; null when there is none.</summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public string GetSysParmValueBySysParmID(string id)
+        {
+            CheckSession();
+            object value = Db.Scalar("SELECT SysParmValue FROM SysParm WHERE SysParmID=@id", "@id", id);
+            return value == null || value == DBNull.Value ? null : value.ToString();
+        }
+        #endregion
+
+        #region Coagent
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetCoagentByCondition(string condition)
+        {
+            CheckSession();
+            return Db.Fill("Coagent", "SELECT * FROM Coagent " + condition);
+        }
+
+        /// <summary>
+        /// Saves the Coagent rows' changes; each added or changed row gets a new TimeStamp (8 bytes,
+        /// big-endian, rising), as a row version would.
+        /// </summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public bool SaveCoagentSimple(DataSet coagentData)
+        {
+            CheckSession();
+            DataTable table = coagentData.Tables["Coagent"];
+            if (table.Columns.Contains("TimeStamp") && table.Columns["TimeStamp"].DataType == typeof(byte[]))
+            {
+                long version = DateTime.UtcNow.Ticks;
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
+                    byte[] stamp = BitConverter.GetBytes(version++);
+                    if (BitConverter.IsLittleEndian) Array.Reverse(stamp);
+                    row["TimeStamp"] = stamp;
+                }
+            }
+            Db.SaveChanges(coagentData);
+            return true;
+        }
+        #endregion
+
+        #region Views
+        /// <summary>Result table names of the views whose callers read another name; the others keep the view's name.</summary>
+        private static readonly System.Collections.Hashtable ViewTableNames = new System.Collections.Hashtable() { { "GetFFundDetail", "Fund" } };
+
+        /// <summary>The "stored procedure" spName is a view of schema.sql, selected with the condition.</summary>
+        [WebMethod]
+        [SoapHeader("CredentialSoapHeaderValue")]
+        public DataSet GetDataSetBySPCondition(string condition, string spName)
+        {
+            CheckSession();
+            if (Db.Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='view' AND name=@n", "@n", spName).ToString() == "0")
+                throw new SoapException("Unknown procedure " + spName + ".", SoapException.ClientFaultCode);
+            string table = ViewTableNames.Contains(spName) ? (string)ViewTableNames[spName] : spName;
+            return Db.FillView(table, "SELECT * FROM [" + spName + "] " + condition);
+        }
+        #endregion
     }
 }

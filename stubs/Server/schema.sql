@@ -7,7 +7,7 @@ CREATE TABLE ExceptionLog (ExceptionLogID INTEGER PRIMARY KEY AUTOINCREMENT, Con
 
 -- Operators, roles and security objects
 CREATE TABLE Operator (OperatorID TEXT PRIMARY KEY, OperatorName TEXT, Password TEXT, RoleID TEXT, BranchID TEXT,
-  Phone TEXT, Fax TEXT, Mobile TEXT, EMail TEXT, Msn TEXT, IsSales BIT DEFAULT 0, IsValid BIT DEFAULT 1);
+  Phone TEXT, Fax TEXT, Mobile TEXT, EMail TEXT, Msn TEXT, IsSales BIT DEFAULT 0, IsValid BIT DEFAULT 1, FSID TEXT);
 CREATE TABLE Role (RoleID TEXT PRIMARY KEY, RoleName TEXT);
 CREATE TABLE RoleDef (RoleID TEXT, SecuObjID TEXT, PRIMARY KEY (RoleID, SecuObjID));
 CREATE TABLE SecuObj (SecuObjID TEXT PRIMARY KEY, SecuObjCatalogID TEXT, SecuObjType TEXT, ParentID TEXT, SecuObjKey TEXT,
@@ -21,7 +21,7 @@ CREATE TABLE BranchBank (BranchBankID TEXT PRIMARY KEY, DisplayName TEXT, BankNa
   AccountName TEXT, BranchID TEXT, FSID TEXT, FSID_C TEXT, FSID_D TEXT, IsPublic BIT DEFAULT 0, BankNameEN TEXT,
   BankAddress TEXT, BankCode TEXT, Memo TEXT);
 CREATE TABLE Coagent (CoagentID TEXT PRIMARY KEY, CoagentShort TEXT, CoagentNameCN TEXT, CoagentNameEN TEXT, AddressCN TEXT,
-  AddressEN TEXT, FSID TEXT, CreditAmount NUMERIC(18,2) DEFAULT 0, TimeStamp DATETIME);
+  AddressEN TEXT, FSID TEXT, CreditAmount NUMERIC(18,2) DEFAULT 0, CoagentStatusID TEXT DEFAULT 'Normal', TimeStamp BLOB);
 CREATE TABLE MoneyType (MoneyTypeID TEXT PRIMARY KEY, MoneyTypeDefCN TEXT, MoneyTypeDefEN TEXT, Symbol TEXT, IsSettle BIT DEFAULT 0, FSID TEXT);
 CREATE TABLE Port (PortID TEXT PRIMARY KEY, PortName TEXT);
 CREATE TABLE ExchangeRate (ExchangeRateID TEXT PRIMARY KEY, ExchangeRateDefID TEXT, MoneyTypeID TEXT, ToMoneyTypeID TEXT,
@@ -30,6 +30,13 @@ CREATE TABLE SysParm (SysParmID TEXT PRIMARY KEY, SysParmValue TEXT, Memo TEXT);
 CREATE TABLE Template (TemplateID TEXT PRIMARY KEY, TemplateTypeID TEXT, TemplateName TEXT, TemplateDesc TEXT, IsDefault BIT DEFAULT 0);
 CREATE TABLE FinanceSystemType (FinanceSystemTypeID TEXT PRIMARY KEY, FinanceSystemTypeName TEXT, DataSetName TEXT,
   VoucherFileName TEXT, Memo TEXT);
+-- Per account branch: the finance system and the subjects and group codes of its vouchers (frmVoucher)
+CREATE TABLE BranchVoucherConfig (BranchID TEXT PRIMARY KEY, FinanceSystemTypeID TEXT, GroupCodeAccount TEXT,
+  GroupCodeFundIncome TEXT, GroupCodeFundPayment TEXT, IncomeDebitSubjectNo TEXT, IncomeCreditSubjectNo TEXT,
+  PaymentDebitSubjectNo TEXT, PaymentCreditSubjectNo TEXT, FundIncomeCreditSubjectNo TEXT, FundPaymentDebitSubjectNo TEXT,
+  IncomeMoreSubjectNo TEXT, IncomeLessSubjectNo TEXT, PayMoreSubjectNo TEXT, PayLessSubjectNo TEXT,
+  BankCommisionSubjectNo TEXT, PrepaySubjectNo TEXT, Prepare TEXT, SettleItemManner TEXT, SettleItemCoagent BIT DEFAULT 0,
+  SettleItemBranch BIT DEFAULT 0, SettleItemSales BIT DEFAULT 0, Memo TEXT);
 
 -- Code tables
 CREATE TABLE FundType (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
@@ -50,7 +57,7 @@ CREATE TABLE Account (AccountID TEXT PRIMARY KEY, JobID TEXT, CoagentID TEXT, Ba
   IsPayApply BIT DEFAULT 0, PayApplyDesc TEXT, PayApplyOp TEXT, PayApplyResultID TEXT, PayApplyResultDesc TEXT,
   PayApplyHandler TEXT, PayApplyHandleDate DATETIME, IsAuditing BIT DEFAULT 0, AuditingHandler TEXT, AuditingDate DATETIME,
   IsTaxInvoice BIT DEFAULT 0, TaxInvoiceNo TEXT, TaxInvoiceID TEXT, TemplateID TEXT, AccountBranchID TEXT, BranchID TEXT,
-  TimeStamp DATETIME, Memo TEXT);
+  TimeStamp DATETIME, Memo TEXT, AccountGroupID TEXT, SalesCommisionStatusID TEXT, IsExport BIT DEFAULT 0, ExportID TEXT);
 CREATE TABLE JobDocTrack (JobDocTrackID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, JobDocTypeID TEXT, JobDocNo TEXT,
   TrackDate DATETIME, Operator TEXT, Memo TEXT);
 
@@ -63,3 +70,58 @@ CREATE TABLE TaxInvoice (TaxInvoiceID TEXT PRIMARY KEY, TaxInvoiceTypeID TEXT, T
 CREATE TABLE TaxInvoiceAccount (TaxInvoiceID TEXT, AccountID TEXT, PRIMARY KEY (TaxInvoiceID, AccountID));
 CREATE TABLE TaxInvoiceJobBalance (TaxInvoiceJobBalanceID INTEGER PRIMARY KEY AUTOINCREMENT, TaxInvoiceID TEXT,
   JobBalanceID TEXT, JobID TEXT, MoneyTypeID TEXT, Amount NUMERIC(18,2) DEFAULT 0, Memo TEXT);
+
+-- Jobs and notices
+CREATE TABLE Job (JobID TEXT PRIMARY KEY, JobStatusID TEXT, JobModeID TEXT, SO TEXT, HouseBLNo TEXT, MasterBLNo TEXT,
+  POL TEXT, POD TEXT, FinalDestination TEXT, ETD DATETIME, ETA DATETIME, ClosingDate DATETIME, VesselName TEXT,
+  ShippingLine TEXT, ContainerInfo TEXT, CustomerID TEXT, CarrierID TEXT, CargoID TEXT, Principal TEXT, SalesID TEXT,
+  BranchID TEXT, CreateTime DATETIME, Memo TEXT, SettleFlagDate DATETIME);
+CREATE TABLE JobCoPrincipal (JobID TEXT, CoPrincipalID TEXT, PRIMARY KEY (JobID, CoPrincipalID));
+CREATE TABLE Notice (NoticeID INTEGER PRIMARY KEY AUTOINCREMENT, ReceiverID TEXT, ReceiverGroupID TEXT, NoticeTypeID TEXT,
+  Title TEXT, Content TEXT, Url TEXT, Attribute1 TEXT, Attribute2 TEXT, Attribute3 TEXT, IsSendMail BIT DEFAULT 0,
+  SenderID TEXT, CreateTime DATETIME);
+
+-- Funds (receipts and payments) and what each settles on the bills
+CREATE TABLE Fund (FundID TEXT PRIMARY KEY, FundTypeID TEXT, BalanceDirectionID TEXT, FundMoneyTypeID TEXT,
+  FundAmount NUMERIC(18,2) DEFAULT 0, FactAmount NUMERIC(18,2) DEFAULT 0, BankCommision NUMERIC(18,2) DEFAULT 0,
+  BranchBankID TEXT, CheckNo TEXT, CoagentID TEXT, FundDate DATETIME, FundStatusID TEXT, Memo TEXT,
+  PrePayAmount NUMERIC(18,2) DEFAULT 0, CreateID TEXT, CreateTime DATETIME, IsConfirmed BIT DEFAULT 0, ConfirmOp TEXT,
+  ConfirmDate DATETIME, CommisionMoneyTypeID TEXT, CommisionBankID TEXT, VoucherNumber TEXT, AccountBranchID TEXT,
+  BranchID TEXT, JobIDInfo TEXT, M1FundAmountHKD NUMERIC(18,2), M1FundAmountRMB NUMERIC(18,2), M1FundAmountUSD NUMERIC(18,2),
+  TimeStamp BLOB NULL);
+CREATE TABLE AccountFund (AccountID TEXT, FundID TEXT, FundMoneyTypeID TEXT, FundAmount NUMERIC(18,2),
+  SettleAmount NUMERIC(18,2), PRIMARY KEY (AccountID, FundID));
+
+-- Views (GetDataSetBySPCondition selects them by name)
+-- A bill with what a fund settles on it (one row per AccountFund row; an open bill shows null amounts) and its tax invoice.
+CREATE VIEW AccountFundInfo AS
+  SELECT a.AccountID, a.CoagentID, a.JobID, a.BalanceDirectionID, a.AccountMoneyTypeID, a.AccountAmount,
+    af.FundMoneyTypeID, af.FundAmount, af.FundID, a.InvoiceTypeID, a.InvoiceNo, a.InvoiceAmount, a.AccountGroupID,
+    a.AccountStatusID, a.Creator, a.CreateTime, a.Memo, a.BranchID, t.TaxInvoiceID, a.SourceAccountID,
+    a.SalesCommisionStatusID, a.IsExport, a.ExportID, a.AccountBranchID, a.InvoiceHeader, a.TimeStamp, af.SettleAmount,
+    a.OtherNo, t.TaxInvoiceNo
+  FROM Account a
+  LEFT JOIN AccountFund af ON af.AccountID = a.AccountID
+  LEFT JOIN TaxInvoice t ON t.TaxInvoiceID = (SELECT MAX(x.TaxInvoiceID) FROM TaxInvoiceAccount x
+    INNER JOIN TaxInvoice y ON y.TaxInvoiceID = x.TaxInvoiceID WHERE x.AccountID = a.AccountID AND y.TaxInvoiceStatusID <> 'Disabled');
+-- The fund detail list (收付清单): funds with their partner and bank names.
+CREATE VIEW GetFFundDetail AS
+  SELECT f.*, c.CoagentShort, bb.DisplayName AS BranchBankName
+  FROM Fund f
+  LEFT JOIN Coagent c ON c.CoagentID = f.CoagentID
+  LEFT JOIN BranchBank bb ON bb.BranchBankID = f.BranchBankID;
+-- Bills with their job and the funds that settle them (one row per AccountFund row; an open bill has a null FundID), for the voucher export.
+CREATE VIEW VAccount AS
+  SELECT a.AccountID, a.CoagentID, a.JobID, a.BalanceDirectionID, a.AccountMoneyTypeID, a.AccountAmount,
+    af.FundMoneyTypeID, af.FundAmount, af.FundID, a.InvoiceTypeID, a.InvoiceNo, a.InvoiceAmount, a.AccountGroupID,
+    a.AccountStatusID, a.Creator, a.CreateTime, a.Memo, a.BranchID, a.TaxInvoiceNo, a.SourceAccountID,
+    a.SalesCommisionStatusID, a.IsExport, a.ExportID, a.AccountBranchID, a.InvoiceHeader, a.OtherNo, a.IsTaxInvoice,
+    a.TaxInvoiceID, a.PayDate, a.IsPayApply, a.PayApplyDesc, a.PayApplyResultID, a.PayApplyResultDesc, a.PayApplyHandler,
+    a.PayApplyHandleDate, a.IsAuditing, a.AuditingHandler, a.AuditingDate,
+    j.HouseBLNo, j.MasterBLNo, j.ContainerInfo, j.ETD, j.ETA, j.POL, j.POD, j.FinalDestination, j.SO, j.VesselName,
+    j.ShippingLine, j.SettleFlagDate, j.Principal, j.SalesID, j.JobStatusID, j.CustomerID, j.CarrierID,
+    f.FundDate, f.CheckNo, f.BranchBankID, f.VoucherNumber, f.IsConfirmed
+  FROM Account a
+  LEFT JOIN Job j ON j.JobID = a.JobID
+  LEFT JOIN AccountFund af ON af.AccountID = a.AccountID
+  LEFT JOIN Fund f ON f.FundID = af.FundID;

@@ -10,6 +10,27 @@ INSERT INTO Operator (OperatorID, OperatorName, Password, RoleID, BranchID, Phon
 
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, IsFirstInGroupOfToolBar, IsFirstInGroup, IsInToolBar, ShortCut, SN, Memo, SecuObjNameEN, SecuObjNameBIG)
   VALUES ('M01', 'Finance', 'Menu', '', 'mnuFinance', '财务管理', '财务管理', 0, 0, 0, '', 1, '', 'Finance', '財務管理');
+-- Fund screens: menu items, list query schemes (Memo = WHERE text), security filters (Memo = condition), button and rights
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0101', 'Finance', 'Form', 'M01', 'frmFundList', '收付列表', '收付列表', 10, '', 'Fund List');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0102', 'Finance', 'Form', 'M01', 'frmFundDetail', '收付清单', '收付清单', 11, '', 'Fund Detail');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010101', 'Finance', 'Query', 'M0101', 'QueryAllFund', '全部收付', '全部收付', 1, 'WHERE 1=1', 'All Funds');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010102', 'Finance', 'Query', 'M0101', 'QueryNormalFund', '正常收付', '正常收付', 2, 'WHERE FundStatusID=''Normal''', 'Normal Funds');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010103', 'Finance', 'Secu', 'M0101', 'SecuAllFund', '全部收付', '可查看的收付', 3, '1=1', 'All Funds');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010201', 'Finance', 'Secu', 'M0102', 'SecuAllFund', '全部收付', '可查看的收付', 1, '1=1', 'All Funds');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010202', 'Finance', 'Button', 'M0102', 'UBConfirm', '确认收付', '确认收付', 2, '', 'Confirm');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('MB20CF01', 'Finance', 'Right', 'M01', 'CanConfirmFund', '确认收付', '可确认收付', 90, '', 'Confirm Funds');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('MB20NC02', 'Finance', 'Right', 'M01', 'CanSettleAllBranch', '核销所有分公司帐单', '收付核销时可选所有分公司的帐单', 91, '', 'Settle Bills of All Branches');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('MB20IC01', 'Finance', 'Right', 'M01', 'CanChangeFundStatus', '修改收付状态', '可修改收付状态', 92, '', 'Change Fund Status');
 INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'R001', SecuObjID FROM SecuObj;
 
 INSERT INTO MoneyType (MoneyTypeID, MoneyTypeDefCN, MoneyTypeDefEN, Symbol, IsSettle, FSID) VALUES ('RMB', '人民币', 'RMB', '￥', 1, 'RMB');
@@ -41,8 +62,30 @@ INSERT INTO JobMode (ID, Code, DefCN, DefEN) VALUES ('Export', '01', '出口', '
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('FundTypeMode', '0', '0: one currency per bill');
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('CompanyName', '东方国际货运代理有限公司', 'printed on forms');
 
-INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentNameEN, AddressCN, AddressEN, FSID, CreditAmount)
-  VALUES ('C0001', '东方贸易', '东方贸易有限公司', 'Orient Trading Co., Ltd.', '上海市', 'Shanghai', 'C0001', 0);
+INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, CoagentNameEN, AddressCN, AddressEN, FSID, CreditAmount, CoagentStatusID, TimeStamp)
+  VALUES ('C0001', '东方贸易', '东方贸易有限公司', 'Orient Trading Co., Ltd.', '上海市', 'Shanghai', 'C0001', 0, 'Normal', X'0000000000000001');
 
 INSERT INTO BranchBank (BranchBankID, DisplayName, BankName, BankAccount, BankMoneyType, AccountName, BranchID, FSID, IsPublic, Memo)
   VALUES ('BB001', '中国银行 人民币', '中国银行', '000000000001', 'RMB', '总公司', 'B001', '1002', 1, '');
+
+INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVIPClient', '1', '1: fund detail shows the auto reconcile button');
+
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('FundMng', 'FundMng', '收付单', '收付单打印格式', 1);
+
+-- Rates of each currency against RMB, rate kind ED0001
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0001', 'ED0001', 'RMB', 'RMB', 1, '2000-01-01 00:00:00', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0002', 'ED0001', 'Dollar', 'RMB', 7.1, '2000-01-01 00:00:00', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0003', 'ED0001', 'HKDollar', 'RMB', 0.91, '2000-01-01 00:00:00', NULL, '');
+
+-- Voucher export (frmVoucher): the finance system (DataSetName = the typed DataSet in Common.dll, VoucherFileName = the
+-- empty dBASE III template beside the program) and branch B001's voucher settings
+INSERT INTO FinanceSystemType (FinanceSystemTypeID, FinanceSystemTypeName, DataSetName, VoucherFileName, Memo)
+  VALUES ('KIS', '金蝶KIS', 'DormeVan.Common.Data.VoucherKISData', 'Templates/voucher.dbf', '');
+INSERT INTO BranchVoucherConfig (BranchID, FinanceSystemTypeID, GroupCodeAccount, GroupCodeFundIncome, GroupCodeFundPayment,
+  IncomeDebitSubjectNo, IncomeCreditSubjectNo, PaymentDebitSubjectNo, PaymentCreditSubjectNo, FundIncomeCreditSubjectNo,
+  FundPaymentDebitSubjectNo, IncomeMoreSubjectNo, IncomeLessSubjectNo, PayMoreSubjectNo, PayLessSubjectNo,
+  BankCommisionSubjectNo, PrepaySubjectNo, Prepare, SettleItemManner, SettleItemCoagent, SettleItemBranch, SettleItemSales, Memo)
+  VALUES ('B001', 'KIS', '记', '收', '付', '1131', '5101', '5401', '2121', '1131', '2121', '5301', '5501', '5301', '5501',
+  '5503', '2131', '管理员', '1', 1, 1, 0, '');
+INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVoucherFundMerge', '0', '1: one voucher for the funds of a partner');
+UPDATE Operator SET FSID = '001' WHERE OperatorID = 'admin';

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
@@ -58,6 +60,8 @@ namespace DormeVan.WinFinance.Tests
 			typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false, null);
 			settings[frmMain.c_ServiceUriKey] = "http://127.0.0.1:" + port + "/Service.asmx";
 
+			// As Program.Main does: the program's folder holds Templates and saved layouts.
+			frmMain.startupPath = AppDomain.CurrentDomain.BaseDirectory;
 			try
 			{
 				Login();
@@ -72,7 +76,7 @@ namespace DormeVan.WinFinance.Tests
 		/// <summary>Logs in as the seed's operator the way the login dialog does.</summary>
 		public void Login()
 		{
-			using (MessageBoxes boxes = new MessageBoxes())
+			using (Dialogs boxes = new Dialogs())
 			using (frmLogin login = new frmLogin())
 			{
 				login.UTEUserName.Text = UserName;
@@ -111,25 +115,38 @@ namespace DormeVan.WinFinance.Tests
 	}
 
 	/// <summary>
-	/// Closes the message boxes a call shows and keeps their captions, so a test can run code
-	/// that reports through a message box.
+	/// Answers the modal windows that code under test opens: a message box gets Answer(text)
+	/// (Yes unless set) and its caption and text are kept; any other modal form goes to OnForm.
 	/// </summary>
-	public class MessageBoxes : IDisposable
+	public class Dialogs : IDisposable
 	{
-		public readonly System.Collections.Generic.List<string> Captions = new System.Collections.Generic.List<string>();
+		public readonly List<string> Captions = new List<string>();
+		public readonly List<string> Texts = new List<string>();
+		public Func<string, DialogResult> Answer = delegate { return DialogResult.Yes; };
+		public Action<Form> OnForm = delegate { };
 		private readonly Timer timer = new Timer();
+		private readonly List<Form> handled = new List<Form>();
 
-		public MessageBoxes()
+		public Dialogs()
 		{
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
-				foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
-					if (form.Modal && form.GetType().Name.Contains("MessageBox"))
+				foreach (Form form in new ArrayList(Application.OpenForms))
+				{
+					if (!form.Modal || !form.Visible || handled.Contains(form))
+						continue;
+					handled.Add(form);
+					if (form.GetType().Name == "MessageBoxForm")
 					{
+						string text = (string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 						Captions.Add(form.Text);
-						form.Close();
+						Texts.Add(text);
+						form.DialogResult = Answer(text);
 					}
+					else
+						OnForm(form);
+				}
 			};
 			timer.Start();
 		}

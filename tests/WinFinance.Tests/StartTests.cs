@@ -38,7 +38,7 @@ namespace DormeVan.WinFinance.Tests
 		[Fact]
 		public void WrongPasswordShowsTheLogonMessageAndKeepsTheDialogOpen()
 		{
-			using (MessageBoxes boxes = new MessageBoxes())
+			using (Dialogs boxes = new Dialogs())
 			using (frmLogin login = new frmLogin())
 			{
 				login.UTEUserName.Text = ServerFixture.UserName;
@@ -53,7 +53,7 @@ namespace DormeVan.WinFinance.Tests
 		public void EmptyUserNameIsRefusedBeforeAnyCall()
 		{
 			frmMain.guid = null;
-			using (MessageBoxes boxes = new MessageBoxes())
+			using (Dialogs boxes = new Dialogs())
 			using (frmLogin login = new frmLogin())
 			{
 				login.UTEPassword.Text = ServerFixture.Password;
@@ -68,7 +68,7 @@ namespace DormeVan.WinFinance.Tests
 		public void UnknownSessionGetsTheSecurityFault()
 		{
 			frmMain.guid = Guid.NewGuid().ToString();
-			using (MessageBoxes boxes = new MessageBoxes())
+			using (Dialogs boxes = new Dialogs())
 			{
 				Assert.Null(WSLayer.GetFinanceSystemTypeByCondition(""));
 				Assert.Equal(new[] { WSLayer.SP_SECURITY_TITLE }, boxes.Captions);

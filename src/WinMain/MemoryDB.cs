@@ -1,0 +1,21 @@
+using System;
+
+namespace DormeVan.WinMain
+{
+	/// <summary>
+	/// Tells the open screens that a table of frmMain.memoryDB has been refreshed
+	/// (frmMain.omdb.RaiseMemoryDBChanged("Coagent") after partners are saved).
+	/// </summary>
+	public class MemoryDB
+	{
+		public delegate void MemoryDBChangedEventHandler(object sender, string tableName);
+
+		public event MemoryDBChangedEventHandler MemoryDBChanged;
+
+		public void RaiseMemoryDBChanged(string tableName)
+		{
+			if (MemoryDBChanged != null)
+				MemoryDBChanged(this, tableName);
+		}
+	}
+}
