@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DormeVan.WinMain;
 using Infragistics.Win.Misc;
@@ -390,7 +391,7 @@ namespace DormeVan.WinFinance.Tests
 
 				grid.Rows[0].Cells["Checked"].Value = true;
 				Screen.Click(detail, "UBConfirm_Click");
-				Assert.Equal(true, Convert.ToBoolean(Value("SELECT IsConfirmed FROM Fund WHERE FundID=@p0", fundID)));
+				Assert.True(Convert.ToBoolean(Value("SELECT IsConfirmed FROM Fund WHERE FundID=@p0", fundID)));
 
 				Form opened = null;
 				dialogs.OnForm = form => { opened = form; form.Close(); };
@@ -408,6 +409,8 @@ namespace DormeVan.WinFinance.Tests
 			server.Sql("UPDATE Fund SET FundAmount=9 WHERE FundID=@p0", fundID);
 			string xls = Path.Combine(Path.GetTempPath(), fundID + ".xls");
 			string log = Path.Combine(Path.GetTempPath(), fundID + ".log");
+			File.Delete(xls);
+			File.Delete(log);
 			using (Dialogs dialogs = new Dialogs())
 			using (frmFundDetail detail = QueryDetail(fundID))
 			{
@@ -419,6 +422,29 @@ namespace DormeVan.WinFinance.Tests
 			}
 			Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, new ArraySegment<byte>(File.ReadAllBytes(xls), 0, 4));
 			Assert.Contains(fundID, File.ReadAllText(log));
+		}
+
+		[Fact]
+		public void FundDetailGridSettingsHideAColumnAndTheSavedLayoutKeepsIt()
+		{
+			File.Delete(Path.Combine(frmMain.startupPath, "frmFundDetail.UGFund.Layout"));
+			using (Dialogs dialogs = new Dialogs())
+			{
+				using (frmFundDetail detail = QueryDetail(""))
+				{
+					dialogs.OnForm = form =>
+					{
+						CheckedListBox columns = Screen.Get<CheckedListBox>(form, "CLBColumns");
+						columns.SetItemChecked(columns.Items.IndexOf(columns.Items.Cast<object>().First(item => item.ToString() == "CheckNo")), false);
+						Screen.Click(form, "BTNOk_Click");
+					};
+					Screen.Click(detail, "UBSet_Click");
+					Assert.True(Screen.Get<UltraGrid>(detail, "UGFund").DisplayLayout.Bands[0].Columns["CheckNo"].Hidden);
+					Screen.Click(detail, "UGFund_Leave");
+				}
+				using (frmFundDetail detail = QueryDetail(""))
+					Assert.True(Screen.Get<UltraGrid>(detail, "UGFund").DisplayLayout.Bands[0].Columns["CheckNo"].Hidden);
+			}
 		}
 
 		/// <summary>Answers a save-file dialog: the file name goes into its editable combo, then Save.</summary>
