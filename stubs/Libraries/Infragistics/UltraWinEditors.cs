@@ -503,6 +503,12 @@ namespace Infragistics.Win.UltraWinEditors
 	public class UltraCheckEditor : CheckBox, ISupportInitialize
 	{
 		public Appearance Appearance { get; set; }
+
+		/// <summary>The designers give 13 pixels; a WinForms check box needs 17 to show its text.</summary>
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			base.SetBoundsCore(x, y, width, Math.Max(height, 17), specified);
+		}
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
 		public void BeginInit()
