@@ -332,7 +332,8 @@ namespace DormeVan.WinFinance.Tests
 			{
 				UltraGrid grid = Screen.Get<UltraGrid>(list, "UGList");
 				Screen.Get<UltraCombo>(list, "UCQueryScheme").Value = "M010102";
-				Assert.Equal(fundID, Convert.ToString(Row(grid, "FundID", fundID).Cells["FundID"].Value));
+				Assert.Equal(System.Drawing.Color.LightCyan, Row(grid, "FundID", fundID).Appearance.BackColor);
+				Assert.Contains("人民币", Screen.Get<Label>(grid, "summaryLine").Text);
 
 				Screen.Get<UltraCombo>(list, "UCQueryScheme").Value = null;
 				Screen.Get<UltraCombo>(list, "UCQueryScheme").Text = fundID;
