@@ -59,19 +59,9 @@ namespace DormeVan.WinMain
 		#endregion
 
 		#region 出错报告
-		/// <summary>
-		/// Sends an error text to the server's exception log. Called from catch blocks right before
-		/// they rethrow, so a failure here is swallowed: no message box, no second exception.
-		/// </summary>
 		public static void ReportException(string exString)
 		{
-			try
-			{
-				WSLayer.GetWebServiceReference().ReportException(exString);
-			}
-			catch (Exception)
-			{
-			}
+			Call(s => { s.ReportException(exString); return true; });
 		}
 		#endregion
 
