@@ -61,7 +61,7 @@ namespace DormeVan.WinMain
 				w.Write((short)(32 + 32 * fields.Count + 1));
 				w.Write((short)recordLength);
 				byte[] reserved = new byte[20];
-				reserved[9] = 0x7A;		// language driver: PRC GBK
+				reserved[17] = 0x7A;	// byte 29, language driver: PRC GBK
 				w.Write(reserved);
 				foreach (DbfField f in fields)
 				{

@@ -94,8 +94,6 @@ namespace DormeVan.WinMain
 
 		internal static DataRow[] SecuObjRows(string filter, string sort)
 		{
-			if (frmMain.memoryDB == null || !frmMain.memoryDB.Tables.Contains("SecuObj"))
-				return new DataRow[0];
 			return frmMain.memoryDB.Tables["SecuObj"].Select(filter, sort);
 		}
 		#endregion

@@ -62,8 +62,6 @@ namespace DormeVan.WinMain
 		{
 			DataRow form = Helper.GetFormSecuObj(this.Name);
 			if (form == null)
-				form = Helper.GetFormSecuObj(this.GetType().Name);
-			if (form == null)
 				return;
 			foreach (DataRow row in Helper.SecuObjRows("ParentID = '" + GHelper.GetDBString(form["SecuObjID"]).Replace("'", "''") + "' AND SecuObjType = 'Button'"))
 			{

@@ -203,8 +203,6 @@ namespace DormeVan.WinMain
 		private void BindUCQueryScheme()
 		{
 			DataRow form = Helper.GetFormSecuObj(this.Name);
-			if (form == null)
-				form = Helper.GetFormSecuObj(this.GetType().Name);
 			DataView dv = new DataView(frmMain.memoryDB.Tables["SecuObj"]);
 			if (form == null)
 				dv.RowFilter = "1 = 0";

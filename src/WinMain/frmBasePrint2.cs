@@ -89,20 +89,7 @@ namespace DormeVan.WinMain
 			try
 			{
 				BuildFileData();
-				if (dsFile == null)
-					return;
-				string templateID = GetTemplateID();
-				if (templateID == "")
-				{
-					Helper.MsgInformation("没有配置打印模版！");
-					return;
-				}
-				string templateFile = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), templateID + ".rpx");
-				if (!File.Exists(templateFile))
-				{
-					Helper.MsgInformation("指定的模版文件没有找到！");
-					return;
-				}
+				string templateFile = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), GetTemplateID() + ".rpx");
 				ActiveReport ar = new ActiveReport();
 				ar.LoadLayout(templateFile);
 				if (frmMain.isPreviewBeforePrint == "1")

@@ -94,7 +94,8 @@ namespace DormeVan.Server
         /// <summary>Next id: prefix + 4-digit number after the greatest id with that prefix.</summary>
         public static string NextID(string table, string idColumn, string prefix)
         {
-            object max = Scalar("SELECT MAX(" + idColumn + ") FROM " + table + " WHERE " + idColumn + " LIKE @p", "@p", prefix + "%");
+            object max = Scalar("SELECT MAX(" + idColumn + ") FROM " + table + " WHERE " + idColumn + " LIKE @p AND length(" + idColumn + ") = @n",
+                "@p", prefix + "%", "@n", prefix.Length + 4);
             int n = 0;
             if (max != null && max != DBNull.Value)
             {

@@ -120,8 +120,8 @@ namespace DormeVan.WinFinance.Tests
 				dialogs.OnForm = form =>
 				{
 					frmFundMngAdjust adjust = (frmFundMngAdjust)form;
-					Screen.Call(adjust, "UNESettleAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNESettleAmount.ButtonsLeft["Get"], null));
-					Screen.Call(adjust, "UNESettleAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNESettleAmount.ButtonsRight["Cal"], null));
+					Screen.Call(adjust, "UNESettleAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNESettleAmount.ButtonsLeft["Get"]));
+					Screen.Call(adjust, "UNESettleAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNESettleAmount.ButtonsRight["Cal"]));
 					Screen.Click(adjust, "UBOk_Click");
 				};
 				UltraGridRow row = Row(Screen.Get<UltraGrid>(fund, "UGAccount"), "AccountID", "FC01");
@@ -146,7 +146,7 @@ namespace DormeVan.WinFinance.Tests
 				adjust.UNEFundRate.Value = 1m;
 
 				adjust.UNEFundAmount.Value = 35.5m;
-				Screen.Call(adjust, "UNEFundAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNEFundAmount.ButtonsRight["Cal"], null));
+				Screen.Call(adjust, "UNEFundAmount_EditorButtonClick", null, new EditorButtonEventArgs(adjust.UNEFundAmount.ButtonsRight["Cal"]));
 				Assert.Equal(5m, Convert.ToDecimal(adjust.UNESettleAmount.Value));
 
 				adjust.UNESettleAmount.Value = 11m;
@@ -226,12 +226,12 @@ namespace DormeVan.WinFinance.Tests
 			using (frmFundMng fund = NewReceipt(100m))
 			{
 				UltraNumericEditor prePay = Screen.Get<UltraNumericEditor>(fund, "UNEPrePayAmount");
-				Screen.Call(fund, "UNEPrePayAmount_EditorButtonClick", prePay, new EditorButtonEventArgs(prePay.ButtonsLeft["GetPrePayAmount"], null));
+				Screen.Call(fund, "UNEPrePayAmount_EditorButtonClick", prePay, new EditorButtonEventArgs(prePay.ButtonsLeft["GetPrePayAmount"]));
 				Assert.Equal(-25m, Convert.ToDecimal(prePay.Value));
 
 				UltraNumericEditor available = Screen.Get<UltraNumericEditor>(fund, "UNEAvailableAmount");
 				Assert.Equal(125m, Convert.ToDecimal(available.Value));
-				Screen.Call(fund, "UNEAvailableAmount_EditorButtonClick", available, new EditorButtonEventArgs(available.ButtonsLeft["ToPrePay"], null));
+				Screen.Call(fund, "UNEAvailableAmount_EditorButtonClick", available, new EditorButtonEventArgs(available.ButtonsLeft["ToPrePay"]));
 				Assert.Equal(100m, Convert.ToDecimal(prePay.Value));
 				Assert.Equal(0m, Convert.ToDecimal(available.Value));
 			}

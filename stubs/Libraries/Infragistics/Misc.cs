@@ -1,6 +1,6 @@
 /*
- * Stand-in for Infragistics.Win.Misc: label, button, group box and drop-down button, built on
- * the WinForms ones.
+ * Stand-in for Infragistics.Win.Misc: label, button and drop-down button, built on the WinForms
+ * ones.
  */
 using System;
 using System.ComponentModel;
@@ -47,15 +47,6 @@ namespace Infragistics.Win.Misc
 	{
 		public Appearance Appearance { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
-		public bool ShowFocusRect { get; set; }
-		public bool ShowOutline { get; set; }
-	}
-	#endregion
-
-	#region UltraGroupBox
-	public class UltraGroupBox : GroupBox
-	{
-		public Appearance Appearance { get; set; }
 	}
 	#endregion
 

@@ -5,30 +5,10 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Windows.Forms;
 using Infragistics.Shared;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-	#region Events
-	public class ToolClickEventArgs : EventArgs
-	{
-		private ToolBase tool;
-
-		public ToolClickEventArgs(ToolBase tool)
-		{
-			this.tool = tool;
-		}
-
-		public ToolBase Tool
-		{
-			get { return tool; }
-		}
-	}
-
-	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
-	#endregion
-
 	#region UltraToolbarsManager
 	public class UltraToolbarsManager : Component, ISupportInitialize
 	{
@@ -36,8 +16,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		private OptionSetsCollection optionSets;
 		private SettingsBase menuSettings = new SettingsBase();
 		private SettingsBase toolbarSettings = new SettingsBase();
-
-		public event ToolClickEventHandler ToolClick;
 
 		public UltraToolbarsManager()
 		{
@@ -63,7 +41,6 @@ namespace Infragistics.Win.UltraWinToolbars
 			get { return optionSets; }
 		}
 
-		public Control DockWithinContainer { get; set; }
 		public SettingsBase MenuSettings
 		{
 			get { return menuSettings; }
@@ -74,19 +51,14 @@ namespace Infragistics.Win.UltraWinToolbars
 			get { return toolbarSettings; }
 		}
 
-		public bool ShowFullMenusDelay { get; set; }
-
 		/// <summary>
-		/// A tool picked from a menu: a state button is checked (toggled outside an option set),
-		/// then ToolClick is raised.
+		/// A tool picked from a menu: a state button is checked (toggled outside an option set).
 		/// </summary>
 		internal void ClickTool(ToolBase tool)
 		{
 			StateButtonTool stateTool = tool as StateButtonTool;
 			if (stateTool != null)
 				stateTool.Checked = stateTool.OptionSetKey != null && stateTool.OptionSetKey != "" ? true : !stateTool.Checked;
-			if (ToolClick != null)
-				ToolClick(this, new ToolClickEventArgs(tool.Root));
 		}
 
 		public void BeginInit()
@@ -108,7 +80,6 @@ namespace Infragistics.Win.UltraWinToolbars
 	public class SharedProps
 	{
 		public string Caption { get; set; }
-		public string ToolTipText { get; set; }
 		public bool Enabled { get; set; }
 		public bool Visible { get; set; }
 
@@ -159,13 +130,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal virtual void SetManager(UltraToolbarsManager manager)
 		{
 			Manager = manager;
-		}
-	}
-
-	public class ButtonTool : ToolBase
-	{
-		public ButtonTool(string key) : base(key)
-		{
 		}
 	}
 
@@ -333,8 +297,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			this.manager = manager;
 		}
-
-		public bool AllowAllUp { get; set; }
 
 		/// <summary>
 		/// The checked tool of the set; setting it checks that tool and unchecks the others.

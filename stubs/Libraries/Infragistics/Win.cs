@@ -36,16 +36,13 @@ namespace Infragistics.Win
 		}
 
 		public Color BackColor { get; set; }
-		public Color BackColor2 { get; set; }
 		public Color ForeColor { get; set; }
-		public Color BorderColor { get; set; }
 		public HAlign TextHAlign { get; set; }
 		public VAlign TextVAlign { get; set; }
 		public object Image { get; set; }
 		public HAlign ImageHAlign { get; set; }
 		public VAlign ImageVAlign { get; set; }
 		public Alpha ImageAlpha { get; set; }
-		public Alpha BackColorAlpha { get; set; }
 
 		public FontData FontData
 		{
@@ -57,9 +54,6 @@ namespace Infragistics.Win
 	{
 		public string Name { get; set; }
 		public float SizeInPoints { get; set; }
-		public DefaultableBoolean Bold { get; set; }
-		public DefaultableBoolean Italic { get; set; }
-		public DefaultableBoolean Underline { get; set; }
 	}
 	#endregion
 

@@ -3,7 +3,6 @@
  * filters as one types. The original matched pinyin initials; without a Chinese-to-pinyin table
  * this one matches the display text.
  */
-using System.Data;
 using Infragistics.Win.UltraWinGrid;
 
 namespace LHHComLib
@@ -14,17 +13,6 @@ namespace LHHComLib
 		protected override bool FiltersAsTyped
 		{
 			get { return true; }
-		}
-
-		/// <summary>
-		/// Binds the list to dv (value valueMember, text displayMember).
-		/// </summary>
-		public void Hz2HeadPyDataBind(DataView dv, string valueMember, string displayMember)
-		{
-			DataSource = dv;
-			ValueMember = valueMember;
-			DisplayMember = displayMember;
-			DataBind();
 		}
 	}
 	#endregion
