@@ -21,41 +21,7 @@ namespace DormeVan.WinFinance
     public partial class frmJobFeeDetail : DormeVan.WinMain.frmBaseMng
     {
         #region 变量
-        private DataDynamics.ActiveReports.Export.Tiff.TiffExport tiffExport1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        /// <summary>
-        /// Public, so code outside the form can read or set the job status.
-        /// </summary>
-        public PELNENOComLib.ComboBoxHz2Py UCJobStatus;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGrossProfit;
-
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl UTCInfo;
-        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGJobBalance;
-        /// <summary>
-        /// Protected rather than private, so derived forms can reach the export button.
-        /// </summary>
-        protected Infragistics.Win.Misc.UltraButton UBExport;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGVAccount;
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Top;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Bottom;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Left;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Right;
-        private Infragistics.Win.Misc.UltraDropDownButton UDDBBalance;
-        private PELNENOComLib.ComboBoxCoagent UCCustomer;
         private System.Data.DataSet dsFileBalance;
-        private System.ComponentModel.IContainer components;
         #endregion
 
         /// <summary>

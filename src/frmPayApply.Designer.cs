@@ -521,7 +521,6 @@ namespace DormeVan.WinFinance
             this.UDDBPrint.Location = new System.Drawing.Point(545, 8);
             this.UDDBPrint.Name = "UDDBPrint";
             this.UDDBPrint.TabIndex = 4;
-            this.UDDBPrint.Click += new System.EventHandler(this.UDDBPrint_Click);
             // 
             // UBClose
             // 

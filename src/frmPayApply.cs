@@ -79,11 +79,6 @@ namespace DormeVan.WinFinance
         private UltraLabel ultraLabel6;
         public UltraTextEditor UTEContainerVolume;
         public UltraTextEditor UTEContainerInfo;
-		/// <summary>
-		/// Holds components that need disposal; it starts as null and is only disposed once
-		/// something has assigned it.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
 
 		/// <summary>
 		/// InitializeComponent creates and lays out the controls; it must run first because every
@@ -95,23 +90,6 @@ namespace DormeVan.WinFinance
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-		}
-
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			// True when called through Dispose(), false from a finalizer, where other managed
-			// objects must not be touched, so the container is skipped then.
-			if( disposing )
-			{
-				if( components != null )
-					components.Dispose();
-			}
-			// The base form's cleanup runs on both paths, after this form's own container has been
-			// released.
-			base.Dispose( disposing );
 		}
   }
 }

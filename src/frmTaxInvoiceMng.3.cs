@@ -180,15 +180,6 @@ namespace DormeVan.WinFinance
 		}
 
 		/// <summary>
-		/// Doubles each single quote so the value can sit inside a '...' SQL literal; for example,
-		/// O'Neil becomes O''Neil. A null value is returned as null.
-		/// </summary>
-		private static string EscapeSql( string value )
-		{
-			return value == null ? null : value.Replace( "'", "''" );
-		}
-
-		/// <summary>
 		/// Accepts items with or without enclosing quotes, strips one pair of quotes, escapes the
 		/// value and re-quotes it. For example, "'J1', J2" becomes "'J1','J2'". An empty list
 		/// becomes "''", because Split returns one empty item.

@@ -39,6 +39,23 @@ namespace DormeVan.Common
 				return DateTime.MinValue;
 			return Convert.ToDateTime(value);
 		}
+
+		public static int GetDBInt(object value)
+		{
+			if (value == null || value == DBNull.Value)
+				return 0;
+			return Convert.ToInt32(value);
+		}
+
+		/// <summary>
+		/// The date in the given format; "" for null and DBNull.
+		/// </summary>
+		public static string GetDBDateTimeString(object value, string format)
+		{
+			if (value == null || value == DBNull.Value)
+				return "";
+			return Convert.ToDateTime(value).ToString(format);
+		}
 		#endregion
 
 		#region 四舍五入

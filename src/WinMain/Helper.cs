@@ -1,7 +1,11 @@
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Net.Configuration;
+using System.Net.Mail;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DormeVan.Common;
 using Infragistics.Win;
@@ -38,6 +42,14 @@ namespace DormeVan.WinMain
 		public static DialogResult MsgConfirm(string text)
 		{
 			return MessageBox.Show(text, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+		}
+
+		/// <summary>
+		/// The text of a message; the program has no resource table, so the key is the text.
+		/// </summary>
+		public static string GetResString(string key)
+		{
+			return key;
 		}
 		#endregion
 
@@ -149,6 +161,11 @@ namespace DormeVan.WinMain
 			BindUC(uc, "Operator", "OperatorID", "OperatorName");
 		}
 
+		public static void BindUCPort(UltraCombo uc)
+		{
+			BindUC(uc, "Port", "PortID", "PortName");
+		}
+
 		/// <summary>
 		/// Binds a combo to its own view of a memoryDB table (one view per combo, so two combos on
 		/// one form do not share a current row).
@@ -188,6 +205,15 @@ namespace DormeVan.WinMain
 			ug.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
 			ug.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
 			ug.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
+		}
+
+		/// <summary>
+		/// As InitUltraGrid, with the group-by box's prompt text.
+		/// </summary>
+		public static void InitUltraGrid(UltraGrid ug, string caption, string groupByPrompt)
+		{
+			InitUltraGrid(ug, caption);
+			ug.DisplayLayout.GroupByBox.Prompt = groupByPrompt;
 		}
 
 		/// <summary>
@@ -306,6 +332,52 @@ namespace DormeVan.WinMain
 		}
 		#endregion
 
+		#region 数据库值
+		public static string GetDBString(object value)
+		{
+			return GHelper.GetDBString(value);
+		}
+
+		public static decimal GetDBDecimal(object value)
+		{
+			return GHelper.GetDBDecimal(value);
+		}
+
+		/// <summary>
+		/// The date, or null for null and DBNull (an empty date editor).
+		/// </summary>
+		public static object GetDBDateTime(object value)
+		{
+			if (value == null || value == DBNull.Value)
+				return null;
+			return Convert.ToDateTime(value);
+		}
+
+		/// <summary>
+		/// A DataSet as text (XML with its schema), to keep in a text column such as
+		/// TaxInvoice.FileContent; GetDBDataSet reads it back.
+		/// </summary>
+		public static object SerializeDataSet(DataSet ds)
+		{
+			StringWriter writer = new StringWriter();
+			ds.WriteXml(writer, XmlWriteMode.WriteSchema);
+			return writer.ToString();
+		}
+
+		/// <summary>
+		/// The DataSet that SerializeDataSet wrote; null when the value is empty.
+		/// </summary>
+		public static DataSet GetDBDataSet(object value)
+		{
+			string xml = GHelper.GetDBString(value);
+			if (xml == "")
+				return null;
+			DataSet ds = new DataSet();
+			ds.ReadXml(new StringReader(xml), XmlReadMode.ReadSchema);
+			return ds;
+		}
+		#endregion
+
 		#region memoryDB 查询
 		/// <summary>
 		/// The rate of a currency in the rate set exchangeRateDefID (ExchangeRate rows: MoneyTypeID,
@@ -343,9 +415,63 @@ namespace DormeVan.WinMain
 			return GetMemoryDBValueByID(moneyTypeID, "MoneyTypeID", "MoneyTypeDefEN", "MoneyType");
 		}
 
-		public static string GetCodeTableDefCN(string codeTable, string id)
+		public static string GetCodeTableDefCN(string codeTable, object id)
 		{
-			return GetMemoryDBValueByID(id, "ID", "DefCN", codeTable);
+			return GetMemoryDBValueByID(GHelper.GetDBString(id), "ID", "DefCN", codeTable);
+		}
+
+		public static string GetCodeTableDefEN(string codeTable, string id)
+		{
+			return GetMemoryDBValueByID(id, "ID", "DefEN", codeTable);
+		}
+
+		public static string GetMoneyTypeSymbol(string moneyTypeID)
+		{
+			return GetMemoryDBValueByID(moneyTypeID, "MoneyTypeID", "Symbol", "MoneyType");
+		}
+
+		public static string GetPortName(object portID)
+		{
+			return GetMemoryDBValueByID(GHelper.GetDBString(portID), "PortID", "PortName", "Port");
+		}
+
+		public static string GetContainerSizeDefCN(string containerSizeID)
+		{
+			return GetMemoryDBValueByID(containerSizeID, "ContainerSizeID", "ContainerSizeDefCN", "ContainerSize");
+		}
+
+		public static string GetCoagentNameCN(object coagentID)
+		{
+			return GetMemoryDBValueByID(GHelper.GetDBString(coagentID), "CoagentID", "CoagentNameCN", "Coagent");
+		}
+
+		public static string GetCoagentNameEN(string coagentID)
+		{
+			return GetMemoryDBValueByID(coagentID, "CoagentID", "CoagentNameEN", "Coagent");
+		}
+
+		public static string GetCoagentAddressCN(string coagentID)
+		{
+			return GetMemoryDBValueByID(coagentID, "CoagentID", "AddressCN", "Coagent");
+		}
+
+		public static string GetCoagentAddressEN(string coagentID)
+		{
+			return GetMemoryDBValueByID(coagentID, "CoagentID", "AddressEN", "Coagent");
+		}
+
+		public static string GetBranchAccountBranchID(string branchID)
+		{
+			return GetMemoryDBValueByID(branchID, "BranchID", "AccountBranchID", "Branch");
+		}
+
+		/// <summary>
+		/// A property of a branch that its Branch row holds in the column of that name (BusiSeal,
+		/// BRNO business licence no, TRNO tax registry no).
+		/// </summary>
+		public static string GetBranchPropertyValue(string branchID, string propertyID)
+		{
+			return GetMemoryDBValueByID(branchID, "BranchID", propertyID, "Branch");
 		}
 
 		public static string GetOperatorName(string operatorID)
@@ -356,7 +482,7 @@ namespace DormeVan.WinMain
 		/// <summary>
 		/// valueColumn of the memoryDB row whose keyColumn is id; "" when there is none.
 		/// </summary>
-		private static string GetMemoryDBValueByID(string id, string keyColumn, string valueColumn, string tableName)
+		public static string GetMemoryDBValueByID(string id, string keyColumn, string valueColumn, string tableName)
 		{
 			DataRow[] rows = frmMain.memoryDB.Tables[tableName].Select(keyColumn + " = '" + Quote(id) + "'");
 			return rows.Length > 0 ? GHelper.GetDBString(rows[0][valueColumn]) : "";
@@ -389,6 +515,78 @@ namespace DormeVan.WinMain
 		}
 
 		/// <summary>
+		/// The rate of a currency to RMB on a date (as GetExchangeRateToRMB).
+		/// </summary>
+		public static decimal GetExchangeRate(string moneyTypeID, DateTime date)
+		{
+			return GetExchangeRateToRMB(moneyTypeID, date);
+		}
+
+		/// <summary>
+		/// The rate from one currency to another on a date, through their rates to RMB; 0 when the
+		/// target currency has no rate.
+		/// </summary>
+		public static decimal GetExchangeRate(string fromMoneyTypeID, string toMoneyTypeID, DateTime date)
+		{
+			decimal toRate = GetExchangeRateToRMB(toMoneyTypeID, date);
+			return toRate == 0 ? 0 : GetExchangeRateToRMB(fromMoneyTypeID, date) / toRate;
+		}
+
+		/// <summary>
+		/// An amount in another currency at today's rates, rounded to cents.
+		/// </summary>
+		public static decimal ExchangeMoney(decimal amount, string fromMoneyTypeID, string toMoneyTypeID)
+		{
+			if (fromMoneyTypeID == toMoneyTypeID)
+				return amount;
+			return GHelper.Round(amount * GetExchangeRate(fromMoneyTypeID, toMoneyTypeID, GetSysTime()), 2);
+		}
+
+		/// <summary>
+		/// A job's gross profit in RMB: its bills that are not Disabled (table "Account"), income
+		/// less payout, at the rates of the date.
+		/// </summary>
+		public static decimal GetJobGrossProfit(DataSet dsAccount, DateTime date)
+		{
+			decimal profit = 0;
+			foreach (DataRow row in dsAccount.Tables["Account"].Rows)
+			{
+				if (GHelper.GetDBString(row["AccountStatusID"]) == "Disabled")
+					continue;
+				decimal amount = GHelper.GetDBDecimal(row["AccountAmount"]) * GetExchangeRateToRMB(GHelper.GetDBString(row["AccountMoneyTypeID"]), date);
+				string direction = GHelper.GetDBString(row["BalanceDirectionID"]);
+				if (direction == "Income")
+					profit += amount;
+				else if (direction == "Payout")
+					profit -= amount;
+			}
+			return GHelper.Round(profit, 2);
+		}
+
+		/// <summary>
+		/// An amount in Chinese capitals, e.g. 1005.5 as 壹仟零伍元伍角, 100 as 壹佰元整.
+		/// </summary>
+		public static string ToUpper(decimal amount)
+		{
+			const string digits = "零壹贰叁肆伍陆柒捌玖";
+			const string units = "分角元拾佰仟万拾佰仟亿拾佰仟万";
+			string number = ((long)Math.Round(Math.Abs(amount) * 100, MidpointRounding.AwayFromZero)).ToString();
+			if (number == "0")
+				return "零元整";
+			string text = "";
+			for (int i = 0; i < number.Length; i++)
+				text += digits[number[i] - '0'].ToString() + units[number.Length - 1 - i];
+			text = Regex.Replace(text, "零[拾佰仟]", "零");
+			text = Regex.Replace(text, "零+", "零");
+			text = Regex.Replace(text, "零([万亿])", "$1");
+			text = text.Replace("亿万", "亿").Replace("零元", "元");
+			text = Regex.Replace(text, "零角零分$", "整");
+			text = Regex.Replace(text, "零分$", "").Replace("零角", "零");
+			text = Regex.Replace(text, "^元?零?", "");
+			return (amount < 0 ? "负" : "") + text;
+		}
+
+		/// <summary>
 		/// The finance system's code of a currency (MoneyType.FSID).
 		/// </summary>
 		public static string GetMoneyTypeFSID(string moneyTypeID)
@@ -404,6 +602,37 @@ namespace DormeVan.WinMain
 		public static string GetCoagentShort(string coagentID)
 		{
 			return GetMemoryDBValueByID(coagentID, "CoagentID", "CoagentShort", "Coagent");
+		}
+
+		/// <summary>
+		/// A partner's bank accounts (server table CoagentBankAccount), one a line: currency, bank,
+		/// account no and name.
+		/// </summary>
+		public static string GetCoagentBankAccount(string coagentID)
+		{
+			DataSet ds = WebServicesLayer.GetCoagentBankAccountByCondition(" WHERE CoagentID='" + Quote(coagentID) + "'");
+			string text = "";
+			foreach (DataRow row in ds.Tables["CoagentBankAccount"].Rows)
+				text += (text == "" ? "" : "\r\n") + GetMoneyTypeDefCN(GHelper.GetDBString(row["BankAccountMoneyTypeID"])) + " "
+					+ GHelper.GetDBString(row["BankAccountBank"]) + " " + GHelper.GetDBString(row["BankAccountNo"]) + " " + GHelper.GetDBString(row["BankAccountName"]);
+			return text;
+		}
+
+		/// <summary>
+		/// Keeps a payer header (invoice header) for a partner (server table CoagentInvoiceHeader);
+		/// one already kept counts as saved.
+		/// </summary>
+		public static bool SaveTaxInvoiceHeader(string coagentID, string invoiceHeader)
+		{
+			DataSet ds = WebServicesLayer.GetCoagentInvoiceHeaderByCondition(" WHERE CoagentID='" + Quote(coagentID) + "'");
+			DataTable table = ds.Tables["CoagentInvoiceHeader"];
+			if (table.Select("InvoiceHeader = '" + Quote(invoiceHeader) + "'").Length > 0)
+				return true;
+			DataRow row = table.NewRow();
+			row["CoagentID"] = coagentID;
+			row["InvoiceHeader"] = invoiceHeader;
+			table.Rows.Add(row);
+			return WebServicesLayer.SaveCoagentInvoiceHeader(ds);
 		}
 
 		public static string GetBranchFSID(string branchID)
@@ -424,6 +653,40 @@ namespace DormeVan.WinMain
 		public static string GetOperatorFSID(string operatorID)
 		{
 			return GetMemoryDBValueByID(operatorID, "OperatorID", "FSID", "Operator");
+		}
+		#endregion
+
+		#region 邮件
+		/// <summary>
+		/// Sends a mail from the operator with a file attached through System.Net.Mail, as
+		/// app.config's system.net/mailSettings/smtp says (read here: Mono's SmtpClient does not).
+		/// With SpecifiedPickupDirectory the mail is written as an .eml file into that folder (a
+		/// relative folder is under startupPath).
+		/// </summary>
+		public static void SendEmail(string to, string subject, string body, string attachmentFile)
+		{
+			SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+			SmtpClient client = new SmtpClient();
+			if (settings != null && settings.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+			{
+				client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+				client.PickupDirectoryLocation = Path.Combine(frmMain.startupPath, settings.SpecifiedPickupDirectory.PickupDirectoryLocation);
+				Directory.CreateDirectory(client.PickupDirectoryLocation);
+			}
+			else if (settings != null)
+			{
+				client.Host = settings.Network.Host;
+				client.Port = settings.Network.Port;
+			}
+			MailMessage mail = new MailMessage();
+			mail.From = new MailAddress(GHelper.GetDBString(frmMain.rowOperator["EMail"]), GHelper.GetDBString(frmMain.rowOperator["OperatorName"]));
+			if (to != "")
+				mail.To.Add(to);
+			mail.Subject = subject;
+			mail.Body = body;
+			mail.Attachments.Add(new Attachment(attachmentFile));
+			client.Send(mail);
+			mail.Dispose();
 		}
 		#endregion
 

@@ -122,6 +122,107 @@ namespace DormeVan.WinMain
 		}
 		#endregion
 
+		#region 帐单
+		public static DataSet GetAccountByAccountID(string id)
+		{
+			return Call(s => s.GetAccountByAccountID(id));
+		}
+
+		public static DataSet GetAccountByCondition(string condition)
+		{
+			return Call(s => s.GetAccountByCondition(condition));
+		}
+
+		public static bool SaveAccountSimple(DataSet accountData)
+		{
+			return Call(s => s.SaveAccountSimple(accountData));
+		}
+
+		/// <summary>
+		/// The bills (view VAccount) whose AccountIDs are the "ID" rows of idData.
+		/// </summary>
+		public static DataSet GetVAccountByDSID(DataSet idData)
+		{
+			return Call(s => s.GetVAccountByDSID(idData));
+		}
+		#endregion
+
+		#region 业务核算
+		public static DataSet GetJobBalanceByCondition(string condition)
+		{
+			return Call(s => s.GetJobBalanceByCondition(condition));
+		}
+
+		public static DataSet GetJobBalanceInfoByCondition(string condition)
+		{
+			return Call(s => s.GetJobBalanceInfoByCondition(condition));
+		}
+
+		public static DataSet GetJobBalanceInfoByJobID(string id)
+		{
+			return Call(s => s.GetJobBalanceInfoByJobID(id));
+		}
+
+		/// <summary>
+		/// Jobs by job no, booking no or container no (queryType "JobID", "SO", "ContainerNumber"):
+		/// table "JobQeneral", one row per container.
+		/// </summary>
+		public static DataSet QueryJobGeneral(string queryType, string queryNumber)
+		{
+			return Call(s => s.QueryJobGeneral(queryType, queryNumber));
+		}
+
+		public static DataSet GetJobGoodsByCondition(string condition)
+		{
+			return Call(s => s.GetJobGoodsByCondition(condition));
+		}
+		#endregion
+
+		#region 税票
+		public static DataSet GetTaxInvoiceByTaxInvoiceID(string id)
+		{
+			return WSLayer.GetTaxInvoiceByTaxInvoiceID(id);
+		}
+
+		public static DataSet GetTaxInvoiceByCondition(string condition)
+		{
+			return WSLayer.GetTaxInvoiceByCondition(condition);
+		}
+
+		public static DataSet GetTaxInvoiceAccountByCondition(string condition)
+		{
+			return WSLayer.GetTaxInvoiceAccountByCondition(condition);
+		}
+
+		public static bool DisableTaxInvoice(string taxInvoiceID)
+		{
+			return WSLayer.DisableTaxInvoice(taxInvoiceID);
+		}
+
+		public static bool SaveTaxInvoice(ref DataSet taxinvoiceData, ref DataSet taxInvoiceJobBalance, DataSet idData)
+		{
+			return WSLayer.SaveTaxInvoice(ref taxinvoiceData, ref taxInvoiceJobBalance, idData);
+		}
+
+		/// <summary>
+		/// The tax invoice list (table "StatTaxInvoice"): invoices with what funds have settled of their bills.
+		/// </summary>
+		public static DataSet GetStatTaxInvoice(string condition)
+		{
+			return Call(s => s.GetStatTaxInvoice(condition));
+		}
+
+		public static DataSet GetCoagentInvoiceHeaderByCondition(string condition)
+		{
+			return Call(s => s.GetCoagentInvoiceHeaderByCondition(condition));
+		}
+
+		public static bool SaveCoagentInvoiceHeader(DataSet coagentInvoiceHeaderData)
+		{
+			return Call(s => s.SaveCoagentInvoiceHeader(coagentInvoiceHeaderData));
+		}
+		#endregion
+
 		#region 业务
 		public static DataSet GetJobByJobID(string id)
 		{
@@ -168,6 +269,11 @@ namespace DormeVan.WinMain
 		{
 			return Call(s => s.GetSysParmValueBySysParmID(id));
 		}
+
+		public static bool SaveSysParm(DataSet sysParmData)
+		{
+			return Call(s => s.SaveSysParm(sysParmData));
+		}
 		#endregion
 
 		#region 合作伙伴
@@ -179,6 +285,19 @@ namespace DormeVan.WinMain
 		public static bool SaveCoagentSimple(DataSet coagentData)
 		{
 			return Call(s => s.SaveCoagentSimple(coagentData));
+		}
+
+		public static DataSet GetCoagentBankAccountByCondition(string condition)
+		{
+			return Call(s => s.GetCoagentBankAccountByCondition(condition));
+		}
+
+		/// <summary>
+		/// What a partner owes in RMB.
+		/// </summary>
+		public static decimal GetCoagentArrearageAmountRMB(string coagentID)
+		{
+			return Call(s => s.GetCoagentArrearageAmountRMB(coagentID));
 		}
 		#endregion
 	}

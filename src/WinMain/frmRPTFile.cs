@@ -8,7 +8,8 @@ namespace DormeVan.WinMain
 {
 	/// <summary>
 	/// Print preview: SetReport runs a report on a DataSet's "File" table and shows its pages one
-	/// under another; Print sends them to the printer.
+	/// under another; Print sends them to the printer. After SetEmail, Email sends them as a TIFF
+	/// file attached to a mail (Helper.SendEmail).
 	/// </summary>
 	public class frmRPTFile : Form
 	{
@@ -17,6 +18,11 @@ namespace DormeVan.WinMain
 		private Panel PNLTool;
 		private Button BTNPrint;
 		private Button BTNClose;
+		private Button BTNEmail;
+		private string mailTo;
+		private string mailSubject;
+		private string mailBody;
+		private string mailFileName;
 		private Label LBLPages;
 		private Panel PNLPages;
 		private System.ComponentModel.Container components = null;
@@ -45,6 +51,7 @@ namespace DormeVan.WinMain
 			this.PNLTool = new System.Windows.Forms.Panel();
 			this.BTNPrint = new System.Windows.Forms.Button();
 			this.BTNClose = new System.Windows.Forms.Button();
+			this.BTNEmail = new System.Windows.Forms.Button();
 			this.LBLPages = new System.Windows.Forms.Label();
 			this.PNLPages = new System.Windows.Forms.Panel();
 			this.PNLTool.SuspendLayout();
@@ -54,6 +61,7 @@ namespace DormeVan.WinMain
 			// 
 			this.PNLTool.Controls.Add(this.BTNPrint);
 			this.PNLTool.Controls.Add(this.BTNClose);
+			this.PNLTool.Controls.Add(this.BTNEmail);
 			this.PNLTool.Controls.Add(this.LBLPages);
 			this.PNLTool.Dock = System.Windows.Forms.DockStyle.Top;
 			this.PNLTool.Location = new System.Drawing.Point(0, 0);
@@ -79,9 +87,19 @@ namespace DormeVan.WinMain
 			this.BTNClose.TabIndex = 1;
 			this.BTNClose.Text = "关闭";
 			// 
+			// BTNEmail
+			// 
+			this.BTNEmail.Location = new System.Drawing.Point(174, 5);
+			this.BTNEmail.Name = "BTNEmail";
+			this.BTNEmail.Size = new System.Drawing.Size(75, 26);
+			this.BTNEmail.TabIndex = 3;
+			this.BTNEmail.Text = "邮件";
+			this.BTNEmail.Visible = false;
+			this.BTNEmail.Click += new System.EventHandler(this.BTNEmail_Click);
+			// 
 			// LBLPages
 			// 
-			this.LBLPages.Location = new System.Drawing.Point(180, 10);
+			this.LBLPages.Location = new System.Drawing.Point(260, 10);
 			this.LBLPages.Name = "LBLPages";
 			this.LBLPages.Size = new System.Drawing.Size(200, 20);
 			this.LBLPages.TabIndex = 2;
@@ -133,6 +151,38 @@ namespace DormeVan.WinMain
 				y += page.Height + 10;
 			}
 			LBLPages.Text = "共 " + report.Document.Pages.Count + " 页";
+		}
+
+		/// <summary>
+		/// The mail the Email button sends: to, subject, body and the attachment's name (no extension).
+		/// </summary>
+		public void SetEmail(string to, string subject, string body, string fileName)
+		{
+			mailTo = to;
+			mailSubject = subject;
+			mailBody = body;
+			mailFileName = fileName;
+			BTNEmail.Visible = true;
+		}
+
+		/// <summary>
+		/// Writes the pages as startupPath\temp\&lt;fileName&gt;.tiff and mails it.
+		/// </summary>
+		private void BTNEmail_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				string path = System.IO.Path.Combine(frmMain.startupPath, "temp");
+				System.IO.Directory.CreateDirectory(path);
+				string file = System.IO.Path.Combine(path, mailFileName + ".tiff");
+				new DataDynamics.ActiveReports.Export.Tiff.TiffExport().Export(report.Document, file);
+				Helper.SendEmail(mailTo, mailSubject, mailBody, file);
+			}
+			catch (Exception ex)
+			{
+				WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+				throw ex;
+			}
 		}
 
 		private void BTNPrint_Click(object sender, EventArgs e)

@@ -5,7 +5,7 @@ namespace DormeVan.Common.Data
 {
 	/// <summary>
 	/// Stands in for the typed DataSet of the bill view: one "VAccount" table (a bill with its job and the fund
-	/// that settles it).
+	/// that settles it; Checked and CheckedPrint are the lists' tick boxes).
 	/// </summary>
 	[Serializable]
 	public class VAccountData : DataSet
@@ -74,6 +74,8 @@ namespace DormeVan.Common.Data
 			table.Columns.Add("BranchBankID", typeof(string));
 			table.Columns.Add("VoucherNumber", typeof(string));
 			table.Columns.Add("IsConfirmed", typeof(bool));
+			table.Columns.Add("Checked", typeof(bool));
+			table.Columns.Add("CheckedPrint", typeof(bool));
 		}
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * A part of the generated SOAP proxy ServiceWse: the voucher operations (branch voucher settings,
- * the bill view, system parameters and partners) that WebServicesLayer calls for frmVoucher and
- * frmVoucherFillCoagentFSID. Same shape as WinFinance.ServiceWse.Fund.cs.
+ * the bill view, system parameters and partners) that WebServicesLayer calls for frmVoucher,
+ * frmVoucherExport and frmVoucherFillCoagentFSID. Same shape as WinFinance.ServiceWse.Fund.cs.
  */
 namespace DormeVan.WinFinance.WebService {
     using System.Web.Services;
@@ -58,6 +58,15 @@ namespace DormeVan.WinFinance.WebService {
         public bool SaveCoagentSimple(DataSet coagentData) {
             object[] results = this.Invoke("SaveCoagentSimple", new object[] {
                         coagentData});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [SoapDocumentMethodAttribute("http://tempuri.org/SaveSysParm", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public bool SaveSysParm(DataSet sysParmData) {
+            object[] results = this.Invoke("SaveSysParm", new object[] {
+                        sysParmData});
             return ((bool)(results[0]));
         }
     }

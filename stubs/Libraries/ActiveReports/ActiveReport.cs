@@ -5,7 +5,8 @@
 //     <Detail> <Field Name="Column" Caption="Heading" Width="100" /> ... </Detail>  (one line per row)
 //     <Footer Columns="2"> <Field ... /> </Footer>                                 (first row, after the rows)
 //   </Report>
-// Run() lays the DataSource rows out as page images (100 dpi bitmaps).
+// Run() lays the DataSource rows out as page images (100 dpi bitmaps); TiffExport writes them
+// to a TIFF file.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -258,11 +259,119 @@ namespace DataDynamics.ActiveReports
 	#endregion
 }
 
+namespace DataDynamics.ActiveReports.Export.Tiff
+{
+	using System.Drawing.Imaging;
+	using System.IO;
+	using System.Runtime.InteropServices;
+
+	#region TiffExport
+	/// <summary>
+	/// Writes the pages of a run report as one multi-page TIFF file: black and white, uncompressed,
+	/// 100 dpi (written by hand: Mono's image library cannot add frames to a TIFF).
+	/// </summary>
+	public class TiffExport
+	{
+		public bool Dither { get; set; }
+
+		public void Export(ReportDocument document, string fileName)
+		{
+			using (FileStream stream = new FileStream(fileName, FileMode.Create))
+			using (BinaryWriter writer = new BinaryWriter(stream))
+			{
+				writer.Write(new byte[] { 0x49, 0x49, 42, 0 });
+				long nextIfdPointer = stream.Position;
+				writer.Write(0);
+				foreach (Bitmap page in document.Pages)
+				{
+					byte[] strip = ToBilevel(page);
+					uint stripOffset = (uint)stream.Position;
+					writer.Write(strip);
+					if (stream.Position % 2 == 1)
+						writer.Write((byte)0);
+					uint resolutionOffset = (uint)stream.Position;
+					writer.Write(100); writer.Write(1);
+					uint ifdOffset = (uint)stream.Position;
+					stream.Position = nextIfdPointer;
+					writer.Write(ifdOffset);
+					stream.Position = ifdOffset;
+
+					short entries = 11;
+					writer.Write(entries);
+					WriteEntry(writer, 256, 4, (uint)page.Width);			// ImageWidth
+					WriteEntry(writer, 257, 4, (uint)page.Height);			// ImageLength
+					WriteEntry(writer, 258, 3, 1);							// BitsPerSample
+					WriteEntry(writer, 259, 3, 1);							// Compression: none
+					WriteEntry(writer, 262, 3, 0);							// WhiteIsZero
+					WriteEntry(writer, 273, 4, stripOffset);				// StripOffsets
+					WriteEntry(writer, 277, 3, 1);							// SamplesPerPixel
+					WriteEntry(writer, 278, 4, (uint)page.Height);			// RowsPerStrip
+					WriteEntry(writer, 279, 4, (uint)strip.Length);			// StripByteCounts
+					WriteEntry(writer, 282, 5, resolutionOffset);			// XResolution
+					WriteEntry(writer, 283, 5, resolutionOffset);			// YResolution
+					nextIfdPointer = stream.Position;
+					writer.Write(0);
+				}
+			}
+		}
+
+		private static void WriteEntry(BinaryWriter writer, short tag, short type, uint value)
+		{
+			writer.Write(tag);
+			writer.Write(type);
+			writer.Write(1);
+			if (type == 3)
+			{
+				writer.Write((short)value);
+				writer.Write((short)0);
+			}
+			else
+				writer.Write(value);
+		}
+
+		/// <summary>
+		/// One bit a pixel, 1 = black (dark pixels), rows padded to whole bytes.
+		/// </summary>
+		private static byte[] ToBilevel(Bitmap page)
+		{
+			int rowBytes = (page.Width + 7) / 8;
+			byte[] bits = new byte[rowBytes * page.Height];
+			BitmapData data = page.LockBits(new Rectangle(0, 0, page.Width, page.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+			int[] row = new int[page.Width];
+			for (int y = 0; y < page.Height; y++)
+			{
+				Marshal.Copy(new IntPtr(data.Scan0.ToInt64() + (long)y * data.Stride), row, 0, page.Width);
+				for (int x = 0; x < page.Width; x++)
+				{
+					int argb = row[x];
+					int luminance = (((argb >> 16) & 0xFF) * 30 + ((argb >> 8) & 0xFF) * 59 + (argb & 0xFF) * 11) / 100;
+					if (luminance < 160)
+						bits[y * rowBytes + x / 8] |= (byte)(0x80 >> (x % 8));
+				}
+			}
+			page.UnlockBits(data);
+			return bits;
+		}
+	}
+	#endregion
+}
+
 namespace ActiveReports
 {
 	/// <summary>
 	/// frmFundMngAdjust.cs imports the namespace "ActiveReports" and uses nothing from it; this
 	/// type only makes the namespace exist.
+	/// </summary>
+	public static class NamespaceMarker
+	{
+	}
+}
+
+namespace DataDynamics.ActiveReports.Toc
+{
+	/// <summary>
+	/// frmAccountMng.cs imports the namespace "DataDynamics.ActiveReports.Toc" and uses nothing from
+	/// it; this type only makes the namespace exist.
 	/// </summary>
 	public static class NamespaceMarker
 	{

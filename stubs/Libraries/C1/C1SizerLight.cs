@@ -25,6 +25,11 @@ namespace C1.Win.C1Sizer
 		{
 		}
 
+		public bool GetAutoResize(Control control)
+		{
+			return false;
+		}
+
 		public void BeginInit()
 		{
 		}

@@ -1,6 +1,6 @@
 /*
- * Stand-in for Infragistics.Win.Misc: label, button and drop-down button, built on the WinForms
- * ones.
+ * Stand-in for Infragistics.Win.Misc: label, button, group box and drop-down button, built on
+ * the WinForms ones; the drop-down button's menu shows the popup's state buttons and lists.
  */
 using System;
 using System.ComponentModel;
@@ -39,6 +39,7 @@ namespace Infragistics.Win.Misc
 			}
 		}
 
+		public bool SupportThemes { get; set; }
 	}
 	#endregion
 
@@ -47,6 +48,15 @@ namespace Infragistics.Win.Misc
 	{
 		public Appearance Appearance { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
+		public bool ShowFocusRect { get; set; }
+		public bool ShowOutline { get; set; }
+	}
+	#endregion
+
+	#region UltraGroupBox
+	public class UltraGroupBox : GroupBox
+	{
+		public Appearance Appearance { get; set; }
 	}
 	#endregion
 
@@ -94,6 +104,12 @@ namespace Infragistics.Win.Misc
 			ContextMenuStrip menu = new ContextMenuStrip();
 			foreach (ToolBase tool in popup.Tools)
 			{
+				ComboBoxTool comboTool = tool as ComboBoxTool;
+				if (comboTool != null)
+				{
+					menu.Items.Add(NewComboBox(comboTool));
+					continue;
+				}
 				ToolStripMenuItem item = new ToolStripMenuItem(tool.SharedProps.Caption);
 				StateButtonTool stateTool = tool as StateButtonTool;
 				if (stateTool != null)
@@ -107,6 +123,26 @@ namespace Infragistics.Win.Misc
 			}
 			menu.Show(this, new Point(0, Height));
 			return true;
+		}
+
+		/// <summary>
+		/// The list of a ComboBoxTool; picking an item sets the tool's Value.
+		/// </summary>
+		private static ToolStripComboBox NewComboBox(ComboBoxTool tool)
+		{
+			ToolStripComboBox combo = new ToolStripComboBox();
+			combo.DropDownStyle = ComboBoxStyle.DropDownList;
+			foreach (ValueListItem listItem in tool.ValueList.ValueListItems)
+			{
+				combo.Items.Add(listItem);
+				if (Convert.ToString(listItem.DataValue) == Convert.ToString(tool.Value))
+					combo.SelectedItem = listItem;
+			}
+			combo.SelectedIndexChanged += delegate(object sender, EventArgs args)
+			{
+				tool.Value = ((ValueListItem)combo.SelectedItem).DataValue;
+			};
+			return combo;
 		}
 
 		protected override void OnPaint(PaintEventArgs pevent)

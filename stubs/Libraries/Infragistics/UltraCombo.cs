@@ -32,6 +32,11 @@ namespace Infragistics.Win.UltraWinGrid
 		public event EventHandler ValueChanged;
 		public event InitializeLayoutEventHandler InitializeLayout;
 
+		/// <summary>
+		/// Raised as the list opens (a handler may bind the list then); Cancel keeps it closed.
+		/// </summary>
+		public event CancelEventHandler BeforeDropDown;
+
 		public UltraCombo()
 		{
 			layout = new UltraGridLayout(this);
@@ -165,6 +170,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public Appearance Appearance { get; set; }
+		public bool AutoEdit { get; set; }
 		public bool Nullable { get; set; }
 		public string NullText { get; set; }
 
@@ -432,8 +438,11 @@ namespace Infragistics.Win.UltraWinGrid
 
 		protected override void OnDropDown(EventArgs e)
 		{
+			CancelEventArgs before = new CancelEventArgs();
+			if (BeforeDropDown != null)
+				BeforeDropDown(this, before);
 			base.OnDropDown(e);
-			if (readOnly)
+			if (readOnly || before.Cancel)
 				BeginInvoke(new MethodInvoker(delegate { DroppedDown = false; }));
 		}
 

@@ -19,15 +19,22 @@ namespace Infragistics.Win.UltraWinEditors
 	public class EditorButtonEventArgs : EventArgs
 	{
 		private EditorButton button;
+		private object context;
 
-		public EditorButtonEventArgs(EditorButton button)
+		public EditorButtonEventArgs(EditorButton button, object context)
 		{
 			this.button = button;
+			this.context = context;
 		}
 
 		public EditorButton Button
 		{
 			get { return button; }
+		}
+
+		public object Context
+		{
+			get { return context; }
 		}
 	}
 
@@ -115,6 +122,12 @@ namespace Infragistics.Win.UltraWinEditors
 		public Appearance Appearance { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
+		public ScrollBars Scrollbars
+		{
+			get { return ScrollBars; }
+			set { ScrollBars = value; }
+		}
+
 		public void BeginInit()
 		{
 		}
@@ -142,6 +155,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private object value = 0;
 		private bool settingText;
 		private string maskInput;
+		private string formatString;
 
 		public event EventHandler ValueChanged;
 		public event EditorButtonEventHandler EditorButtonClick;
@@ -205,7 +219,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private void Button_Click(object sender, EventArgs e)
 		{
 			if (EditorButtonClick != null)
-				EditorButtonClick(this, new EditorButtonEventArgs((EditorButton)((Button)sender).Tag));
+				EditorButtonClick(this, new EditorButtonEventArgs((EditorButton)((Button)sender).Tag, null));
 		}
 
 		#region Properties
@@ -231,6 +245,12 @@ namespace Infragistics.Win.UltraWinEditors
 		{
 			get { return maskInput; }
 			set { maskInput = value; ShowValue(); }
+		}
+
+		public string FormatString
+		{
+			get { return formatString; }
+			set { formatString = value; ShowValue(); }
 		}
 
 		public bool ReadOnly
@@ -267,6 +287,9 @@ namespace Infragistics.Win.UltraWinEditors
 		public Appearance Appearance { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
+		public object MinValue { get; set; }
+		public object MaxValue { get; set; }
+		public char PromptChar { get; set; }
 		#endregion
 
 		public void SelectAll()
@@ -298,6 +321,8 @@ namespace Infragistics.Win.UltraWinEditors
 		{
 			if (value == null)
 				return "";
+			if (!string.IsNullOrEmpty(formatString))
+				return ((IFormattable)value).ToString(formatString, CultureInfo.CurrentCulture);
 			if (numericType == NumericType.Integer)
 				return value.ToString();
 			int decimals = 2;
@@ -421,6 +446,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public Appearance Appearance { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public string MaskInput { get; set; }
+		public string FormatString { get; set; }
 
 		private void SetNull(bool value)
 		{

@@ -281,7 +281,7 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		private UltraGridCell ActiveCell
+		public UltraGridCell ActiveCell
 		{
 			get
 			{
@@ -292,6 +292,8 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
+		public bool UpdateMode { get; set; }
+		public bool SyncWithCurrencyManager { get; set; }
 		#endregion
 
 		#region Binding
@@ -334,7 +336,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			List<UltraGridRow> added = source.Refresh();
 			foreach (UltraGridRow row in added)
-				FireInitializeRow(row);
+				FireInitializeRow(row, false);
 			ShowRows();
 		}
 
@@ -347,7 +349,7 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGridRow row = source.Find(source.View[e.NewIndex].Row);
 				if (row != null)
 				{
-					FireInitializeRow(row);
+					FireInitializeRow(row, true);
 					dgv.Invalidate();
 					ShowSummaries();
 					return;
@@ -362,14 +364,14 @@ namespace Infragistics.Win.UltraWinGrid
 			RefreshRows();
 		}
 
-		private void FireInitializeRow(UltraGridRow row)
+		private void FireInitializeRow(UltraGridRow row, bool reInitialize)
 		{
 			if (InitializeRow == null || initializingRow)
 				return;
 			initializingRow = true;
 			try
 			{
-				InitializeRow(this, new InitializeRowEventArgs(row));
+				InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
 			}
 			finally
 			{
@@ -711,7 +713,7 @@ namespace Infragistics.Win.UltraWinGrid
 				dgv.RefreshEdit();
 			if (AfterCellUpdate != null)
 				AfterCellUpdate(this, new CellEventArgs(cell));
-			FireInitializeRow(cell.Row);
+			FireInitializeRow(cell.Row, true);
 			if (source.View != null && source.View.RowFilter != "" && !dgv.IsCurrentCellInEditMode)
 				RefreshRows();
 			else

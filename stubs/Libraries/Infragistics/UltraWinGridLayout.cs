@@ -26,6 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
 	public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
 	public enum ScrollStyle { Deferred, Immediate }
+	public enum ColumnSizingArea { Default, HeadersOnly, CellsOnly, EntireColumn }
 	public enum ColumnStyle { Default, Edit, CheckBox, DropDown, DropDownList, DropDownValidate, Button, EditButton, Date, Time, DateTime, Integer, Double, Currency }
 	public enum SummaryType { Average, Count, Custom, Maximum, Minimum, Sum }
 	public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
@@ -67,15 +68,22 @@ namespace Infragistics.Win.UltraWinGrid
 	public class InitializeRowEventArgs : EventArgs
 	{
 		private UltraGridRow row;
+		private bool reInitialize;
 
-		public InitializeRowEventArgs(UltraGridRow row)
+		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize)
 		{
 			this.row = row;
+			this.reInitialize = reInitialize;
 		}
 
 		public UltraGridRow Row
 		{
 			get { return row; }
+		}
+
+		public bool ReInitialize
+		{
+			get { return reInitialize; }
 		}
 	}
 
@@ -202,6 +210,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public ViewStyleBand ViewStyleBand { get; set; }
 		public bool UseFixedHeaders { get; set; }
 		public ScrollStyle ScrollStyle { get; set; }
+		public int MaxColScrollRegions { get; set; }
+		public int MaxRowScrollRegions { get; set; }
 
 		internal void NotifyLayout()
 		{
@@ -277,6 +287,8 @@ namespace Infragistics.Win.UltraWinGrid
 			this.layout = layout;
 		}
 
+		public ColumnSizingArea ColumnSizingArea { get; set; }
+
 		public DefaultableBoolean AllowUpdate
 		{
 			get { return allowUpdate; }
@@ -300,7 +312,10 @@ namespace Infragistics.Win.UltraWinGrid
 		public Appearance RowAlternateAppearance { get; set; }
 		public Appearance FixedHeaderAppearance { get; set; }
 		public Appearance FixedCellAppearance { get; set; }
+		public Appearance RowAppearance { get; set; }
+		public Appearance HeaderAppearance { get; set; }
 		public Appearance CellAppearance { get; set; }
+		public Appearance ActiveRowAppearance { get; set; }
 		public Color FixedCellSeparatorColor { get; set; }
 		public string NullText { get; set; }
 	}
@@ -536,6 +551,11 @@ namespace Infragistics.Win.UltraWinGrid
 		public Appearance CellButtonAppearance { get; set; }
 
 		public int Index { get; internal set; }
+
+		public bool IsBound
+		{
+			get { return IsBoundColumn; }
+		}
 
 		public ColumnHeader Header
 		{
@@ -867,6 +887,12 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
+		public void ClearAllFilters()
+		{
+			foreach (ColumnFilter filter in filters.Values)
+				filter.FilterConditions.Clear();
+		}
+
 		/// <summary>
 		/// Whether a row passes every column's conditions.
 		/// </summary>
@@ -1101,6 +1127,14 @@ namespace Infragistics.Win.UltraWinGrid
 			get { return cells; }
 		}
 
+		/// <summary>
+		/// The bound DataRowView.
+		/// </summary>
+		public object ListObject
+		{
+			get { return rowView; }
+		}
+
 		internal DataRowView RowView
 		{
 			get { return rowView; }
@@ -1116,6 +1150,20 @@ namespace Infragistics.Win.UltraWinGrid
 		/// Position among the rows in the order shown.
 		/// </summary>
 		public int Index { get; internal set; }
+
+		public int ListIndex
+		{
+			get
+			{
+				if (rowView == null)
+					return -1;
+				DataView view = rowView.DataView;
+				for (int i = 0; i < view.Count; i++)
+					if (view[i].Row == rowView.Row)
+						return i;
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// BackColor colours the row.
@@ -1136,6 +1184,8 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get { return false; }
 		}
+
+		public bool Selected { get; set; }
 
 		internal void Changed()
 		{

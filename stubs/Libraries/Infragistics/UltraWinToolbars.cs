@@ -1,14 +1,54 @@
 /*
  * Stand-in for Infragistics.Win.UltraWinToolbars: the toolbars manager as a keeper of tools
- * (popup menus, state buttons in option sets) that drop-down buttons show; it draws no toolbar.
+ * (popup menus, state buttons in option sets) that drop-down buttons show; it draws no toolbar,
+ * so its dock areas are empty strips at the form's edges.
  */
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Windows.Forms;
 using Infragistics.Shared;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
+	#region Events
+	public class ToolClickEventArgs : EventArgs
+	{
+		private ToolBase tool;
+
+		public ToolClickEventArgs(ToolBase tool)
+		{
+			this.tool = tool;
+		}
+
+		public ToolBase Tool
+		{
+			get { return tool; }
+		}
+	}
+
+	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+	#endregion
+
+	#region UltraToolbarsDockArea
+	public enum DockedPosition
+	{
+		Top,
+		Bottom,
+		Left,
+		Right
+	}
+
+	/// <summary>
+	/// The strip at a form's edge where toolbars dock; the screens dock none, so it stays empty.
+	/// </summary>
+	public class UltraToolbarsDockArea : Control
+	{
+		public DockedPosition DockedPosition { get; set; }
+		public UltraToolbarsManager ToolbarsManager { get; set; }
+	}
+	#endregion
+
 	#region UltraToolbarsManager
 	public class UltraToolbarsManager : Component, ISupportInitialize
 	{
@@ -16,6 +56,8 @@ namespace Infragistics.Win.UltraWinToolbars
 		private OptionSetsCollection optionSets;
 		private SettingsBase menuSettings = new SettingsBase();
 		private SettingsBase toolbarSettings = new SettingsBase();
+
+		public event ToolClickEventHandler ToolClick;
 
 		public UltraToolbarsManager()
 		{
@@ -41,6 +83,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			get { return optionSets; }
 		}
 
+		public Control DockWithinContainer { get; set; }
 		public SettingsBase MenuSettings
 		{
 			get { return menuSettings; }
@@ -51,14 +94,20 @@ namespace Infragistics.Win.UltraWinToolbars
 			get { return toolbarSettings; }
 		}
 
+		public int ShowFullMenusDelay { get; set; }
+		public int DesignerFlags { get; set; }
+
 		/// <summary>
-		/// A tool picked from a menu: a state button is checked (toggled outside an option set).
+		/// A tool picked from a menu: a state button is checked (toggled outside an option set),
+		/// then ToolClick is raised.
 		/// </summary>
 		internal void ClickTool(ToolBase tool)
 		{
 			StateButtonTool stateTool = tool as StateButtonTool;
 			if (stateTool != null)
 				stateTool.Checked = stateTool.OptionSetKey != null && stateTool.OptionSetKey != "" ? true : !stateTool.Checked;
+			if (ToolClick != null)
+				ToolClick(this, new ToolClickEventArgs(tool.Root));
 		}
 
 		public void BeginInit()
@@ -80,6 +129,8 @@ namespace Infragistics.Win.UltraWinToolbars
 	public class SharedProps
 	{
 		public string Caption { get; set; }
+		public string ToolTipText { get; set; }
+		public string CustomizerCaption { get; set; }
 		public bool Enabled { get; set; }
 		public bool Visible { get; set; }
 
@@ -131,6 +182,20 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			Manager = manager;
 		}
+	}
+
+	public class ButtonTool : ToolBase
+	{
+		public ButtonTool(string key) : base(key)
+		{
+		}
+	}
+
+	public enum StateButtonMenuDisplayStyle
+	{
+		Default,
+		DisplayCheckmark,
+		DisplayToolImage
 	}
 
 	public class StateButtonTool : ToolBase
@@ -186,6 +251,45 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal void SetChecked(bool value)
 		{
 			isChecked = value;
+		}
+
+		public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
+	}
+
+	public class InstanceProps
+	{
+		public int Width { get; set; }
+	}
+
+	/// <summary>
+	/// A drop-down list in a menu: ValueList holds the items, Value the picked item's DataValue
+	/// (shared by every instance of the key).
+	/// </summary>
+	public class ComboBoxTool : ToolBase
+	{
+		private ValueList valueList = new ValueList();
+		private object value;
+		private InstanceProps instanceProps = new InstanceProps();
+
+		public ComboBoxTool(string key) : base(key)
+		{
+		}
+
+		public ValueList ValueList
+		{
+			get { return ((ComboBoxTool)Root).valueList; }
+			set { ((ComboBoxTool)Root).valueList = value; }
+		}
+
+		public object Value
+		{
+			get { return ((ComboBoxTool)Root).value; }
+			set { ((ComboBoxTool)Root).value = value; }
+		}
+
+		public InstanceProps InstanceProps
+		{
+			get { return instanceProps; }
 		}
 	}
 
@@ -290,13 +394,19 @@ namespace Infragistics.Win.UltraWinToolbars
 	#region Option sets
 	public class OptionSet : KeyedSubObjectBase
 	{
-		private UltraToolbarsManager manager;
+		internal UltraToolbarsManager manager;
 		private StateButtonTool selectedTool;
+
+		public OptionSet(string key) : base(key)
+		{
+		}
 
 		internal OptionSet(UltraToolbarsManager manager, string key) : base(key)
 		{
 			this.manager = manager;
 		}
+
+		public bool AllowAllUp { get; set; }
 
 		/// <summary>
 		/// The checked tool of the set; setting it checks that tool and unchecks the others.
@@ -359,7 +469,12 @@ namespace Infragistics.Win.UltraWinToolbars
 
 		public OptionSet Add(string key)
 		{
-			OptionSet set = new OptionSet(manager, key);
+			return Add(new OptionSet(key));
+		}
+
+		public OptionSet Add(OptionSet set)
+		{
+			set.manager = manager;
 			sets.Add(set);
 			return set;
 		}

@@ -15,8 +15,9 @@ namespace Infragistics.Win
 	public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
 	public enum DefaultableBoolean { Default, True, False }
 	public enum UIElementBorderStyle { Default, None, Solid, Inset, Raised, Dotted, Dashed, RaisedSoft, InsetSoft, Rounded1, Rounded4, TwoColor, WindowsVista }
-	public enum UIElementButtonStyle { Default, Button, Button3D, Button3DSquare, ButtonSoft, Flat, FlatBorderless, Office2003ToolbarButton, PopupBorderless, WindowsXPButton, WindowsXPCommandButton, WindowsVistaButton, Office2007RibbonButton, Borderless }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, Office2003, OfficeXP, VisualStudio2005, WindowsXP, WindowsVista, Office2007, FlatBorder }
+	public enum UIElementButtonStyle { Default, Button, Button3D, Button3DSquare, ButtonSoft, Flat, FlatBorderless, Office2003ToolbarButton, PopupBorderless, WindowsXPButton, WindowsXPCommandButton, WindowsVistaButton, Office2007RibbonButton, Borderless, Office2003Button, Office2003Toolbar, Office2007CommandButton, VisualStudio2005Button }
+	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, Office2003, OfficeXP, VisualStudio2005, WindowsXP, WindowsVista, Office2007, FlatBorder, Flat }
+	public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
 	#endregion
 
 	#region Appearance
@@ -36,13 +37,45 @@ namespace Infragistics.Win
 		}
 
 		public Color BackColor { get; set; }
+		public Color BackColor2 { get; set; }
 		public Color ForeColor { get; set; }
+		public Color BorderColor { get; set; }
 		public HAlign TextHAlign { get; set; }
 		public VAlign TextVAlign { get; set; }
 		public object Image { get; set; }
 		public HAlign ImageHAlign { get; set; }
 		public VAlign ImageVAlign { get; set; }
 		public Alpha ImageAlpha { get; set; }
+		public Alpha BackColorAlpha { get; set; }
+		public object ImageBackground { get; set; }
+		public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
+
+		/// <summary>
+		/// The alignments by name ("Left", "Middle" ...), as a designer writes them.
+		/// </summary>
+		public string TextHAlignAsString
+		{
+			get { return TextHAlign.ToString(); }
+			set { TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value); }
+		}
+
+		public string TextVAlignAsString
+		{
+			get { return TextVAlign.ToString(); }
+			set { TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value); }
+		}
+
+		public string ImageHAlignAsString
+		{
+			get { return ImageHAlign.ToString(); }
+			set { ImageHAlign = (HAlign)Enum.Parse(typeof(HAlign), value); }
+		}
+
+		public string ImageVAlignAsString
+		{
+			get { return ImageVAlign.ToString(); }
+			set { ImageVAlign = (VAlign)Enum.Parse(typeof(VAlign), value); }
+		}
 
 		public FontData FontData
 		{
@@ -54,6 +87,13 @@ namespace Infragistics.Win
 	{
 		public string Name { get; set; }
 		public float SizeInPoints { get; set; }
+		public DefaultableBoolean Bold { get; set; }
+		public DefaultableBoolean Italic { get; set; }
+		public DefaultableBoolean Underline { get; set; }
+		public string BoldAsString { get; set; }
+		public string ItalicAsString { get; set; }
+		public string UnderlineAsString { get; set; }
+		public string StrikeoutAsString { get; set; }
 	}
 	#endregion
 
@@ -175,6 +215,12 @@ namespace Infragistics.Win
 		public ValueList(string key) : base(key)
 		{
 		}
+
+		public ValueList(int id)
+		{
+		}
+
+		public int DropDownListMinWidth { get; set; }
 
 		public ValueListItemsCollection ValueListItems
 		{
