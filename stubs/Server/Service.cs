@@ -19,7 +19,7 @@ namespace DormeVan.Server
 
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    public class Service : WebService
+    public partial class Service : WebService
     {
         public CredentialSoapHeader CredentialSoapHeaderValue;
 
@@ -27,7 +27,7 @@ namespace DormeVan.Server
         public static readonly string[] MemoryTables = new string[] {
             "Branch", "BranchBank", "Coagent", "Operator", "MoneyType", "Port", "ExchangeRate", "SysParm", "Template",
             "FundType", "FundStatus", "BalanceDirection", "InvoiceType", "TaxInvoiceStatus", "FeeType",
-            "AccountStatus", "JobStatus", "JobMode", "PayApplyResult" };
+            "AccountStatus", "JobStatus", "JobMode", "PayApplyResult", "ContainerSize", "PackType", "PayCondition", "SalesCommisionStatus" };
 
         #region Security
         private void CheckSession()

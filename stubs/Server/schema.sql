@@ -120,8 +120,61 @@ CREATE VIEW VAccount AS
     a.PayApplyHandleDate, a.IsAuditing, a.AuditingHandler, a.AuditingDate,
     j.HouseBLNo, j.MasterBLNo, j.ContainerInfo, j.ETD, j.ETA, j.POL, j.POD, j.FinalDestination, j.SO, j.VesselName,
     j.ShippingLine, j.SettleFlagDate, j.Principal, j.SalesID, j.JobStatusID, j.CustomerID, j.CarrierID,
+    j.ContainerVolume, j.GrossProfit, j.OnBoardDate,
     f.FundDate, f.CheckNo, f.BranchBankID, f.VoucherNumber, f.IsConfirmed
   FROM Account a
   LEFT JOIN Job j ON j.JobID = a.JobID
   LEFT JOIN AccountFund af ON af.AccountID = a.AccountID
   LEFT JOIN Fund f ON f.FundID = af.FundID;
+
+-- Bill, job, pay-apply and tax-invoice screens (frmAccount*, frmJob*, frmPayApply*, frmTaxInvoice*)
+-- Job, bill and branch columns they read
+ALTER TABLE Job ADD COLUMN AgentID TEXT;
+ALTER TABLE Job ADD COLUMN ShipperID TEXT;
+ALTER TABLE Job ADD COLUMN ConsigneeID TEXT;
+ALTER TABLE Job ADD COLUMN CustomsBrokerID TEXT;
+ALTER TABLE Job ADD COLUMN ExpressID TEXT;
+ALTER TABLE Job ADD COLUMN CoPrincipal TEXT;
+ALTER TABLE Job ADD COLUMN JobBLTypeID TEXT;
+ALTER TABLE Job ADD COLUMN ReferenceNo TEXT;
+ALTER TABLE Job ADD COLUMN ClearanceDate DATETIME;
+ALTER TABLE Job ADD COLUMN OnBoardDate DATETIME;
+ALTER TABLE Job ADD COLUMN CavNumber TEXT;
+ALTER TABLE Job ADD COLUMN ContainerVolume TEXT;
+ALTER TABLE Job ADD COLUMN GrossProfit NUMERIC(18,2);
+ALTER TABLE Job ADD COLUMN DeliveryPlaceID TEXT;
+ALTER TABLE Job ADD COLUMN NotifyPartyInfo TEXT;
+ALTER TABLE Job ADD COLUMN GoodsName TEXT;
+ALTER TABLE Account ADD COLUMN BusiTypeID TEXT;
+ALTER TABLE Account ADD COLUMN AccountDesc TEXT;
+ALTER TABLE Account ADD COLUMN IsDispart BIT DEFAULT 0;
+ALTER TABLE Account ADD COLUMN IsNotForSettle BIT DEFAULT 0;
+ALTER TABLE Account ADD COLUMN VoucherNumber TEXT;
+ALTER TABLE Account ADD COLUMN ConsolID TEXT;
+ALTER TABLE Account ADD COLUMN Attn TEXT;
+ALTER TABLE Account ADD COLUMN Tel TEXT;
+ALTER TABLE Account ADD COLUMN AccountConfirmStatusID TEXT;
+-- A branch's business seal, business licence no and tax registry no (Helper.GetBranchPropertyValue)
+ALTER TABLE Branch ADD COLUMN BusiSeal TEXT;
+ALTER TABLE Branch ADD COLUMN BRNO TEXT;
+ALTER TABLE Branch ADD COLUMN TRNO TEXT;
+-- The fee lines of a job (one per fee, partner and currency; AccountID = the bill it is on), its goods
+CREATE TABLE JobBalance (JobBalanceID TEXT PRIMARY KEY, JobID TEXT, Seq INTEGER, BalanceDirectionID TEXT, CoagentID TEXT,
+  FeeTypeID TEXT, MoneyTypeID TEXT, Amount NUMERIC(18,2) DEFAULT 0, UnitPrice NUMERIC(18,2), UnitNumber NUMERIC(18,2),
+  AccountID TEXT, BranchID TEXT, BalanceStatusID TEXT, IsSettled BIT DEFAULT 0, InvoiceNum TEXT, FundID TEXT,
+  ConsolBalanceID TEXT, IsConfirmed BIT DEFAULT 0, IsSuspicion BIT DEFAULT 0, CreateID TEXT, CreateTime DATETIME,
+  UpdateID TEXT, UpdateTime DATETIME, Memo TEXT);
+CREATE TABLE JobGoods (JobGoodsID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, ContainerSizeID TEXT,
+  GrossWeight NUMERIC(18,3), Measurement NUMERIC(18,3), PackTypeID TEXT, Piece NUMERIC(18,0), Memo TEXT);
+-- Partners' bank accounts (one per currency) and the payer headers kept for their tax invoices
+CREATE TABLE CoagentBankAccount (CoagentBankAccountID INTEGER PRIMARY KEY AUTOINCREMENT, CoagentID TEXT,
+  BankAccountMoneyTypeID TEXT, BankAccountBank TEXT, BankAccountNo TEXT, BankAccountName TEXT);
+CREATE TABLE CoagentInvoiceHeader (CoagentInvoiceHeaderID INTEGER PRIMARY KEY AUTOINCREMENT, CoagentID TEXT,
+  InvoiceHeader TEXT, Memo TEXT);
+-- Code tables (memoryDB)
+CREATE TABLE ContainerSize (ContainerSizeID TEXT PRIMARY KEY, ContainerSizeDefCN TEXT, ContainerSizeDefEN TEXT, Memo TEXT);
+CREATE TABLE PackType (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE PayCondition (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE SalesCommisionStatus (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+-- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID)
+CREATE VIEW JobBalanceInfo AS SELECT * FROM JobBalance;

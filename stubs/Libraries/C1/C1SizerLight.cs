@@ -25,11 +25,6 @@ namespace C1.Win.C1Sizer
 		{
 		}
 
-		public bool GetAutoResize(Control control)
-		{
-			return false;
-		}
-
 		public void BeginInit()
 		{
 		}

@@ -1,6 +1,6 @@
 /*
- * Stand-in for Infragistics.Win.Misc: label, button, group box and drop-down button, built on
- * the WinForms ones; the drop-down button's menu shows the popup's state buttons and lists.
+ * Stand-in for Infragistics.Win.Misc: label, button and drop-down button, built on the WinForms
+ * ones; the drop-down button's menu shows the popup's state buttons and lists.
  */
 using System;
 using System.ComponentModel;
@@ -48,15 +48,6 @@ namespace Infragistics.Win.Misc
 	{
 		public Appearance Appearance { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
-		public bool ShowFocusRect { get; set; }
-		public bool ShowOutline { get; set; }
-	}
-	#endregion
-
-	#region UltraGroupBox
-	public class UltraGroupBox : GroupBox
-	{
-		public Appearance Appearance { get; set; }
 	}
 	#endregion
 

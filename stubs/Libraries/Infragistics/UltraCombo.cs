@@ -170,7 +170,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public Appearance Appearance { get; set; }
-		public bool AutoEdit { get; set; }
 		public bool Nullable { get; set; }
 		public string NullText { get; set; }
 

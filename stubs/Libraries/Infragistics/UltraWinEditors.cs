@@ -19,22 +19,15 @@ namespace Infragistics.Win.UltraWinEditors
 	public class EditorButtonEventArgs : EventArgs
 	{
 		private EditorButton button;
-		private object context;
 
-		public EditorButtonEventArgs(EditorButton button, object context)
+		public EditorButtonEventArgs(EditorButton button)
 		{
 			this.button = button;
-			this.context = context;
 		}
 
 		public EditorButton Button
 		{
 			get { return button; }
-		}
-
-		public object Context
-		{
-			get { return context; }
 		}
 	}
 
@@ -219,7 +212,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private void Button_Click(object sender, EventArgs e)
 		{
 			if (EditorButtonClick != null)
-				EditorButtonClick(this, new EditorButtonEventArgs((EditorButton)((Button)sender).Tag, null));
+				EditorButtonClick(this, new EditorButtonEventArgs((EditorButton)((Button)sender).Tag));
 		}
 
 		#region Properties
@@ -287,9 +280,6 @@ namespace Infragistics.Win.UltraWinEditors
 		public Appearance Appearance { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
-		public object MinValue { get; set; }
-		public object MaxValue { get; set; }
-		public char PromptChar { get; set; }
 		#endregion
 
 		public void SelectAll()
@@ -446,7 +436,6 @@ namespace Infragistics.Win.UltraWinEditors
 		public Appearance Appearance { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public string MaskInput { get; set; }
-		public string FormatString { get; set; }
 
 		private void SetNull(bool value)
 		{

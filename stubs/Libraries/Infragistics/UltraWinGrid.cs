@@ -281,7 +281,7 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		public UltraGridCell ActiveCell
+		private UltraGridCell ActiveCell
 		{
 			get
 			{
@@ -292,8 +292,6 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		public bool UpdateMode { get; set; }
-		public bool SyncWithCurrencyManager { get; set; }
 		#endregion
 
 		#region Binding
@@ -336,7 +334,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			List<UltraGridRow> added = source.Refresh();
 			foreach (UltraGridRow row in added)
-				FireInitializeRow(row, false);
+				FireInitializeRow(row);
 			ShowRows();
 		}
 
@@ -349,7 +347,7 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGridRow row = source.Find(source.View[e.NewIndex].Row);
 				if (row != null)
 				{
-					FireInitializeRow(row, true);
+					FireInitializeRow(row);
 					dgv.Invalidate();
 					ShowSummaries();
 					return;
@@ -364,14 +362,14 @@ namespace Infragistics.Win.UltraWinGrid
 			RefreshRows();
 		}
 
-		private void FireInitializeRow(UltraGridRow row, bool reInitialize)
+		private void FireInitializeRow(UltraGridRow row)
 		{
 			if (InitializeRow == null || initializingRow)
 				return;
 			initializingRow = true;
 			try
 			{
-				InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+				InitializeRow(this, new InitializeRowEventArgs(row));
 			}
 			finally
 			{
@@ -713,7 +711,7 @@ namespace Infragistics.Win.UltraWinGrid
 				dgv.RefreshEdit();
 			if (AfterCellUpdate != null)
 				AfterCellUpdate(this, new CellEventArgs(cell));
-			FireInitializeRow(cell.Row, true);
+			FireInitializeRow(cell.Row);
 			if (source.View != null && source.View.RowFilter != "" && !dgv.IsCurrentCellInEditMode)
 				RefreshRows();
 			else

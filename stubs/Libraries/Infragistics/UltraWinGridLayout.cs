@@ -68,22 +68,15 @@ namespace Infragistics.Win.UltraWinGrid
 	public class InitializeRowEventArgs : EventArgs
 	{
 		private UltraGridRow row;
-		private bool reInitialize;
 
-		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize)
+		public InitializeRowEventArgs(UltraGridRow row)
 		{
 			this.row = row;
-			this.reInitialize = reInitialize;
 		}
 
 		public UltraGridRow Row
 		{
 			get { return row; }
-		}
-
-		public bool ReInitialize
-		{
-			get { return reInitialize; }
 		}
 	}
 
@@ -210,8 +203,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public ViewStyleBand ViewStyleBand { get; set; }
 		public bool UseFixedHeaders { get; set; }
 		public ScrollStyle ScrollStyle { get; set; }
-		public int MaxColScrollRegions { get; set; }
-		public int MaxRowScrollRegions { get; set; }
 
 		internal void NotifyLayout()
 		{
@@ -312,10 +303,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public Appearance RowAlternateAppearance { get; set; }
 		public Appearance FixedHeaderAppearance { get; set; }
 		public Appearance FixedCellAppearance { get; set; }
-		public Appearance RowAppearance { get; set; }
-		public Appearance HeaderAppearance { get; set; }
 		public Appearance CellAppearance { get; set; }
-		public Appearance ActiveRowAppearance { get; set; }
 		public Color FixedCellSeparatorColor { get; set; }
 		public string NullText { get; set; }
 	}
@@ -551,11 +539,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public Appearance CellButtonAppearance { get; set; }
 
 		public int Index { get; internal set; }
-
-		public bool IsBound
-		{
-			get { return IsBoundColumn; }
-		}
 
 		public ColumnHeader Header
 		{
@@ -887,12 +870,6 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		public void ClearAllFilters()
-		{
-			foreach (ColumnFilter filter in filters.Values)
-				filter.FilterConditions.Clear();
-		}
-
 		/// <summary>
 		/// Whether a row passes every column's conditions.
 		/// </summary>
@@ -1127,14 +1104,6 @@ namespace Infragistics.Win.UltraWinGrid
 			get { return cells; }
 		}
 
-		/// <summary>
-		/// The bound DataRowView.
-		/// </summary>
-		public object ListObject
-		{
-			get { return rowView; }
-		}
-
 		internal DataRowView RowView
 		{
 			get { return rowView; }
@@ -1150,20 +1119,6 @@ namespace Infragistics.Win.UltraWinGrid
 		/// Position among the rows in the order shown.
 		/// </summary>
 		public int Index { get; internal set; }
-
-		public int ListIndex
-		{
-			get
-			{
-				if (rowView == null)
-					return -1;
-				DataView view = rowView.DataView;
-				for (int i = 0; i < view.Count; i++)
-					if (view[i].Row == rowView.Row)
-						return i;
-				return -1;
-			}
-		}
 
 		/// <summary>
 		/// BackColor colours the row.
@@ -1184,8 +1139,6 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get { return false; }
 		}
-
-		public bool Selected { get; set; }
 
 		internal void Changed()
 		{

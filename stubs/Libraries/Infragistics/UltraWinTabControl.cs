@@ -48,7 +48,6 @@ namespace Infragistics.Win.UltraWinTabControl
 		public string Key { get; set; }
 		public string Text { get; set; }
 		public UltraTabPageControl TabPage { get; set; }
-		public int Index { get; internal set; }
 	}
 	#endregion
 
@@ -73,31 +72,9 @@ namespace Infragistics.Win.UltraWinTabControl
 			get { return (UltraTab)tabs[index]; }
 		}
 
-		public UltraTab this[string key]
-		{
-			get
-			{
-				foreach (UltraTab tab in tabs)
-					if (tab.Key == key)
-						return tab;
-				return null;
-			}
-		}
-
-		public void Add(UltraTab tab)
-		{
-			tab.Index = tabs.Count;
-			tabs.Add(tab);
-			owner.OnTabsChanged();
-		}
-
 		public void AddRange(UltraTab[] range)
 		{
-			foreach (UltraTab tab in range)
-			{
-				tab.Index = tabs.Count;
-				tabs.Add(tab);
-			}
+			tabs.AddRange(range);
 			owner.OnTabsChanged();
 		}
 
@@ -126,7 +103,6 @@ namespace Infragistics.Win.UltraWinTabControl
 		public UltraTabsCollection Tabs { get; private set; }
 		public UltraTabSharedControlsPage SharedControlsPage { get; set; }
 		public UltraTabControlStyle Style { get; set; }
-		public event EventHandler SelectedTabChanged;
 
 		/// <summary>
 		/// The tab whose page is shown; setting it shows that page.
@@ -154,15 +130,7 @@ namespace Infragistics.Win.UltraWinTabControl
 					if (rb != null)
 						rb.Checked = rb.Tag == value;
 				}
-				if (SelectedTabChanged != null)
-					SelectedTabChanged(this, EventArgs.Empty);
 			}
-		}
-
-		public UltraTab SelectedTab
-		{
-			get { return activeTab; }
-			set { ActiveTab = value; }
 		}
 
 		internal void OnTabsChanged()

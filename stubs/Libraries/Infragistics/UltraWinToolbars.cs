@@ -129,7 +129,6 @@ namespace Infragistics.Win.UltraWinToolbars
 	public class SharedProps
 	{
 		public string Caption { get; set; }
-		public string ToolTipText { get; set; }
 		public string CustomizerCaption { get; set; }
 		public bool Enabled { get; set; }
 		public bool Visible { get; set; }
@@ -181,13 +180,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal virtual void SetManager(UltraToolbarsManager manager)
 		{
 			Manager = manager;
-		}
-	}
-
-	public class ButtonTool : ToolBase
-	{
-		public ButtonTool(string key) : base(key)
-		{
 		}
 	}
 
@@ -405,8 +397,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			this.manager = manager;
 		}
-
-		public bool AllowAllUp { get; set; }
 
 		/// <summary>
 		/// The checked tool of the set; setting it checks that tool and unchecks the others.

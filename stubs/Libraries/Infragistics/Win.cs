@@ -37,16 +37,13 @@ namespace Infragistics.Win
 		}
 
 		public Color BackColor { get; set; }
-		public Color BackColor2 { get; set; }
 		public Color ForeColor { get; set; }
-		public Color BorderColor { get; set; }
 		public HAlign TextHAlign { get; set; }
 		public VAlign TextVAlign { get; set; }
 		public object Image { get; set; }
 		public HAlign ImageHAlign { get; set; }
 		public VAlign ImageVAlign { get; set; }
 		public Alpha ImageAlpha { get; set; }
-		public Alpha BackColorAlpha { get; set; }
 		public object ImageBackground { get; set; }
 		public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
 
@@ -87,9 +84,6 @@ namespace Infragistics.Win
 	{
 		public string Name { get; set; }
 		public float SizeInPoints { get; set; }
-		public DefaultableBoolean Bold { get; set; }
-		public DefaultableBoolean Italic { get; set; }
-		public DefaultableBoolean Underline { get; set; }
 		public string BoldAsString { get; set; }
 		public string ItalicAsString { get; set; }
 		public string UnderlineAsString { get; set; }
