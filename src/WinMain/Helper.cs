@@ -658,25 +658,21 @@ namespace DormeVan.WinMain
 
 		#region 邮件
 		/// <summary>
-		/// Sends a mail from the operator with a file attached through System.Net.Mail, as
-		/// app.config's system.net/mailSettings/smtp says (read here: Mono's SmtpClient does not).
-		/// With SpecifiedPickupDirectory the mail is written as an .eml file into that folder (a
-		/// relative folder is under startupPath).
+		/// Sends a mail from the operator with a file attached through System.Net.Mail, as the
+		/// config file's system.net/mailSettings/smtp says (read from the file here: under Mono
+		/// SmtpClient does not read it, and after the first SOAP call ConfigurationManager answers
+		/// from System.Web's configuration). With SpecifiedPickupDirectory the mail is written as an
+		/// .eml file into that folder (a relative folder is under startupPath).
 		/// </summary>
 		public static void SendEmail(string to, string subject, string body, string attachmentFile)
 		{
-			SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+			SmtpSection settings = (SmtpSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("system.net/mailSettings/smtp");
 			SmtpClient client = new SmtpClient();
-			if (settings != null && settings.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+			if (settings.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
 			{
 				client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
 				client.PickupDirectoryLocation = Path.Combine(frmMain.startupPath, settings.SpecifiedPickupDirectory.PickupDirectoryLocation);
 				Directory.CreateDirectory(client.PickupDirectoryLocation);
-			}
-			else if (settings != null)
-			{
-				client.Host = settings.Network.Host;
-				client.Port = settings.Network.Port;
 			}
 			MailMessage mail = new MailMessage();
 			mail.From = new MailAddress(GHelper.GetDBString(frmMain.rowOperator["EMail"]), GHelper.GetDBString(frmMain.rowOperator["OperatorName"]));

@@ -28,6 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private bool readOnly;
 		private string filterText;
 		private bool typing;
+		private Appearance appearance = new Appearance();
 
 		public event EventHandler ValueChanged;
 		public event InitializeLayoutEventHandler InitializeLayout;
@@ -169,8 +170,14 @@ namespace Infragistics.Win.UltraWinGrid
 		public CharacterCasing CharacterCasing { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public UIElementButtonStyle ButtonStyle { get; set; }
-		public Appearance Appearance { get; set; }
 		public bool Nullable { get; set; }
+
+		public Appearance Appearance
+		{
+			get { return appearance; }
+			set { appearance = value; }
+		}
+
 		public string NullText { get; set; }
 
 		/// <summary>

@@ -103,6 +103,8 @@ namespace Infragistics.Win.UltraWinEditors
 	#region UltraTextEditor
 	public class UltraTextEditor : TextBox, ISupportInitialize
 	{
+		private Appearance appearance = new Appearance();
+
 		/// <summary>
 		/// The text; DBNull or null sets it empty.
 		/// </summary>
@@ -112,7 +114,12 @@ namespace Infragistics.Win.UltraWinEditors
 			set { Text = value == null || value == DBNull.Value ? "" : Convert.ToString(value); }
 		}
 
-		public Appearance Appearance { get; set; }
+		public Appearance Appearance
+		{
+			get { return appearance; }
+			set { appearance = value; }
+		}
+
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
 		public ScrollBars Scrollbars
