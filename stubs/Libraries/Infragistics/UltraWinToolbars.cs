@@ -1,7 +1,7 @@
 /*
  * Stand-in for Infragistics.Win.UltraWinToolbars: the toolbars manager as a keeper of tools
- * (popup menus, state buttons in option sets) that drop-down buttons show; it draws no toolbar,
- * so its dock areas are empty strips at the form's edges.
+ * (popup menus, state buttons in option sets, combo lists) that drop-down buttons show; it draws
+ * no toolbar, so its dock areas are empty strips at the form's edges.
  */
 using System;
 using System.Collections;
