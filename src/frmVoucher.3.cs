@@ -451,8 +451,11 @@ namespace DormeVan.WinFinance
 					DBFOleDbHelper dbfOleDb = new DBFOleDbHelper();
 					dbfOleDb.SaveToDBF(fileName,dsVoucher,dsVoucher.Tables[0].TableName);
 
-					File.Delete(sfdExport.FileName);
-					File.Move(fileName,sfdExport.FileName);
+					if( !string.Equals(Path.GetFullPath(fileName),Path.GetFullPath(sfdExport.FileName),StringComparison.OrdinalIgnoreCase) )
+					{
+						File.Delete(sfdExport.FileName);
+						File.Move(fileName,sfdExport.FileName);
+					}
 
 					Helper.MsgInformation(string.Format("已经成功导出至 {0}",sfdExport.FileName));
 				}

@@ -89,3 +89,17 @@ INSERT INTO BranchVoucherConfig (BranchID, FinanceSystemTypeID, GroupCodeAccount
   '5503', '2131', '管理员', '1', 1, 1, 0, '');
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVoucherFundMerge', '0', '1: one voucher for the funds of a partner');
 UPDATE Operator SET FSID = '001' WHERE OperatorID = 'admin';
+
+-- Voucher screens (issue 10): menu items of the two voucher screens (frmVoucherFillCoagentFSID is opened by both),
+-- and frmVoucherExport's subject settings for account branch B001 (SysParmID = account branch + setting)
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0140', 'Finance', 'Form', 'M01', 'frmVoucher', '凭证导出接口', '凭证导出接口', 40, '', 'Voucher Export Interface');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0141', 'Finance', 'Form', 'M01', 'frmVoucherExport', '金蝶凭证接口', '金蝶凭证接口', 41, '', 'KIS Voucher Interface');
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('R001', 'M0140'), ('R001', 'M0141');
+INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('B001Period', '1', '凭证期间'), ('B001AccountGroup', '记', '帐目凭证字'),
+  ('B001FundIncomeGroup', '收', '收款凭证字'), ('B001FundPaymentGroup', '付', '付款凭证字'), ('B001Prepare', '管理员', '制单人'),
+  ('B001IncomeDebit', '1131', '应收借方科目'), ('B001IncomeCredit', '5101', '应收贷方科目'), ('B001PaymentDebit', '5401', '应付借方科目'),
+  ('B001PaymentCredit', '2121', '应付贷方科目'), ('B001FundIncomeCredit', '1131', '收款贷方科目'), ('B001FundPaymentDebit', '2121', '付款借方科目'),
+  ('B001IncomeMore', '5301', '收款多收科目'), ('B001IncomeLess', '5501', '收款少收科目'), ('B001PayMore', '5301', '付款多付科目'),
+  ('B001PayLess', '5501', '付款少付科目'), ('B001BankCommision', '5503', '银行手续费科目'), ('B001Prepay', '2131', '预收款科目');

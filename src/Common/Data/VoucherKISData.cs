@@ -4,8 +4,9 @@ using System.Data;
 namespace DormeVan.Common.Data
 {
 	/// <summary>
-	/// Stands in for the typed DataSet of a voucher in the KIS finance system's import layout: one "Voucher" table,
-	/// one row a voucher line (the F* fields of its dBASE III import file). FinanceSystemType.DataSetName names this class.
+	/// Stands in for the typed DataSet of a voucher in the KIS finance system's import layout: one row a voucher line
+	/// (the F* fields of its dBASE III import file). FinanceSystemType.DataSetName names this class for frmVoucher, which
+	/// fills Tables[0] and reads it as "Voucher"; frmVoucherExport fills the table "VoucherKIS" of the same layout.
 	/// </summary>
 	[Serializable]
 	public class VoucherKISData : DataSet
@@ -70,6 +71,9 @@ namespace DormeVan.Common.Data
 			table.Columns.Add("FUnitName", typeof(string));
 			table.Columns.Add("FReference", typeof(string));
 			table.Columns.Add("FCashflow", typeof(string));
+			DataTable kis = table.Clone();
+			kis.TableName = "VoucherKIS";
+			this.Tables.Add(kis);
 		}
 	}
 }
