@@ -497,6 +497,9 @@ namespace DormeVan.Server
         /// <summary>Result table names of the views whose callers read another name; the others keep the view's name.</summary>
         private static readonly System.Collections.Hashtable ViewTableNames = new System.Collections.Hashtable() { { "GetFFundDetail", "Fund" } };
 
+        /// <summary>Views whose callers' WHERE text names the tables inside them (a.AccountID, j.JobID): the condition goes after the view's own SELECT.</summary>
+        private static readonly System.Collections.ArrayList ProcedureViews = new System.Collections.ArrayList() { "GetFAccountMng" };
+
         /// <summary>The "stored procedure" spName is a view of schema.sql, selected with the condition.</summary>
         [WebMethod]
         [SoapHeader("CredentialSoapHeaderValue")]
@@ -506,7 +509,13 @@ namespace DormeVan.Server
             if (Db.Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='view' AND name=@n", "@n", spName).ToString() == "0")
                 throw new SoapException("Unknown procedure " + spName + ".", SoapException.ClientFaultCode);
             string table = ViewTableNames.Contains(spName) ? (string)ViewTableNames[spName] : spName;
-            return Db.FillView(table, "SELECT * FROM [" + spName + "] " + condition);
+            string select = "SELECT * FROM [" + spName + "]";
+            if (ProcedureViews.Contains(spName))
+            {
+                select = Db.Scalar("SELECT sql FROM sqlite_master WHERE type='view' AND name=@n", "@n", spName).ToString();
+                select = select.Substring(select.IndexOf("SELECT"));
+            }
+            return Db.FillView(table, select + " " + condition);
         }
         #endregion
     }

@@ -178,3 +178,39 @@ CREATE TABLE PayCondition (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEX
 CREATE TABLE SalesCommisionStatus (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
 -- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID)
 CREATE VIEW JobBalanceInfo AS SELECT * FROM JobBalance;
+
+-- Bill screens (issue 9): the bill list (frmAccountMng) and the fee audit's settlement sheet (frmAccountAuditing)
+-- A partner's pay terms, for the bill list's pay reminders: its PayCondition, the days to pay in and the days of notice before
+ALTER TABLE Coagent ADD COLUMN PayConditionID TEXT;
+ALTER TABLE Coagent ADD COLUMN PaySettleDays INTEGER;
+ALTER TABLE Coagent ADD COLUMN PaySettleNoticeDays INTEGER;
+-- The bill list (帐单管理), one row per bill with its job, partner, latest Normal fund and invoiced amount; AcctInOutFlag:
+-- 1 its fee lines are income only, 2 payout only, 3 both. A procedure: the screen's WHERE text (a = Account, j = Job)
+-- goes after this SELECT (Service.GetDataSetBySPCondition).
+CREATE VIEW GetFAccountMng AS
+  SELECT a.AccountID, a.JobID, a.CoagentID, c.CoagentShort AS 往来单位, a.BalanceDirectionID, a.AccountMoneyTypeID,
+    m.MoneyTypeDefCN AS 帐单币种, a.AccountAmount, af.FundID, fm.MoneyTypeDefCN AS 收付币种, af.FundAmount, a.AccountStatusID,
+    a.InvoiceNo, a.OtherNo, a.IsTaxInvoice, a.IsAuditing, a.PayApplyResultID, a.BranchID, a.CreateTime,
+    j.ETA, j.SettleFlagDate, j.GrossProfit AS 作业毛利, c.PayConditionID, c.PaySettleDays, c.PaySettleNoticeDays,
+    IFNULL((SELECT SUM(t.AccountAmount) FROM TaxInvoiceAccount ta INNER JOIN TaxInvoice t ON t.TaxInvoiceID = ta.TaxInvoiceID
+      WHERE ta.AccountID = a.AccountID AND t.TaxInvoiceStatusID <> 'Disabled'), 0) AS TaxInvoiceAmount,
+    (SELECT MAX(CASE b.BalanceDirectionID WHEN 'Income' THEN 1 ELSE 0 END) + MAX(CASE b.BalanceDirectionID WHEN 'Payout' THEN 2 ELSE 0 END)
+      FROM JobBalance b WHERE b.AccountID = a.AccountID) AS AcctInOutFlag
+  FROM Account a
+  LEFT JOIN Job j ON j.JobID = a.JobID
+  LEFT JOIN Coagent c ON c.CoagentID = a.CoagentID
+  LEFT JOIN MoneyType m ON m.MoneyTypeID = a.AccountMoneyTypeID
+  LEFT JOIN AccountFund af ON af.AccountID = a.AccountID AND af.FundID = (SELECT MAX(x.FundID) FROM AccountFund x
+    INNER JOIN Fund f ON f.FundID = x.FundID WHERE x.AccountID = a.AccountID AND f.FundStatusID = 'Normal')
+  LEFT JOIN MoneyType fm ON fm.MoneyTypeID = af.FundMoneyTypeID;
+-- A job's settlement sheet (结算表): its fee lines with the names shown; AccountID and 已审核 from the bill a line is on
+CREATE VIEW GetFAccountAuditingJobBalance AS
+  SELECT jb.JobID, jb.Seq, bd.DefCN AS 收支, c.CoagentShort AS 单位, ft.DefCN AS 费用, m.MoneyTypeDefCN AS 币种, jb.Amount AS 金额,
+    jb.InvoiceNum AS 票据号, br.BranchShort AS 分公司, jb.AccountID, a.IsAuditing AS 已审核
+  FROM JobBalance jb
+  LEFT JOIN BalanceDirection bd ON bd.ID = jb.BalanceDirectionID
+  LEFT JOIN Coagent c ON c.CoagentID = jb.CoagentID
+  LEFT JOIN FeeType ft ON ft.ID = jb.FeeTypeID
+  LEFT JOIN MoneyType m ON m.MoneyTypeID = jb.MoneyTypeID
+  LEFT JOIN Branch br ON br.BranchID = jb.BranchID
+  LEFT JOIN Account a ON a.AccountID = jb.AccountID;

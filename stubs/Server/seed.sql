@@ -89,3 +89,26 @@ INSERT INTO BranchVoucherConfig (BranchID, FinanceSystemTypeID, GroupCodeAccount
   '5503', '2131', '管理员', '1', 1, 1, 0, '');
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVoucherFundMerge', '0', '1: one voucher for the funds of a partner');
 UPDATE Operator SET FSID = '001' WHERE OperatorID = 'admin';
+
+-- Bill screens (issue 9): the bill list's menu item (帐单管理), its query right (Memo = condition) and the buttons its
+-- designer disables; the fee audit screen (opened by the bill list) and its Save; pay conditions; bill and sheet templates
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0130', 'Finance', 'Form', 'M01', 'frmAccountMng', '帐单管理', '帐单管理', 30, '', 'Bills');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M013001', 'Finance', 'Secu', 'M0130', 'SecuAllAccount', '全部帐单', '可查看的帐单', 1, '1=1', 'All Bills');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M013002', 'Finance', 'Button', 'M0130', 'UBTaxInvoice', '税票', '开税票', 2, '', 'Tax Invoice');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M013003', 'Finance', 'Button', 'M0130', 'UBFund', '帐单核销', '帐单核销', 3, '', 'Settle Bill');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0131', 'Finance', 'Window', 'M0130', 'frmAccountAuditing', '费用审核', '费用审核', 31, '', 'Fee Audit');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M013101', 'Finance', 'Button', 'M0131', 'UBSave', '保存审核', '保存审核', 1, '', 'Save Audit');
+INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'R001', SecuObjID FROM SecuObj WHERE SecuObjID LIKE 'M013%';
+INSERT INTO PayCondition (ID, Code, DefCN, DefEN) VALUES ('PC0007', '07', '船公司到付', 'COD');
+INSERT INTO PayCondition (ID, Code, DefCN, DefEN) VALUES ('PC0008', '08', '月结', 'Monthly');
+INSERT INTO PayCondition (ID, Code, DefCN, DefEN) VALUES ('PC0009', '09', '半月结', 'Half-monthly');
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('Invoice', 'Invoice', '发票', '发票打印格式', 1);
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('CreditNote', 'CreditNote', '贷记单', '贷记单打印格式', 1);
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('DebitNote', 'DebitNote', '借记单', '借记单打印格式', 1);
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('Balance', 'Balance', '结算表', '结算表打印格式', 1);

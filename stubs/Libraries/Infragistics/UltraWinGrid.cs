@@ -1,7 +1,7 @@
 /*
  * Stand-in for Infragistics.Win.UltraWinGrid, part 2: the grid (UltraGrid), which wraps a
  * DataGridView in virtual mode and shows its DataSource's rows with the designer's band columns,
- * value lists, row colours and a summary line under it.
+ * value lists, row and cell colours and a summary line under it.
  */
 using System;
 using System.Collections.Generic;
@@ -611,6 +611,9 @@ namespace Infragistics.Win.UltraWinGrid
 			if (e.RowIndex < 0 || e.RowIndex >= shown.Count)
 				return;
 			Color back = shown[e.RowIndex].Appearance.BackColor;
+			if (!back.IsEmpty)
+				e.CellStyle.BackColor = back;
+			back = shown[e.RowIndex].Cells[(UltraGridColumn)dgv.Columns[e.ColumnIndex].Tag].Appearance.BackColor;
 			if (!back.IsEmpty)
 				e.CellStyle.BackColor = back;
 			Color fore = shown[e.RowIndex].Appearance.ForeColor;

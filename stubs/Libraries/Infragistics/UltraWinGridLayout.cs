@@ -1245,7 +1245,8 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		/// <summary>
-		/// The bound DataRow's field (unbound columns keep theirs in the row). Setting raises
+		/// The bound DataRow's field (unbound columns keep theirs in the row; one never set holds the
+		/// column's DefaultCellValue, null unless given: Convert.ToBoolean reads it as false). Setting raises
 		/// BeforeCellUpdate (which may cancel) and AfterCellUpdate.
 		/// </summary>
 		public object Value
@@ -1291,7 +1292,7 @@ namespace Infragistics.Win.UltraWinGrid
 			object v;
 			if (row.UnboundValues.TryGetValue(column.Key, out v))
 				return v;
-			return column.DefaultCellValue == null ? DBNull.Value : column.DefaultCellValue;
+			return column.DefaultCellValue;
 		}
 
 		internal void SetRawValue(object value)
