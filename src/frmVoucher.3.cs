@@ -434,7 +434,7 @@ namespace DormeVan.WinFinance
 					sfdExport.Title ="请指定保存的凭证文件名"; 
 					sfdExport.FileName = string.Format("{0:yyyyMMdd}",DateTime.Today);
 					sfdExport.DefaultExt = ".dbf";
-					sfdExport.InitialDirectory =Path.GetPathRoot(System.Environment.SystemDirectory);
+					sfdExport.InitialDirectory =Path.GetPathRoot(System.Environment.SystemDirectory + Path.DirectorySeparatorChar);
 					sfdExport.OverwritePrompt = true ; 
 					sfdExport.AddExtension = true; 
 					sfdExport.Filter = "DBF格式(*.dbf)|*.dbf";				

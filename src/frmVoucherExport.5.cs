@@ -50,7 +50,7 @@ namespace DormeVan.WinFinance
                     dlg.FileName = String.Format("{0:yyyyMMdd}", DateTime.Today);
                     dlg.DefaultExt = ".dbf";
                     // The dialog opens at the root of the drive that holds the system directory.
-                    dlg.InitialDirectory = System.IO.Path.GetPathRoot(System.Environment.SystemDirectory);
+                    dlg.InitialDirectory = System.IO.Path.GetPathRoot(System.Environment.SystemDirectory + System.IO.Path.DirectorySeparatorChar);
                     dlg.OverwritePrompt = true;
                     dlg.AddExtension = true;
                     dlg.Filter = "DBF格式(*.dbf)|*.dbf";

@@ -8,7 +8,7 @@ namespace DormeVan.WinMain
 	/// <summary>
 	/// Base of every screen: parameters from the opener and the operator's button rights.
 	/// After the screen's own Load handlers ran, each granted SecuObj row of type "Button" under
-	/// the screen's SecuObj row (Helper.GetFormSecuObj) enables the control named by its SecuObjKey.
+	/// the screen's SecuObj row (Helper.GetFormSecuObj) shows and enables the control named by its SecuObjKey.
 	/// </summary>
 	public class frmBase : Form
 	{
@@ -67,7 +67,7 @@ namespace DormeVan.WinMain
 			{
 				Control[] controls = this.Controls.Find(GHelper.GetDBString(row["SecuObjKey"]), true);
 				foreach (Control control in controls)
-					control.Enabled = true;
+					control.Visible = control.Enabled = true;
 			}
 		}
 		#endregion

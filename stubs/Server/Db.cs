@@ -28,9 +28,23 @@ namespace DormeVan.Server
             if (parms != null)
             {
                 for (int i = 0; i < parms.Length; i += 2)
-                    cmd.Parameters.Add(new SqliteParameter((string)parms[i], parms[i + 1] == null ? DBNull.Value : parms[i + 1]));
+                    cmd.Parameters.Add(DateOnly(new SqliteParameter((string)parms[i], parms[i + 1] == null ? DBNull.Value : parms[i + 1])));
             }
             return cmd;
+        }
+
+        /// <summary>
+        /// A date at midnight is stored as "yyyy-MM-dd" (not "yyyy-MM-dd 00:00:00"), so that the screens'
+        /// date-only bounds (FundDate BETWEEN '2025-04-15' AND '2025-05-20') take in the end day as on the real server.
+        /// </summary>
+        private static SqliteParameter DateOnly(SqliteParameter p)
+        {
+            if (p.Value is DateTime && ((DateTime)p.Value).TimeOfDay == TimeSpan.Zero)
+            {
+                p.Value = ((DateTime)p.Value).ToString("yyyy-MM-dd");
+                p.DbType = DbType.String;
+            }
+            return p;
         }
 
         /// <summary>Makes a new database file from schema.sql and seed.sql.</summary>
@@ -151,6 +165,11 @@ namespace DormeVan.Server
             SqliteDataAdapter da = new SqliteDataAdapter(new SqliteCommand("SELECT " + columns + " FROM [" + table.TableName + "]", conn, tran));
             SqliteCommandBuilder cb = new SqliteCommandBuilder(da);
             cb.ConflictOption = ConflictOption.OverwriteChanges;
+            da.RowUpdating += delegate(object sender, System.Data.Common.RowUpdatingEventArgs e)
+            {
+                foreach (SqliteParameter p in e.Command.Parameters)
+                    DateOnly(p);
+            };
             da.RowUpdated += delegate(object sender, System.Data.Common.RowUpdatedEventArgs e)
             {
                 if (e.StatementType != StatementType.Insert || key == null || !table.Columns.Contains(key)) return;

@@ -10,7 +10,7 @@ INSERT INTO Operator (OperatorID, OperatorName, Password, RoleID, BranchID, Phon
 
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, IsFirstInGroupOfToolBar, IsFirstInGroup, IsInToolBar, ShortCut, SN, Memo, SecuObjNameEN, SecuObjNameBIG)
   VALUES ('M01', 'Finance', 'Menu', '', 'mnuFinance', '财务管理', '财务管理', 0, 0, 0, '', 1, '', 'Finance', '財務管理');
--- Fund screens: menu items, list query schemes (Memo = WHERE text), security filters (Memo = condition), button and rights
+-- Fund screens: menu items, windows, list query schemes (Memo = WHERE text), security filters (Memo = condition), button and rights
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
   VALUES ('M0101', 'Finance', 'Form', 'M01', 'frmFundList', '收付列表', '收付列表', 10, '', 'Fund List');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
@@ -25,6 +25,10 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObj
   VALUES ('M010201', 'Finance', 'Secu', 'M0102', 'SecuAllFund', '全部收付', '可查看的收付', 1, '1=1', 'All Funds');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
   VALUES ('M010202', 'Finance', 'Button', 'M0102', 'UBConfirm', '确认收付', '确认收付', 2, '', 'Confirm');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0103', 'Finance', 'Window', 'M01', 'frmFundMng', '收付管理', '收付管理', 12, '', 'Fund');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M010301', 'Finance', 'Button', 'M0103', 'UBDisable', '作废收付', '作废收付', 1, '', 'Void');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
   VALUES ('MB20CF01', 'Finance', 'Right', 'M01', 'CanConfirmFund', '确认收付', '可确认收付', 90, '', 'Confirm Funds');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
@@ -73,9 +77,9 @@ INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVIPClient', '1', 
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('FundMng', 'FundMng', '收付单', '收付单打印格式', 1);
 
 -- Rates of each currency against RMB, rate kind ED0001
-INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0001', 'ED0001', 'RMB', 'RMB', 1, '2000-01-01 00:00:00', NULL, '');
-INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0002', 'ED0001', 'Dollar', 'RMB', 7.1, '2000-01-01 00:00:00', NULL, '');
-INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0003', 'ED0001', 'HKDollar', 'RMB', 0.91, '2000-01-01 00:00:00', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0001', 'ED0001', 'RMB', 'RMB', 1, '2000-01-01', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0002', 'ED0001', 'Dollar', 'RMB', 7.1, '2000-01-01', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0003', 'ED0001', 'HKDollar', 'RMB', 0.91, '2000-01-01', NULL, '');
 
 -- Voucher export (frmVoucher): the finance system (DataSetName = the typed DataSet in Common.dll, VoucherFileName = the
 -- empty dBASE III template beside the program) and branch B001's voucher settings

@@ -168,10 +168,29 @@ namespace DormeVan.WinFinance.Tests
 				Assert.Equal(fundID, Screen.Get<UltraTextEditor>(fund, "UTEFundID").Text);
 				Assert.Equal("FD01", Screen.Get<UltraGrid>(fund, "UGAccount").Rows[0].Cells["AccountID"].Value);
 
-				Screen.Click(fund, "UBDisable_Click");
+				UltraButton disable = Screen.Get<UltraButton>(fund, "UBDisable");
+				Assert.True(disable.Visible);
+				disable.PerformClick();
+				Assert.Equal(new[] { "确定要作废该收付记录吗？", "作废成功！" }, dialogs.Texts);
 			}
 			Assert.Equal("Disabled", Value("SELECT FundStatusID FROM Fund WHERE FundID=@p0", fundID));
+			Assert.Equal(0L, Value("SELECT COUNT(*) FROM AccountFund WHERE FundID=@p0", fundID));
 			Assert.Equal("Normal", Value("SELECT AccountStatusID FROM Account WHERE AccountID='FD01'"));
+		}
+
+		[Fact]
+		public void VoidButtonIsHiddenFromAnOperatorWithoutItsGrant()
+		{
+			frmMain.memoryDB.Tables["SecuObj"].Select("SecuObjType = 'Button' AND SecuObjKey = 'UBDisable'")[0].Delete();
+			try
+			{
+				using (frmFundMng fund = Screen.Show(new frmFundMng { mode = "N" }))
+					Assert.False(Screen.Get<UltraButton>(fund, "UBDisable").Visible);
+			}
+			finally
+			{
+				server.Login();
+			}
 		}
 
 		[Fact]
@@ -448,6 +467,29 @@ namespace DormeVan.WinFinance.Tests
 			}
 		}
 
+		[Fact]
+		public void FundDetailPeriodTakesInFundsOfItsLastDay()
+		{
+			Bill("F602", "Income", "RMB", 4m);
+			string fundID = SaveReceipt(4m, "F602");
+			using (new Dialogs())
+			using (frmFundMng fund = Screen.Show(new frmFundMng { mode = "M", id = fundID }))
+			{
+				Screen.Get<UltraDateTimeEditor>(fund, "UDTEFundDate").Value = new DateTime(2025, 5, 20);
+				fund.UBSave_Click(null, EventArgs.Empty);
+			}
+			using (new Dialogs())
+			using (frmFundDetail detail = Screen.Show(new frmFundDetail()))
+			{
+				Screen.Get<UltraOptionSet>(detail, "UOSTimeManner").Value = "Span";
+				Screen.Get<UltraDateTimeEditor>(detail, "UDTEBeginDate").Value = new DateTime(2025, 4, 15);
+				Screen.Get<UltraDateTimeEditor>(detail, "UDTEEndDate").Value = new DateTime(2025, 5, 20);
+				Screen.Get<UltraTextEditor>(detail, "UTENumber").Text = fundID;
+				Screen.Click(detail, "UBQuery_Click");
+				Assert.Equal(new DateTime(2025, 5, 20), Screen.Get<UltraGrid>(detail, "UGFund").Rows[0].Cells["FundDate"].Value);
+			}
+		}
+
 		/// <summary>Answers a save-file dialog: the file name goes into its editable combo, then Save.</summary>
 		private static void SaveAs(Form dialog, string file)
 		{
@@ -472,6 +514,34 @@ namespace DormeVan.WinFinance.Tests
 				yield return child;
 				foreach (Control grandChild in AllControls(child))
 					yield return grandChild;
+			}
+		}
+		#endregion
+
+		#region frmVoucher
+		[Fact]
+		public void VoucherOfASavedFundIsExportedAsADbfFile()
+		{
+			Bill("F601", "Income", "RMB", 7m);
+			string fundID = SaveReceipt(7m, "F601");
+			string file = Path.Combine(Path.GetTempPath(), fundID + ".dbf");
+			File.Delete(file);
+			using (Dialogs dialogs = new Dialogs { OnForm = form => SaveAs(form, file) })
+			using (frmVoucher voucher = Screen.Show(new frmVoucher { mode = "WF", id = fundID }))
+			{
+				Screen.Click(voucher, "UBExport_Click");
+				Assert.Equal(new[] { "已经成功导出至 " + file }, dialogs.Texts);
+				DataTable lines = Screen.Get<DataSet>(voucher, "dsVoucher").Tables[0];
+				byte[] dbf = File.ReadAllBytes(file);
+				int header = BitConverter.ToInt16(dbf, 8), length = BitConverter.ToInt16(dbf, 10);
+				Assert.NotEqual(0, lines.Rows.Count);
+				Assert.Equal(lines.Rows.Count, BitConverter.ToInt32(dbf, 4));
+				for (int i = 0; i < lines.Rows.Count; i++)
+				{
+					string record = System.Text.Encoding.GetEncoding(936).GetString(dbf, header + i * length, length);
+					Assert.Contains(Convert.ToString(lines.Rows[i]["FExp"]), record);
+					Assert.Contains(Convert.ToString(lines.Rows[i]["FAcctID"]), record);
+				}
 			}
 		}
 		#endregion

@@ -446,6 +446,22 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			base.OnMouseWheel(e);
 		}
+
+		/// <summary>
+		/// Mono's combo gives its edit box (a private field there) only the font's height and draws the
+		/// text lower than that, cutting off its foot: the edit box takes the combo's whole inside height.
+		/// </summary>
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			System.Reflection.FieldInfo field = typeof(ComboBox).GetField("textbox_ctrl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			TextBox box = field == null ? null : field.GetValue(this) as TextBox;
+			if (box == null)
+				return;
+			box.WordWrap = false;
+			box.Multiline = true;
+			box.SetBounds(box.Left, 2, box.Width, Height - 4);
+		}
 		#endregion
 
 		#region ILayoutOwner

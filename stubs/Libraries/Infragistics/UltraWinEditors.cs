@@ -595,7 +595,8 @@ namespace Infragistics.Win.UltraWinEditors
 		}
 
 		/// <summary>
-		/// One radio button per item, left to right, wrapping to a new line when out of room.
+		/// One radio button per item, left to right, wrapping to a new line when out of room and the
+		/// height has room for one; a line of several items too wide for the set closes up to fit.
 		/// </summary>
 		private void BuildButtons()
 		{
@@ -604,6 +605,8 @@ namespace Infragistics.Win.UltraWinEditors
 			Controls.Clear();
 			int x = 2, line = 0, lineHeight = 0;
 			int[] lines = new int[items.Count];
+			int[] widths = new int[items.Count];	// per line: its items' widths
+			int[] ends = new int[items.Count];		// per line of several items: where it ends
 			for (int i = 0; i < items.Count; i++)
 			{
 				RadioButton radio = new RadioButton();
@@ -616,13 +619,16 @@ namespace Infragistics.Win.UltraWinEditors
 				size = new Size(size.Width + 24, Math.Max(size.Height, 16) + 2);
 				radio.AutoSize = false;
 				radio.Size = size;
-				if (x > 2 && x + size.Width > ClientSize.Width)
+				if (x > 2 && x + size.Width > ClientSize.Width && 2 + (size.Height - 4) * (line + 1) + size.Height <= ClientSize.Height)
 				{
 					x = 2;
 					line++;
 				}
 				radio.Left = x;
 				lines[i] = line;
+				widths[line] += size.Width;
+				if (x > 2)
+					ends[line] = x + size.Width;
 				x += size.Width + Math.Max(4, itemSpacingHorizontal);
 				lineHeight = Math.Max(lineHeight, size.Height);
 				Controls.Add(radio);
@@ -631,8 +637,17 @@ namespace Infragistics.Win.UltraWinEditors
 			int step = lineHeight + itemSpacingVertical;
 			if (line > 0 && 2 + step * line + lineHeight > ClientSize.Height)
 				step = Math.Max(lineHeight - 4, (ClientSize.Height - 2 - lineHeight) / line);
+			int[] lefts = new int[items.Count];
 			for (int i = 0; i < Controls.Count; i++)
-				Controls[i].Top = 1 + lines[i] * step;
+			{
+				Control radio = Controls[i];
+				radio.Top = 1 + lines[i] * step;
+				if (ends[lines[i]] > ClientSize.Width)
+				{
+					radio.SetBounds(2 + lefts[lines[i]], radio.Top, radio.Width * (ClientSize.Width - 2) / widths[lines[i]], radio.Height);
+					lefts[lines[i]] += radio.Width;
+				}
+			}
 			ResumeLayout();
 			building = false;
 		}
