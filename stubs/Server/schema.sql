@@ -176,5 +176,15 @@ CREATE TABLE ContainerSize (ContainerSizeID TEXT PRIMARY KEY, ContainerSizeDefCN
 CREATE TABLE PackType (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
 CREATE TABLE PayCondition (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
 CREATE TABLE SalesCommisionStatus (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
--- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID)
-CREATE VIEW JobBalanceInfo AS SELECT * FROM JobBalance;
+-- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID): the invoice no
+-- of the bill a line is on, else the line's own
+CREATE VIEW JobBalanceInfo AS
+  SELECT jb.JobBalanceID, jb.JobID, jb.Seq, jb.BalanceDirectionID, jb.CoagentID, jb.FeeTypeID, jb.MoneyTypeID, jb.Amount,
+    jb.AccountID, jb.BranchID, jb.BalanceStatusID, jb.IsSettled, COALESCE(a.InvoiceNo, jb.InvoiceNum) AS InvoiceNum, jb.FundID,
+    jb.CreateID, jb.CreateTime, jb.UpdateID, jb.UpdateTime, jb.Memo
+  FROM JobBalance jb
+  LEFT JOIN Account a ON a.AccountID = jb.AccountID;
+
+-- Job and pay-apply screens (issue 7): a job's containers (frmJobGerenalQuery finds a job by container no)
+CREATE TABLE JobContainer (JobContainerID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, ContainerSizeID TEXT,
+  ContainerNumber TEXT, SealNumber TEXT);

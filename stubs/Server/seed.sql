@@ -89,3 +89,16 @@ INSERT INTO BranchVoucherConfig (BranchID, FinanceSystemTypeID, GroupCodeAccount
   '5503', '2131', '管理员', '1', 1, 1, 0, '');
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVoucherFundMerge', '0', '1: one voucher for the funds of a partner');
 UPDATE Operator SET FSID = '001' WHERE OperatorID = 'admin';
+
+-- Job and pay-apply screens (issue 7): the job overview menu item; the pay application screen that the bill screen
+-- opens (a Window row) with its approval button; the print templates of the pay application (frmPayApply) and of the
+-- settlement sheet (frmJobFeeDetail)
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0110', 'Finance', 'Form', 'M01', 'frmJobGerenalQuery', '作业概况查询', '作业概况查询', 20, '', 'Job Overview');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0111', 'Finance', 'Window', 'M01', 'frmPayApply', '付款申请受理', '付款申请受理', 21, '', 'Pay Applications');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M011101', 'Finance', 'Button', 'M0111', 'UBSavePayApplyResult', '保存审批', '保存审批', 1, '', 'Save Approvals');
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('R001', 'M0110'), ('R001', 'M0111'), ('R001', 'M011101');
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('PayApply', 'PayApply', '付款申请单', '付款申请单打印格式', 1);
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('Balance', 'Balance', '结算表', '结算表打印格式', 1);
