@@ -92,7 +92,7 @@ namespace DormeVan.WinFinance {
         }
 
         private void UCEDisplayUnitPrice_CheckedChanged(object sender, EventArgs e) {
-            if (!isLoading && !isDoFor)
+            if (!isLoading && !isDoFor && UCEDisplayUnitPrice.Enabled)
                 FillTaxContent();
         }
 

@@ -188,3 +188,17 @@ CREATE VIEW JobBalanceInfo AS
 -- Job and pay-apply screens (issue 7): a job's containers (frmJobGerenalQuery finds a job by container no)
 CREATE TABLE JobContainer (JobContainerID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, ContainerSizeID TEXT,
   ContainerNumber TEXT, SealNumber TEXT);
+
+-- Tax-invoice screens (issue 8): the tax invoice list (frmTaxInvoiceDetail): each invoice with what Normal funds settled
+-- of its bills (FundSumRMB at the ED0001 rates, the last FundDate) and so its collection status 未收 / 部分收 / 已收
+CREATE VIEW StatTaxInvoice AS
+  SELECT t.TaxInvoiceID, t.CoagentID, t.MoneyTypeID, t.Amount, t.JobIDInfo, t.InvoiceNoInfo, t.TaxInvoiceNo, t.Payer,
+    t.TemplateID, t.FileContent, t.Creator, t.IssuedDate, t.Memo, t.BranchID, t.TaxInvoiceStatusID,
+    CASE WHEN s.FundSumRMB IS NULL THEN '未收' WHEN EXISTS (SELECT 1 FROM TaxInvoiceAccount y INNER JOIN Account a ON a.AccountID = y.AccountID
+      WHERE y.TaxInvoiceID = t.TaxInvoiceID AND a.AccountStatusID <> 'Settle') THEN '部分收' ELSE '已收' END AS TaxInvoiceFundStatus,
+    s.FundSumRMB, s.FundDate, t.TaxInvoiceTypeID
+  FROM TaxInvoice t
+  LEFT JOIN (SELECT x.TaxInvoiceID, ROUND(SUM(af.FundAmount * (SELECT r.Rate FROM ExchangeRate r WHERE r.ExchangeRateDefID = 'ED0001'
+      AND r.MoneyTypeID = af.FundMoneyTypeID ORDER BY r.BeginDate DESC LIMIT 1)), 2) AS FundSumRMB, MAX(f.FundDate) AS FundDate
+    FROM TaxInvoiceAccount x INNER JOIN AccountFund af ON af.AccountID = x.AccountID
+    INNER JOIN Fund f ON f.FundID = af.FundID AND f.FundStatusID = 'Normal' GROUP BY x.TaxInvoiceID) s ON s.TaxInvoiceID = t.TaxInvoiceID;

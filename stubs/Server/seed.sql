@@ -106,3 +106,19 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObj
 INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('R001', 'M0110'), ('R001', 'M0111'), ('R001', 'M011101');
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('PayApply', 'PayApply', '付款申请单', '付款申请单打印格式', 1);
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('Balance', 'Balance', '结算表', '结算表打印格式', 1);
+
+-- Tax-invoice screens (issue 8): the tax invoice list menu item and its security filter; the print template of a tax
+-- invoice (frmTaxInvoiceMng); the item text of its fee lines; the rates of kind ED0002 it divides by when the invoice
+-- is not in RMB; container sizes of its print; branch B001's seal, business licence no and tax registry no
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M0120', 'Finance', 'Form', 'M01', 'frmTaxInvoiceDetail', '税票清单', '税票清单', 30, '', 'Tax Invoice Detail');
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
+  VALUES ('M012001', 'Finance', 'Secu', 'M0120', 'SecuAllTaxInvoice', '全部税票', '可查看的税票', 1, '1=1', 'All Tax Invoices');
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('R001', 'M0120'), ('R001', 'M012001');
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('TaxInvoice', 'TaxInvoice', '税票', '税票打印格式', 1);
+INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('TaxInvoiceItem', '国际货运代理费', 'the item text of a tax invoice''s fee lines');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0121', 'ED0002', 'RMB', 'RMB', 1, '2000-01-01', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0122', 'ED0002', 'Dollar', 'RMB', 7.1, '2000-01-01', NULL, '');
+INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMoneyTypeID, Rate, BeginDate, EndDate, Memo) VALUES ('ER0123', 'ED0002', 'HKDollar', 'RMB', 0.91, '2000-01-01', NULL, '');
+INSERT OR IGNORE INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN) VALUES ('20GP', '20''GP', '20GP'), ('40GP', '40''GP', '40GP'), ('40HQ', '40''HQ', '40HQ');
+UPDATE Branch SET BusiSeal = '总公司发票专用章', BRNO = '310000000000001', TRNO = '310101000000001' WHERE BranchID = 'B001';

@@ -6,7 +6,7 @@
 //     <Footer Columns="2"> <Field ... /> </Footer>                                 (first row, after the rows)
 //   </Report>
 // Run() lays the DataSource rows out as page images (100 dpi bitmaps); TiffExport writes them
-// to a TIFF file.
+// to a TIFF file. A field whose text has several lines takes their height.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -138,15 +138,29 @@ namespace DataDynamics.ActiveReports
 			if (columns < 1)
 				columns = 1;
 			int columnWidth = (pageWidth - 2 * margin) / columns;
+			int height = lineHeight;
 			for (int i = 0; i < fields.Count; i++)
 			{
 				int x = margin + (i % columns) * columnWidth;
 				string text = fields[i].Caption == "" ? GetText(row, fields[i].Name) : fields[i].Caption + ": " + GetText(row, fields[i].Name);
-				g.DrawString(text, font, Brushes.Black, new RectangleF(x, y, columnWidth - 4, lineHeight));
+				int textHeight = TextHeight(g, text, font, columnWidth - 4, lineHeight);
+				g.DrawString(text, font, Brushes.Black, new RectangleF(x, y, columnWidth - 4, textHeight));
+				height = Math.Max(height, textHeight);
 				if (i % columns == columns - 1 || i == fields.Count - 1)
-					y += lineHeight;
+				{
+					y += height;
+					height = lineHeight;
+				}
 			}
 			return y;
+		}
+
+		/// <summary>
+		/// The height a text of several lines needs at that width; at least one line.
+		/// </summary>
+		private static int TextHeight(Graphics g, string text, Font font, int width, int lineHeight)
+		{
+			return Math.Max(lineHeight, (int)Math.Ceiling(g.MeasureString(text, font, Math.Max(width, 1)).Height) + 6);
 		}
 
 		/// <summary>
@@ -154,6 +168,9 @@ namespace DataDynamics.ActiveReports
 		/// </summary>
 		private int DrawDetailLine(Graphics g, DataRow row, Font font, int y, int lineHeight)
 		{
+			int height = lineHeight;
+			foreach (ReportField field in detailFields)
+				height = Math.Max(height, TextHeight(g, row == null ? field.Caption : GetText(row, field.Name), font, field.Width - 4, lineHeight));
 			int x = margin;
 			foreach (ReportField field in detailFields)
 			{
@@ -162,13 +179,12 @@ namespace DataDynamics.ActiveReports
 					width = pageWidth - margin - x;
 				if (width <= 0)
 					break;
-				RectangleF cell = new RectangleF(x, y, width, lineHeight);
-				g.DrawRectangle(Pens.Black, x, y, width, lineHeight);
+				g.DrawRectangle(Pens.Black, x, y, width, height);
 				string text = row == null ? field.Caption : GetText(row, field.Name);
-				g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y + 3, width - 4, lineHeight - 3));
+				g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y + 3, width - 4, height - 3));
 				x += width;
 			}
-			return y + lineHeight;
+			return y + height;
 		}
 
 		private static string GetText(DataRow row, string column)
