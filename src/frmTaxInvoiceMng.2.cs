@@ -281,6 +281,7 @@ namespace DormeVan.WinFinance
                         if (this.dsVAccount.Tables["VAccount"].Rows.Count > 1)
                         {
                             this.UNEAccountAmount.ReadOnly = true;
+                            this.UCAccountMoneyType.Value = strMoneyTypeID;
                             decimal amount = new decimal(0);
                             string moneyTypeID = GHelper.GetDBString(this.UCMoneyType.Value);
                             foreach (DataRow dr in this.dsVAccount.Tables["VAccount"].Rows)

@@ -28,12 +28,12 @@ namespace DormeVan.WinMain
 
 		public static void MsgInformation(string text)
 		{
-			MessageBox.Show(text, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			MessageBox.Show(GetResString(text), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		public static void MsgError(string text)
 		{
-			MessageBox.Show(text, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			MessageBox.Show(GetResString(text), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		/// <summary>
@@ -45,11 +45,12 @@ namespace DormeVan.WinMain
 		}
 
 		/// <summary>
-		/// The text of a message; the program has no resource table, so the key is the text.
+		/// The text of a message: the message keys the screens pass (Message.Save.OK ...) have theirs here; any
+		/// other key is its own text.
 		/// </summary>
 		public static string GetResString(string key)
 		{
-			return key;
+			return key == "Message.Save.OK" ? "保存成功！" : key == "Message.Save.Error" ? "保存失败！" : key;
 		}
 		#endregion
 

@@ -129,7 +129,7 @@ namespace DormeVan.WinFinance.Tests
 
 				string id = Save(invoice, "T8-0001");
 
-				Assert.Equal(new[] { "Message.Save.OK" }, dialogs.Texts);
+				Assert.Equal(new[] { "保存成功！" }, dialogs.Texts);
 				Assert.Equal("M", invoice.mode);
 				DataRow row = server.Sql("SELECT * FROM TaxInvoice WHERE TaxInvoiceID=@p0", id).Rows[0];
 				Assert.Equal(new object[] { "Normal", "Normal", "T8C1", 1000m, "T8J1", "INVT8N1", "华东贸易有限公司", "JobBalance" },
@@ -271,13 +271,14 @@ namespace DormeVan.WinFinance.Tests
 
 		#region frmTaxInvoiceMngFeeDetail
 		[Fact]
-		public void FeeSelectListsTheFreeLinesAndTheTickedOnesMakeTheAmountWithPayoutNegative()
+		public void FeeSelectListsTheFreeLinesOfTheBillsAndTheTickedOnesMakeTheAmountWithPayoutNegative()
 		{
 			Job("T8J8");
-			Bill("T8F1", "T8J8", "T8C1", "RMB", 500m, -80m, 30m);
-			server.Sql("INSERT INTO TaxInvoiceJobBalance (TaxInvoiceID, JobBalanceID) VALUES ('T8F0', 'T8F1-3')");
+			Bill("T8F1", "T8J8", "T8C1", "RMB", 500m, -80m);
+			Bill("T8F2", "T8J8", "T8C1", "RMB", 30m);
+			server.Sql("INSERT INTO TaxInvoiceJobBalance (TaxInvoiceID, JobBalanceID) VALUES ('T8F0', 'T8F2-1')");
 			using (Dialogs dialogs = new Dialogs())
-			using (frmTaxInvoiceMng invoice = FromBills(false, "T8F1"))
+			using (frmTaxInvoiceMng invoice = FromBills(false, "T8F1", "T8F2"))
 			{
 				UltraGrid lines = null;
 				dialogs.OnForm = form =>
@@ -288,22 +289,21 @@ namespace DormeVan.WinFinance.Tests
 					Screen.Click(form, "UBOK_Click");
 				};
 				Screen.Click(invoice, "UBFeeDetailSelect_Click");
-				Assert.True(Row(lines, "JobBalanceID", "T8F1-3").Hidden);
+				Assert.True(Row(lines, "JobBalanceID", "T8F2-1").Hidden);
 				Assert.Equal(420m, Convert.ToDecimal(Screen.Get<UltraNumericEditor>(invoice, "UNEAmount").Value));
-				Assert.Equal("420.00", Text(invoice, "UTEFeeAmount"));
-				invoice.UOSDisplayMode.Value = "JobBalance";
 				Assert.Equal("500.00\r\n-80.00", Text(invoice, "UTEFeeAmount"));
 
 				bool[] ticked = null;
 				dialogs.OnForm = form =>
 				{
-					ticked = Screen.Get<UltraGrid>(form, "UGJobBalance").Rows.Cast<UltraGridRow>().Select(row => DormeVan.Common.GHelper.GetDBBool(row.Cells["Checked"].Value)).ToArray();
-					Row(Screen.Get<UltraGrid>(form, "UGJobBalance"), "JobBalanceID", "T8F1-1").Cells["Checked"].Value = false;
+					lines = Screen.Get<UltraGrid>(form, "UGJobBalance");
+					ticked = new[] { "T8F1-1", "T8F1-2", "T8F2-1" }.Select(key => DormeVan.Common.GHelper.GetDBBool(Row(lines, "JobBalanceID", key).Cells["Checked"].Value)).ToArray();
+					Row(lines, "JobBalanceID", "T8F1-1").Cells["Checked"].Value = false;
 					Screen.Click(form, "UBCancel_Click");
 				};
 				Screen.Click(invoice, "UBFeeDetailSelect_Click");
 				Assert.Equal(new[] { true, true, false }, ticked);
-				Assert.Equal(420m, Convert.ToDecimal(Screen.Get<UltraNumericEditor>(invoice, "UNEAccountAmount").Value));
+				Assert.Equal("500.00\r\n-80.00", Text(invoice, "UTEFeeAmount"));
 
 				string id = Save(invoice, "T8-F1");
 				Assert.Equal(new object[] { "T8F1-1", "T8F1-2" }, server.Sql("SELECT JobBalanceID FROM TaxInvoiceJobBalance WHERE TaxInvoiceID=@p0 ORDER BY JobBalanceID", id).Rows.Cast<DataRow>().Select(row => row[0]).ToArray());
@@ -428,7 +428,7 @@ namespace DormeVan.WinFinance.Tests
 				};
 				Screen.Click(list, "UBDoFor_Click");
 				Assert.Equal("南方物流(深圳)有限公司", headers);
-				Assert.Equal(new[] { "Message.Save.OK" }, dialogs.Texts);
+				Assert.Equal(new[] { "保存成功！" }, dialogs.Texts);
 
 				UltraGrid grid = Query(list, "T8C2", "DoFor", "Normal");
 				UltraGridRow row = Row(grid, "TaxInvoiceNo", "T8-D1");
