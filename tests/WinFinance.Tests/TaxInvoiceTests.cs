@@ -137,6 +137,7 @@ namespace DormeVan.WinFinance.Tests
 				Assert.Equal("T8N1", Value("SELECT AccountID FROM TaxInvoiceAccount WHERE TaxInvoiceID=@p0", id));
 			}
 		}
+
 		[Fact]
 		public void BankFillsItsNameAndAccountAndThePayerHeaderIsKeptAndListedForThePartner()
 		{
