@@ -607,7 +607,7 @@ namespace DormeVan.WinFinance.Tests
 					Assert.True(Screen.Get<UltraGrid>(group, "UGVAccount").DisplayLayout.Bands[0].Columns["OtherNo"].Hidden);
 					Screen.Click(group, "UBExport_Click");
 				}
-				Assert.Equal(new[] { "Message.Save.OK", "" }, dialogs.Texts);
+				Assert.Equal(new[] { "保存成功！", "" }, dialogs.Texts);
 			}
 			AssertXls(xls);
 			File.Delete(layout);
