@@ -638,7 +638,7 @@ namespace Infragistics.Win.UltraWinEditors
 				radio.Tag = i;
 				radio.CheckedChanged += Radio_CheckedChanged;
 				Size size = TextRenderer.MeasureText(radio.Text, Font);
-				size = new Size(size.Width + 24, Math.Max(size.Height, 16) + 2);
+				size = new Size(size.Width + 24, Math.Max(size.Height, 14) + 1);
 				radio.AutoSize = false;
 				radio.Size = size;
 				if (x > 2 && x + size.Width > ClientSize.Width && 2 + (size.Height - 4) * (line + 1) + size.Height <= ClientSize.Height)
