@@ -176,5 +176,65 @@ CREATE TABLE ContainerSize (ContainerSizeID TEXT PRIMARY KEY, ContainerSizeDefCN
 CREATE TABLE PackType (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
 CREATE TABLE PayCondition (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
 CREATE TABLE SalesCommisionStatus (ID TEXT PRIMARY KEY, Code TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
--- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID)
-CREATE VIEW JobBalanceInfo AS SELECT * FROM JobBalance;
+-- A job's fee lines as the settlement sheets read them (GetJobBalanceInfoByCondition / ByJobID): the invoice no
+-- of the bill a line is on, else the line's own
+CREATE VIEW JobBalanceInfo AS
+  SELECT jb.JobBalanceID, jb.JobID, jb.Seq, jb.BalanceDirectionID, jb.CoagentID, jb.FeeTypeID, jb.MoneyTypeID, jb.Amount,
+    jb.AccountID, jb.BranchID, jb.BalanceStatusID, jb.IsSettled, COALESCE(a.InvoiceNo, jb.InvoiceNum) AS InvoiceNum, jb.FundID,
+    jb.CreateID, jb.CreateTime, jb.UpdateID, jb.UpdateTime, jb.Memo
+  FROM JobBalance jb
+  LEFT JOIN Account a ON a.AccountID = jb.AccountID;
+
+-- Job and pay-apply screens (issue 7): a job's containers (frmJobGerenalQuery finds a job by container no)
+CREATE TABLE JobContainer (JobContainerID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, ContainerSizeID TEXT,
+  ContainerNumber TEXT, SealNumber TEXT);
+
+-- Tax-invoice screens (issue 8): the tax invoice list (frmTaxInvoiceDetail): each invoice with what Normal funds settled
+-- of its bills (FundSumRMB at the ED0001 rates, the last FundDate) and so its collection status 未收 / 部分收 / 已收
+CREATE VIEW StatTaxInvoice AS
+  SELECT t.TaxInvoiceID, t.CoagentID, t.MoneyTypeID, t.Amount, t.JobIDInfo, t.InvoiceNoInfo, t.TaxInvoiceNo, t.Payer,
+    t.TemplateID, t.FileContent, t.Creator, t.IssuedDate, t.Memo, t.BranchID, t.TaxInvoiceStatusID,
+    CASE WHEN s.FundSumRMB IS NULL THEN '未收' WHEN EXISTS (SELECT 1 FROM TaxInvoiceAccount y INNER JOIN Account a ON a.AccountID = y.AccountID
+      WHERE y.TaxInvoiceID = t.TaxInvoiceID AND a.AccountStatusID <> 'Settle') THEN '部分收' ELSE '已收' END AS TaxInvoiceFundStatus,
+    s.FundSumRMB, s.FundDate, t.TaxInvoiceTypeID
+  FROM TaxInvoice t
+  LEFT JOIN (SELECT x.TaxInvoiceID, ROUND(SUM(af.FundAmount * (SELECT r.Rate FROM ExchangeRate r WHERE r.ExchangeRateDefID = 'ED0001'
+      AND r.MoneyTypeID = af.FundMoneyTypeID ORDER BY r.BeginDate DESC LIMIT 1)), 2) AS FundSumRMB, MAX(f.FundDate) AS FundDate
+    FROM TaxInvoiceAccount x INNER JOIN AccountFund af ON af.AccountID = x.AccountID
+    INNER JOIN Fund f ON f.FundID = af.FundID AND f.FundStatusID = 'Normal' GROUP BY x.TaxInvoiceID) s ON s.TaxInvoiceID = t.TaxInvoiceID;
+
+-- Bill screens (issue 9): the bill list (frmAccountMng) and the fee audit's settlement sheet (frmAccountAuditing)
+-- A partner's pay terms, for the bill list's pay reminders: its PayCondition, the days to pay in and the days of notice before
+ALTER TABLE Coagent ADD COLUMN PayConditionID TEXT;
+ALTER TABLE Coagent ADD COLUMN PaySettleDays INTEGER;
+ALTER TABLE Coagent ADD COLUMN PaySettleNoticeDays INTEGER;
+-- The bill list (帐单管理), one row per bill with its job, partner, latest Normal fund and invoiced amount; AcctInOutFlag:
+-- 1 its fee lines are income only, 2 payout only, 3 both. A procedure: the screen's WHERE text (a = Account, j = Job)
+-- goes after this SELECT (Service.GetDataSetBySPCondition).
+CREATE VIEW GetFAccountMng AS
+  SELECT a.AccountID, a.JobID, a.CoagentID, c.CoagentShort AS 往来单位, a.BalanceDirectionID, a.AccountMoneyTypeID,
+    m.MoneyTypeDefCN AS 帐单币种, a.AccountAmount, af.FundID, fm.MoneyTypeDefCN AS 收付币种, af.FundAmount, a.AccountStatusID,
+    a.InvoiceNo, a.OtherNo, a.IsTaxInvoice, a.IsAuditing, a.PayApplyResultID, a.BranchID, a.CreateTime,
+    j.ETA, j.SettleFlagDate, j.GrossProfit AS 作业毛利, c.PayConditionID, c.PaySettleDays, c.PaySettleNoticeDays,
+    IFNULL((SELECT SUM(t.AccountAmount) FROM TaxInvoiceAccount ta INNER JOIN TaxInvoice t ON t.TaxInvoiceID = ta.TaxInvoiceID
+      WHERE ta.AccountID = a.AccountID AND t.TaxInvoiceStatusID <> 'Disabled'), 0) AS TaxInvoiceAmount,
+    (SELECT MAX(CASE b.BalanceDirectionID WHEN 'Income' THEN 1 ELSE 0 END) + MAX(CASE b.BalanceDirectionID WHEN 'Payout' THEN 2 ELSE 0 END)
+      FROM JobBalance b WHERE b.AccountID = a.AccountID) AS AcctInOutFlag
+  FROM Account a
+  LEFT JOIN Job j ON j.JobID = a.JobID
+  LEFT JOIN Coagent c ON c.CoagentID = a.CoagentID
+  LEFT JOIN MoneyType m ON m.MoneyTypeID = a.AccountMoneyTypeID
+  LEFT JOIN AccountFund af ON af.AccountID = a.AccountID AND af.FundID = (SELECT MAX(x.FundID) FROM AccountFund x
+    INNER JOIN Fund f ON f.FundID = x.FundID WHERE x.AccountID = a.AccountID AND f.FundStatusID = 'Normal')
+  LEFT JOIN MoneyType fm ON fm.MoneyTypeID = af.FundMoneyTypeID;
+-- A job's settlement sheet (结算表): its fee lines with the names shown; AccountID and 已审核 from the bill a line is on
+CREATE VIEW GetFAccountAuditingJobBalance AS
+  SELECT jb.JobID, jb.Seq, bd.DefCN AS 收支, c.CoagentShort AS 单位, ft.DefCN AS 费用, m.MoneyTypeDefCN AS 币种, jb.Amount AS 金额,
+    jb.InvoiceNum AS 票据号, br.BranchShort AS 分公司, jb.AccountID, a.IsAuditing AS 已审核
+  FROM JobBalance jb
+  LEFT JOIN BalanceDirection bd ON bd.ID = jb.BalanceDirectionID
+  LEFT JOIN Coagent c ON c.CoagentID = jb.CoagentID
+  LEFT JOIN FeeType ft ON ft.ID = jb.FeeTypeID
+  LEFT JOIN MoneyType m ON m.MoneyTypeID = jb.MoneyTypeID
+  LEFT JOIN Branch br ON br.BranchID = jb.BranchID
+  LEFT JOIN Account a ON a.AccountID = jb.AccountID;
