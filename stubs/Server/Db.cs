@@ -167,6 +167,7 @@ namespace DormeVan.Server
             cb.ConflictOption = ConflictOption.OverwriteChanges;
             da.RowUpdating += delegate(object sender, System.Data.Common.RowUpdatingEventArgs e)
             {
+                if (e.Command == null) return; // a modified row whose values did not change is skipped
                 foreach (SqliteParameter p in e.Command.Parameters)
                     DateOnly(p);
             };
