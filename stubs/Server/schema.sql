@@ -238,3 +238,8 @@ CREATE VIEW GetFAccountAuditingJobBalance AS
   LEFT JOIN MoneyType m ON m.MoneyTypeID = jb.MoneyTypeID
   LEFT JOIN Branch br ON br.BranchID = jb.BranchID
   LEFT JOIN Account a ON a.AccountID = jb.AccountID;
+
+-- Voucher screens (issue 10): Coagent.TimeStamp stands for the row version no partner row lacks (frmVoucherFillCoagentFSID
+-- reads every partner's); a row written without one gets the lowest, SaveCoagentSimple gives saved rows rising ones
+CREATE TRIGGER CoagentTimeStamp AFTER INSERT ON Coagent WHEN NEW.TimeStamp IS NULL
+  BEGIN UPDATE Coagent SET TimeStamp = X'0000000000000000' WHERE CoagentID = NEW.CoagentID; END;

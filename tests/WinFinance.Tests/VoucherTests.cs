@@ -21,6 +21,7 @@ namespace DormeVan.WinFinance.Tests
 		private readonly ServerFixture server;
 		private readonly frmMain main;
 		private readonly string folder = Path.Combine(Path.GetTempPath(), "V10-" + Guid.NewGuid().ToString("N"));
+		private Exception failure;
 
 		public VoucherTests(ServerFixture server)
 		{
@@ -35,6 +36,7 @@ namespace DormeVan.WinFinance.Tests
 
 		public void Dispose()
 		{
+			Assert.Null(failure);
 			main.Dispose();
 			Directory.Delete(folder, true);
 		}
@@ -100,10 +102,24 @@ namespace DormeVan.WinFinance.Tests
 				Assert.Equal(Sum(voucher, "FDebit"), Sum(voucher, "FCredit"));
 		}
 
-		/// <summary>Runs what a dialog's user does once its opener's timer tick is over, so the dialog's own message boxes get answered.</summary>
-		private static void Later(Form dialog, MethodInvoker actions)
+		/// <summary>
+		/// Runs what a dialog's user does once its opener's timer tick is over, so the dialog's own message boxes get
+		/// answered; a failure closes the dialog and fails the test.
+		/// </summary>
+		private void Later(Form dialog, MethodInvoker actions)
 		{
-			dialog.BeginInvoke(actions);
+			dialog.BeginInvoke((MethodInvoker)delegate
+			{
+				try
+				{
+					actions();
+				}
+				catch (Exception e)
+				{
+					failure = e;
+					dialog.Close();
+				}
+			});
 		}
 
 		/// <summary>Answers a save-file dialog: the file name goes into its editable combo, then Save.</summary>
