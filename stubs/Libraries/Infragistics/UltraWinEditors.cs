@@ -395,6 +395,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private bool isNull;
 		private bool readOnly;
 		private bool setting;
+		private bool quiet;
 		private DateTime shown;
 
 		public UltraDateTimeEditor()
@@ -456,8 +457,27 @@ namespace Infragistics.Win.UltraWinEditors
 				Format = DateTimePickerFormat.Short;
 		}
 
+		/// <summary>
+		/// The calendar of an empty editor opens at today's month; the editor stays empty until a day is picked.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			if (isNull && !readOnly)
+			{
+				quiet = true;
+				base.Value = System.DateTime.Today;
+				quiet = false;
+			}
+			base.OnMouseDown(e);
+		}
+
 		protected override void OnValueChanged(EventArgs e)
 		{
+			if (quiet)
+			{
+				shown = base.Value;
+				return;
+			}
 			if (!setting && readOnly)
 			{
 				setting = true;
