@@ -227,7 +227,7 @@ namespace DormeVan.WinFinance
 
                             // jobIDTmp is cleared for each bill, so the job query below runs only
                             // for a bill whose JobID has not been seen yet, and only for that one
-                            // job.
+                            // job; after the loop jobIDTmp and dsJob hold every job of the bills.
                             jobIDTmp = "";
                             //jobIDInfo
                             if (!arrJobID.Contains(dr["JobID"]))
@@ -270,6 +270,11 @@ namespace DormeVan.WinFinance
                                 invoiceNoInfo += GHelper.GetDBString(dr["InvoiceNo"]);
                             }
                         }
+                        this.jobIDTmp = "";
+                        foreach (object jobID in arrJobID)
+                            this.jobIDTmp += (this.jobIDTmp == "" ? "'" : ",'") + EscapeSql(GHelper.GetDBString(jobID)) + "'";
+                        if (this.jobIDTmp != "")
+                            this.dsJob = DormeVan.WinMain.WebServicesLayer.GetJobByCondition(" WHERE JobID IN(" + this.jobIDTmp + ")");
 
                         // The currency must be set before the multi-bill branch, which reads it
                         // back as the target currency for conversion.

@@ -223,6 +223,28 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void BillsOfTwoJobsGiveEachJobsBLNoAndThePrintCoversBothJobs()
+		{
+			Job("T8JB1");
+			Job("T8JB2");
+			Bill("T8K1", "T8JB1", "T8C1", "RMB", 100m);
+			Bill("T8K2", "T8JB2", "T8C1", "RMB", 200m);
+			using (new Dialogs())
+			using (frmTaxInvoiceMng invoice = FromBills(false, "T8K1", "T8K2"))
+			{
+				invoice.UOSNoMode.Value = "BLNo";
+				Assert.Equal("HBT8JB1\r\nHBT8JB2", Text(invoice, "UTEFeeJobID"));
+				invoice.UOSDisplayMode.Value = "AccountItm";
+				Assert.Equal("HBT8JB1\r\nHBT8JB2", Text(invoice, "UTEFeeJobID"));
+
+				invoice.BuildFileData();
+				DataRow file = invoice.dsFile.Tables["File"].Rows[0];
+				Assert.Equal("MBT8JB1,MBT8JB2", file["MBLNoInfo"]);
+				Assert.Contains("2X20'GP", Convert.ToString(file["ContainerVolume"]));
+			}
+		}
+
+		[Fact]
 		public void BillInvoicedInPartGetsTheSumModeAndTheRestIsOfferedNext()
 		{
 			Job("T8J6");
