@@ -165,9 +165,9 @@ namespace DormeVan.Server
             SqliteDataAdapter da = new SqliteDataAdapter(new SqliteCommand("SELECT " + columns + " FROM [" + table.TableName + "]", conn, tran));
             SqliteCommandBuilder cb = new SqliteCommandBuilder(da);
             cb.ConflictOption = ConflictOption.OverwriteChanges;
+            cb.SetAllValues = true; // an update writes every column the row holds, as sent
             da.RowUpdating += delegate(object sender, System.Data.Common.RowUpdatingEventArgs e)
             {
-                if (e.Command == null) return; // a modified row whose values did not change is skipped
                 foreach (SqliteParameter p in e.Command.Parameters)
                     DateOnly(p);
             };

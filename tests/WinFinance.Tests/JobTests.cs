@@ -232,6 +232,20 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void PayApplyHandleSavedAgainOnTheSameScreenWritesTheNewDecision()
+		{
+			Job("J7H4");
+			Bill("J7H4A", "J7H4", "Payout", "RMB", 100m, "Applying2");
+			using (new Dialogs())
+			using (frmPayApplyHandle handle = Handle("J7H4A", "Permit"))
+			{
+				Screen.Get<UltraOptionSet>(handle, "UOSPayApplyResult").Value = "Applying2";
+				Screen.Get<UltraButton>(handle, "UBSave").PerformClick();
+			}
+			Assert.Equal("Applying2", Value("SELECT PayApplyResultID FROM Account WHERE AccountID='J7H4A'"));
+		}
+
+		[Fact]
 		public void PayApplyHandleNormalClearsIsPayApply()
 		{
 			Job("J7H2");
