@@ -260,6 +260,25 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void EachNumberOptionLiesClearOfTheNumberBoxAndAClickOnItChecksIt()
+		{
+			frmAccountMng list = OpenList();
+			UltraOptionSet numbers = Screen.Get<UltraOptionSet>(list, "UOSNumberManner");
+			Assert.Equal(9, numbers.Items.Count);
+			for (int i = 0; i < numbers.Items.Count; i++)
+			{
+				Control item = numbers.Controls[i];
+				System.Drawing.Point center = item.PointToScreen(new System.Drawing.Point(item.Width / 2, item.Height / 2));
+				Control hit = list;
+				for (Control child = list; child != null; child = hit.GetChildAtPoint(hit.PointToClient(center), GetChildAtPointSkip.Invisible))
+					hit = child;
+				Assert.Same(item, hit);
+				((RadioButton)hit).PerformClick();
+				Assert.Equal(numbers.Items[i].DataValue, numbers.Value);
+			}
+		}
+
+		[Fact]
 		public void BillListExportsAnXlsFile()
 		{
 			Data("A9X");

@@ -637,18 +637,29 @@ namespace Infragistics.Win.UltraWinEditors
 		}
 
 		/// <summary>
-		/// One radio button per item, left to right, wrapping to a new line when out of room and the
-		/// height has room for one; a line of several items too wide for the set closes up to fit.
+		/// One radio button per item at its text's width, left to right, the items spread evenly over
+		/// the lines the height allows (nine items in two lines: 5 + 4); a line of several items too
+		/// wide for the set closes up to fit.
 		/// </summary>
 		private void BuildButtons()
 		{
 			building = true;
 			SuspendLayout();
 			Controls.Clear();
-			int x = 2, line = 0, lineHeight = 0;
+			int x = 2, line = 0, lineHeight = 0, lineCount = 1;
 			int[] lines = new int[items.Count];
 			int[] widths = new int[items.Count];	// per line: its items' widths
 			int[] ends = new int[items.Count];		// per line of several items: where it ends
+			Size[] sizes = new Size[items.Count];
+			for (int i = 0; i < items.Count; i++)
+			{
+				Size size = TextRenderer.MeasureText(items[i].ToString(), Font);
+				sizes[i] = new Size(size.Width + 24, Math.Max(size.Height, 14) + 1);
+				lineHeight = Math.Max(lineHeight, sizes[i].Height);
+			}
+			while (1 + (lineHeight - 4) * lineCount + lineHeight <= ClientSize.Height)
+				lineCount++;
+			int perLine = Math.Max(1, (items.Count + lineCount - 1) / lineCount);
 			for (int i = 0; i < items.Count; i++)
 			{
 				RadioButton radio = new RadioButton();
@@ -657,11 +668,10 @@ namespace Infragistics.Win.UltraWinEditors
 				radio.TabStop = i == 0;
 				radio.Tag = i;
 				radio.CheckedChanged += Radio_CheckedChanged;
-				Size size = TextRenderer.MeasureText(radio.Text, Font);
-				size = new Size(size.Width + 24, Math.Max(size.Height, 14) + 1);
+				Size size = sizes[i];
 				radio.AutoSize = false;
 				radio.Size = size;
-				if (x > 2 && x + size.Width > ClientSize.Width && 2 + (size.Height - 4) * (line + 1) + size.Height <= ClientSize.Height)
+				if (i > 0 && i % perLine == 0)
 				{
 					x = 2;
 					line++;
@@ -672,7 +682,6 @@ namespace Infragistics.Win.UltraWinEditors
 				if (x > 2)
 					ends[line] = x + size.Width;
 				x += size.Width + Math.Max(4, itemSpacingHorizontal);
-				lineHeight = Math.Max(lineHeight, size.Height);
 				Controls.Add(radio);
 			}
 			// lines keep their spacing while they fit, else they close up to fit
@@ -705,6 +714,17 @@ namespace Infragistics.Win.UltraWinEditors
 		protected override void OnResize(EventArgs eventargs)
 		{
 			base.OnResize(eventargs);
+			if (items.Count > 0)
+				BuildButtons();
+		}
+
+		/// <summary>
+		/// A form's scaling resizes the set (which lays the items out again at the new size) and would
+		/// then scale those items too; they are laid out again at their text's width instead.
+		/// </summary>
+		protected override void ScaleCore(float dx, float dy)
+		{
+			base.ScaleCore(dx, dy);
 			if (items.Count > 0)
 				BuildButtons();
 		}
