@@ -56,6 +56,7 @@ INSERT INTO AccountStatus (ID, Code, DefCN, DefEN) VALUES ('Settle', '03', '已�
 INSERT INTO TaxInvoiceStatus (ID, Code, DefCN, DefEN) VALUES ('Normal', '01', '正常', 'Normal');
 INSERT INTO TaxInvoiceStatus (ID, Code, DefCN, DefEN) VALUES ('Disabled', '02', '作废', 'Disabled');
 INSERT INTO PayApplyResult (ID, Code, DefCN, DefEN) VALUES ('Permit', '01', '批准', 'Permit');
+INSERT INTO PayApplyResult (ID, Code, DefCN, DefEN) VALUES ('Applying', '04', '操作申请', 'Applied');
 INSERT INTO PayApplyResult (ID, Code, DefCN, DefEN) VALUES ('Applying2', '02', '申请中', 'Applying');
 INSERT INTO PayApplyResult (ID, Code, DefCN, DefEN) VALUES ('Normal', '03', '未申请', 'Normal');
 INSERT INTO FeeType (ID, Code, DefCN, DefEN) VALUES ('OceanFreight', '01', '海运费', 'Ocean Freight');
