@@ -48,7 +48,7 @@ namespace DormeVan.WinMain
 	#region CustomSummarySum
 	/// <summary>
 	/// Grid footer: the column's total per currency (the currency is the display text of
-	/// moneyTypeColumnKey), e.g. "人民币:100.00 美元:20.00".
+	/// moneyTypeColumnKey; a row with none adds nothing), e.g. "人民币:100.00 美元:20.00".
 	/// </summary>
 	public class CustomSummarySum : ICustomSummaryCalculator
 	{
@@ -67,9 +67,9 @@ namespace DormeVan.WinMain
 
 		public virtual void AggregateCustomSummary(SummarySettings summarySettings, UltraGridRow row)
 		{
-			if (!IsIncluded(row))
-				return;
 			string key = row.Cells[moneyTypeColumnKey].Text;
+			if (!IsIncluded(row) || key == "")
+				return;
 			decimal amount = GHelper.GetDBDecimal(row.Cells[summarySettings.SourceColumn.Key].Value);
 			sums[key] = (sums.Contains(key) ? (decimal)sums[key] : 0m) + amount;
 		}
