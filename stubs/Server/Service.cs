@@ -324,7 +324,7 @@ namespace DormeVan.Server
             return n > 0;
         }
 
-        /// <summary>A bill settled in part keeps the settled amount; the rest goes to a new Normal bill (AccountID + "-nnnn", SourceAccountID = the bill).</summary>
+        /// <summary>A bill settled in part keeps the settled amount; the rest goes to a new Normal bill (AccountID + "-nnnn", SourceAccountID = the bill's source bill, else the bill).</summary>
         private static void SplitAccount(string accountID, decimal settleAmount)
         {
             if (Db.Scalar("SELECT AccountID FROM Account WHERE AccountID=@a AND ROUND(ABS(@s), 2) < ROUND(ABS(AccountAmount), 2)", "@a", accountID, "@s", settleAmount) == null)
@@ -332,7 +332,7 @@ namespace DormeVan.Server
             Db.Execute("INSERT INTO Account (AccountID, JobID, CoagentID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount, AccountStatusID, InvoiceTypeID, " +
                 "InvoiceNo, InvoiceHeader, OtherNo, SourceAccountID, Creator, CreateTime, AccountBranchID, BranchID, Memo, AccountGroupID, TemplateID) " +
                 "SELECT @n, JobID, CoagentID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount - @s, 'Normal', InvoiceTypeID, InvoiceNo, InvoiceHeader, " +
-                "OtherNo, AccountID, Creator, CreateTime, AccountBranchID, BranchID, Memo, AccountGroupID, TemplateID FROM Account WHERE AccountID=@a",
+                "OtherNo, COALESCE(NULLIF(SourceAccountID, ''), AccountID), Creator, CreateTime, AccountBranchID, BranchID, Memo, AccountGroupID, TemplateID FROM Account WHERE AccountID=@a",
                 "@n", Db.NextID("Account", "AccountID", accountID + "-"), "@s", settleAmount, "@a", accountID);
             Db.Execute("UPDATE Account SET AccountAmount=@s WHERE AccountID=@a", "@s", settleAmount, "@a", accountID);
         }

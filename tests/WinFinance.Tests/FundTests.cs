@@ -111,6 +111,18 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void RestOfABillSettledInPartTwiceKeepsTheOriginalBillAsItsSource()
+		{
+			Bill("FS01", "Income", "RMB", 100m);
+			SaveReceipt(30m, "FS01");
+			SaveReceipt(20m, "FS01-0001");
+
+			DataTable bills = server.Sql("SELECT AccountID, AccountAmount, SourceAccountID FROM Account WHERE AccountID LIKE 'FS01-%' ORDER BY AccountID");
+			Assert.Equal(new object[] { "FS01-0001", 20m, "FS01", "FS01-0001-0001", 50m, "FS01" },
+				bills.Rows.Cast<DataRow>().SelectMany(row => new[] { row[0], Convert.ToDecimal(row[1]), row[2] }));
+		}
+
+		[Fact]
 		public void BillInAnotherCurrencyIsSettledThroughTheAdjustDialog()
 		{
 			Bill("FC01", "Income", "Dollar", 10m);
