@@ -278,7 +278,7 @@ namespace DormeVan.WinFinance
 		#region 加载数据
 		private void UBNext_Click(object sender, System.EventArgs e)
 		{
-			string curJobID = UTEJobID.Text;
+			string curJobID = jobID;
 			CharEnumerator ce = curJobID.GetEnumerator();
 			int strPointer = 0;
 			int i = 0;
@@ -325,7 +325,7 @@ namespace DormeVan.WinFinance
 
 		private void UBPrev_Click(object sender, System.EventArgs e)
 		{
-			string curJobID = UTEJobID.Text;
+			string curJobID = jobID;
 			CharEnumerator ce = curJobID.GetEnumerator();
 			int strPointer = 0;
 			int i = 0;
