@@ -97,6 +97,8 @@ namespace DormeVan.WinFinance
                         WinMain.Helper.MsgWarning("计算机本地时间不准，请调整计算机本地时间再重试！");
                         Environment.Exit(0);
                     }
+                    else
+                        WSLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
                     break;
                 default:
                     WSLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
