@@ -376,6 +376,8 @@ namespace DormeVan.WinFinance
                         return;
                     }
                     DataDynamics.ActiveReports.ActiveReport ar = new DataDynamics.ActiveReports.ActiveReport();
+                    try
+                    {
                     ar.LoadLayout(templateFile);
 
                     if (ultraToolbarsManager1.OptionSets["OSPreview"].SelectedTool != null
@@ -385,7 +387,14 @@ namespace DormeVan.WinFinance
                         frmRPTFile frm = new frmRPTFile();
                         frm.SetReport(ar, dsFileBalance);
                         frm.SetEmail(TO_Address, Subject, Body, FileName);
-                        frm.ShowDialog(this);
+                        try
+                        {
+                            frm.ShowDialog(this);
+                        }
+                        finally
+                        {
+                            frm.Dispose();
+                        }
                     }
                     else if (IsEmail)
                     {
@@ -412,6 +421,11 @@ namespace DormeVan.WinFinance
                         ar.DataMember = "File";
                         ar.Run();
                         ar.Document.Print();
+                    }
+                    }
+                    finally
+                    {
+                        ar.Dispose();
                     }
                 }
                 else
