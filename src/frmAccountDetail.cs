@@ -1948,6 +1948,7 @@ namespace DormeVan.WinFinance
                         frm.SetReport(rep, dsF);
                         frm.SetEmail(mailTo, subject, body, fileName);
                         frm.ShowDialog(this);
+                        frm.Dispose();
                     }
                     else if (IsEmail)
                     {
@@ -2041,7 +2042,7 @@ namespace DormeVan.WinFinance
                 DateTime datetimeNowt = GHelper.GetDBDateTime(rowJob["SettleFlagDate"]);
 
                 // 根据汇率计算美元毛利润
-                rowF["GrossProfitUSD"] = GHelper.Round(GHelper.GetDBDecimal(rowJob["GrossProfit"]) * Helper.GetExchangeRate("Dollar", "Dollar", datetimeNowt), 2);
+                rowF["GrossProfitUSD"] = GHelper.Round(GHelper.GetDBDecimal(rowJob["GrossProfit"]) / Helper.GetExchangeRateToRMB("Dollar", datetimeNowt), 2);
 
                 //根据汇率计算总收入
                 DataSet dsAccountTemp = WebServicesLayer.GetAccountByCondition(" WHERE JobID='" + EscapeSql(UTEJobID.Text) + "' AND AccountStatusID<>'Disabled' AND BalanceDirectionID='Income'");
