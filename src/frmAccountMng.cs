@@ -1170,7 +1170,7 @@ namespace DormeVan.WinFinance
                         return;
                     DateTime begindate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                     DateTime enddate = Convert.ToDateTime(this.UDTEEndDate.Value);
-                    wherestr3 = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", strTimeManner, begindate, enddate);
+                    wherestr3 = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", strTimeManner, begindate, enddate.AddDays(1));
                 }
 				
 				string strNumberManner=Convert.ToString(this.UOSNumberManner.Value);
@@ -1321,9 +1321,9 @@ namespace DormeVan.WinFinance
 						this.ultraGridExcelExport.Export(UGVAccount,SFDExportFile.FileName);
 						Helper.MsgInformation("导出成功！");
 					}
-					catch
+					catch (Exception exExport)
 					{
-						Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！");
+						Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！\r\n" + exExport.Message);
 					}
 				}
 			}
@@ -1451,6 +1451,7 @@ namespace DormeVan.WinFinance
 					f.dsID = dsID;
 					f.isExchangeToRMB = isExchangeToRMB;
 					f.ShowDialog();
+					f.Dispose();
 					UBQuery_Click(sender, e);
 				}
 				else
@@ -1478,6 +1479,7 @@ namespace DormeVan.WinFinance
                         accountDetail.mode = "W";
                         accountDetail.id = this.UGVAccount.ActiveRow.Cells["AccountID"].Value.ToString();
                         accountDetail.ShowDialog();
+                        accountDetail.Dispose();
 
                         this.UBQuery_Click(sender, e);
                     }
@@ -1627,7 +1629,7 @@ namespace DormeVan.WinFinance
 							decimal paySettleDays = GHelper.GetDBDecimal(e.Row.Cells["PaySettleDays"].Value);
 							decimal paySettleNoticeDays = GHelper.GetDBDecimal(e.Row.Cells["PaySettleNoticeDays"].Value);
 							
-							DateTime paySettleDate1 = new DateTime(dt2.Year, dt2.Month, 1);
+							DateTime paySettleDate1 = dt2.Date;
 							paySettleDate1 = paySettleDate1.AddDays(Convert.ToInt32(paySettleDays) < 0 ? 0 : Convert.ToInt32(paySettleDays));
 
 							DateTime paySettleDate2 = paySettleDate1.AddDays(-1 * Convert.ToInt32(paySettleNoticeDays));
@@ -1811,7 +1813,7 @@ namespace DormeVan.WinFinance
 				bool tag;
 				foreach (UltraGridRow ugr in this.UGVAccount.Rows)
 				{
-					tag = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+					tag = !ugr.IsGroupByRow && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 					ProcessUltraGridRow(ugr);
 				}
 				
@@ -1846,6 +1848,7 @@ namespace DormeVan.WinFinance
                     frmAccountAuditing frm = new frmAccountAuditing();
                     frm.parm1 = this.UGVAccount.ActiveRow.Cells["JobID"].Text;
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else
                 {
@@ -1863,10 +1866,26 @@ namespace DormeVan.WinFinance
 		{
 			foreach (UltraGridRow ugr in this.UGVAccount.Rows)
 			{
-				ugr.Cells["Checked"].Value=UCESelectAll.Checked;
+				SetRowChecked(ugr, UCESelectAll.Checked);
 			}
 			
 			UGVAccount.UpdateData();
+		}
+
+		private void SetRowChecked(UltraGridRow ugr, bool value)
+		{
+			if(ugr.IsGroupByRow)
+			{
+				UltraGridGroupByRow ugbr = (UltraGridGroupByRow)(object)ugr;
+				foreach (UltraGridRow ugrChild in ugbr.Rows)
+				{
+					SetRowChecked(ugrChild, value);
+				}
+			}
+			else
+			{
+				ugr.Cells["Checked"].Value = value;
+			}
 		}
 
 	}

@@ -241,6 +241,8 @@ namespace DormeVan.WinFinance.Tests
 				Assert.Equal(new[] { "A9W1" }, Query(list, "A9WJ", "UOSIsTaxInvoice", "1"));
 				Assert.Equal(new[] { "A9W3" }, Query(list, "A9WJ", "UOSJobStatus", "Finish"));
 				Assert.Equal(new[] { "A9W2" }, Query(list, "A9WJ", "UOSTimeManner", "a.CreateTime", "UDTEBeginDate", new DateTime(2001, 1, 1), "UDTEEndDate", new DateTime(2001, 1, 31)));
+				server.Sql("UPDATE Account SET CreateTime='2001-01-31 09:30:00' WHERE AccountID='A9W2'");
+				Assert.Equal(new[] { "A9W2" }, Query(list, "A9WJ", "UOSTimeManner", "a.CreateTime", "UDTEBeginDate", new DateTime(2001, 1, 1), "UDTEEndDate", new DateTime(2001, 1, 31)));
 				Assert.Equal(new[] { "A9W2" }, Query(list, "A9WJ", "UCBranch", "A9B2"));
 				Assert.Equal(new[] { "A9W2" }, Query(list, "A9WJ", "UCCoagent", "A9C01"));
 				Assert.Equal(new[] { "A9W2" }, Query(list, "A9WJ", "UOSPayApply", "Permit"));
