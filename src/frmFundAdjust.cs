@@ -263,6 +263,8 @@ namespace DormeVan.WinFinance
 
         private void UBOk_Click(object sender, System.EventArgs e)
         {
+            if (!CheckInput())
+                return;
             this.DialogResult = DialogResult.OK;
         }
 
