@@ -1157,9 +1157,20 @@ namespace DormeVan.WinFinance
             }
             foreach (UltraGridRow row in UGFund.Rows)
             {
-                row.Cells["Checked"].Value = false;
+                ResetCheckedRow(row);
             }
             UGFund.UpdateData();
+        }
+
+        private void ResetCheckedRow(UltraGridRow ugr)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow row in ((UltraGridGroupByRow)ugr).Rows)
+                    ResetCheckedRow(row);
+            }
+            else
+                ugr.Cells["Checked"].Value = false;
         }
 
         private void UGList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
