@@ -456,7 +456,7 @@ namespace DormeVan.WinFinance
             try
             {
                 // A row must be selected. Otherwise only a prompt is shown and no dialog opens.
-                if (this.UGList.ActiveRow != null)
+                if (this.UGList.ActiveRow != null && !this.UGList.ActiveRow.IsGroupByRow)
                 {
                     frmFundMng li = new frmFundMng();
                     li.mode = "M";
@@ -534,6 +534,7 @@ namespace DormeVan.WinFinance
 		{
             // Attaches the lookup lists built in InitUGList to the columns by key, so the grid
             // shows names while the cells keep their IDs.
+            e.Layout.Bands[0].Columns["FundTypeID"].ValueList = e.Layout.ValueLists["FundType"];
             e.Layout.Bands[0].Columns["BalanceDirectionID"].ValueList = e.Layout.ValueLists["BalanceDirection"];
             e.Layout.Bands[0].Columns["CoagentID"].ValueList = e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["FundMoneyTypeID"].ValueList = e.Layout.ValueLists["MoneyType"];
