@@ -50,21 +50,21 @@ namespace DormeVan.WinFinance
 				foreach(DataRow dr in drs)
 				{
 					string branchBankID = GHelper.GetDBString(dr["BranchID"]);
-					if(branchBankIDFilterArray.Contains(branchBankID))
+					if(!branchBankIDFilterArray.Contains(branchBankID))
 						branchBankIDFilterArray.Add(branchBankID);
 				}
 				DormeVan.WinMain.Helper.BindUCBranchBank(this.UCBranchBank);
-				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Clear();
+				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Clear();
 				foreach(string branchBankID in branchBankIDFilterArray)
-					UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
-				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].LogicalOperator = FilterLogicalOperator.Or;
+					UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
+				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].LogicalOperator = FilterLogicalOperator.Or;
 
 
 				DormeVan.WinMain.Helper.BindUCBranchBank(this.UCCommisionBank);
-				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Clear();
+				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Clear();
 				foreach(string branchBankID in branchBankIDFilterArray)
-					UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
-				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchBankID"].LogicalOperator = FilterLogicalOperator.Or;
+					UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
+				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].LogicalOperator = FilterLogicalOperator.Or;
 
 
 				DormeVan.WinMain.Helper.BindUCCoagent(this.UCCoagent);

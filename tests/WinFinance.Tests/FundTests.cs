@@ -86,6 +86,17 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void BankListsHoldTheBanksOfTheAccountBranch()
+		{
+			server.Sql("INSERT OR IGNORE INTO BranchBank (BranchBankID, DisplayName, BankMoneyType, BranchID, FSID) VALUES ('FK02', '他行', 'RMB', 'B002', '1009')");
+			server.Login();
+			using (new Dialogs())
+			using (frmFundMng fund = Screen.Show(new frmFundMng { mode = "N" }))
+				foreach (string combo in new[] { "UCBranchBank", "UCCommisionBank" })
+					Assert.Equal(new[] { "中国银行 人民币" }, Screen.Get<UltraCombo>(fund, combo).Items.Cast<object>().Select(item => item.ToString()));
+		}
+
+		[Fact]
 		public void SettlingStopsAtTheAvailableAmountAndUnsettlingGivesItBack()
 		{
 			Bill("FB01", "Income", "RMB", 80m);
