@@ -127,7 +127,7 @@ namespace DormeVan.WinFinance
 			int dashIndex=voucherNumber.IndexOf("-");
 			if (dashIndex<0) return;
 			string firstPart=voucherNumber.Substring(0,dashIndex);
-			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"%' order by VoucherNumber");
+			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"-%' order by LEN(VoucherNumber),VoucherNumber");
 			bool findIt=false;
 			string nextVoucher;
 			foreach(System.Data.DataRow dr in ds.Tables["Fund"].Rows)
@@ -185,7 +185,7 @@ namespace DormeVan.WinFinance
 			int dashIndex=voucherNumber.IndexOf("-");
 			if (dashIndex<0) return;
 			string firstPart=voucherNumber.Substring(0,dashIndex);
-			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"%' order by VoucherNumber DESC");
+			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"-%' order by LEN(VoucherNumber) DESC,VoucherNumber DESC");
 			bool findIt=false;
 			string nextVoucher;
 			foreach(System.Data.DataRow dr in ds.Tables["Fund"].Rows)

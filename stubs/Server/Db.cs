@@ -15,6 +15,21 @@ namespace DormeVan.Server
         #endregion
 
         #region Connection
+        static Db()
+        {
+            SqliteFunction.RegisterFunction(typeof(Len));
+        }
+
+        /// <summary>The server's LEN: the length of a text without its trailing blanks.</summary>
+        [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private class Len : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return args[0] == null || args[0] == DBNull.Value ? (object)DBNull.Value : args[0].ToString().TrimEnd(' ').Length;
+            }
+        }
+
         public static SqliteConnection Open()
         {
             SqliteConnection conn = new SqliteConnection("Data Source=" + DbPath + ";Version=3;");

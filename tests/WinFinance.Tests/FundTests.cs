@@ -225,6 +225,9 @@ namespace DormeVan.WinFinance.Tests
 			string second = SaveReceipt(1m, "FE02");
 			server.Sql("UPDATE Fund SET VoucherNumber='7-1' WHERE FundID=@p0", first);
 			server.Sql("UPDATE Fund SET VoucherNumber='7-2' WHERE FundID=@p0", second);
+			Bill("FE03", "Income", "RMB", 1m);
+			string third = SaveReceipt(1m, "FE03");
+			server.Sql("UPDATE Fund SET VoucherNumber='7-10' WHERE FundID=@p0", third);
 
 			using (new Dialogs())
 			using (frmFundMng fund = Screen.Show(new frmFundMng { mode = "M", id = first }))
@@ -239,6 +242,8 @@ namespace DormeVan.WinFinance.Tests
 				Screen.Click(fund, "UDDBNextFund_Click");
 				Assert.Equal(second, Screen.Get<UltraTextEditor>(fund, "UTEFundID").Text);
 				Assert.Equal("7-2", Screen.Get<UltraTextEditor>(fund, "UTEVoucherNumber").Text);
+				Screen.Click(fund, "UDDBNextFund_Click");
+				Assert.Equal("7-10", Screen.Get<UltraTextEditor>(fund, "UTEVoucherNumber").Text);
 			}
 		}
 
