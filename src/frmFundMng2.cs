@@ -39,7 +39,7 @@ namespace DormeVan.WinFinance
         private System.ComponentModel.IContainer components;
 
         #region Members
-        private DataSet accountFundData = new DataSet();
+        private DataSet accountFundData = new AccountFundInfoData();
         private DataSet fundData;
         public Hashtable htRate = new Hashtable();
         public string coagentIDP;
@@ -1596,7 +1596,10 @@ namespace DormeVan.WinFinance
 							{
 								UCCoagent.Value = coagentIDP;
 								UBSearch_Click(null, null);
+								UOSBalanceDirection.Value = balanceDirectionP;
 							}
+							else
+								UBSearch_Click(null, null);
 
 							return;
 						}
@@ -1721,8 +1724,10 @@ namespace DormeVan.WinFinance
 								e.Cell.Row.Cells["SettleAmount"].Value = dcmFundAmount;
 							else
 							{
+								this.IsModifyByProgram = true;
 								e.Cell.Row.Cells["SettleAmount"].Value = System.DBNull.Value;
 								e.Cell.Row.Cells["FundAmount"].Value = System.DBNull.Value;
+								this.IsModifyByProgram = false;
 							}
 
 							this.CalAmount();

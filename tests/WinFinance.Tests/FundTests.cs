@@ -366,6 +366,26 @@ namespace DormeVan.WinFinance.Tests
 				Assert.Equal(2L, Value("SELECT COUNT(*) FROM AccountFund WHERE FundID=@p0", fund.id));
 			}
 		}
+
+		[Fact]
+		public void NextMultiCurrencyReceiptAfterASaveStartsFromTheBillsLeftOpen()
+		{
+			Bill("FM11", "Income", "RMB", 20m);
+			Bill("FM12", "Income", "RMB", 30m);
+			using (Dialogs dialogs = new Dialogs())
+			using (frmFundMng2 fund = Screen.Show(new frmFundMng2 { mode = "N" }))
+			{
+				Screen.Get<UltraCombo>(fund, "UCCoagent").Value = "C0001";
+				Screen.Click(fund, "UBSearch_Click");
+				UltraGrid grid = Screen.Get<UltraGrid>(fund, "UGAccount");
+				Screen.Call(fund, "AutoFill", Row(grid, "AccountID", "FM11"));
+				Screen.Get<UltraNumericEditor>(fund, "UNEFundAmountRMB").Value = 20m;
+				fund.UBSave_Click(null, EventArgs.Empty);
+				Assert.Contains("要继续核销下一笔吗？", dialogs.Texts);
+				Assert.Throws<InvalidOperationException>(() => Row(grid, "AccountID", "FM11"));
+				Assert.Equal(DBNull.Value, Row(grid, "AccountID", "FM12").Cells["SettleAmount"].Value);
+			}
+		}
 		#endregion
 
 		#region frmFundList
