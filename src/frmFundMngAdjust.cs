@@ -469,6 +469,7 @@ namespace DormeVan.WinFinance {
 				case "Cal":
 					if(!Helper.IsEmpty(UNEAccountRate,"请指定汇率！"))
 					if(!Helper.IsEmpty(UNEFundRate,"请指定汇率！")) {
+						if(Convert.ToDecimal(UNEFundRate.Value)==0) { Helper.MsgInformation("请指定汇率！"); return; }
 						decimal SettleAmount=Convert.ToDecimal(UNESettleAmount.Value)*Convert.ToDecimal(UNEAccountRate.Value)/Convert.ToDecimal(UNEFundRate.Value);
 						SettleAmount=GHelper.Round(SettleAmount,2);
 						UNEFundAmount.Value=SettleAmount;
@@ -488,6 +489,7 @@ namespace DormeVan.WinFinance {
 				case "Cal":
 					if(!Helper.IsEmpty(UNEAccountRate,"请指定汇率！"))
 					if(!Helper.IsEmpty(UNEFundRate,"请指定汇率！")) {
+						if(Convert.ToDecimal(UNEAccountRate.Value)==0) { Helper.MsgInformation("请指定汇率！"); return; }
 						decimal FundAmount=Convert.ToDecimal(UNEFundAmount.Value)*Convert.ToDecimal(UNEFundRate.Value)/Convert.ToDecimal(UNEAccountRate.Value);
 						FundAmount=GHelper.Round(FundAmount,2);
 						UNESettleAmount.Value=FundAmount;
