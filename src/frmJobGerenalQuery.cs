@@ -421,6 +421,7 @@ namespace DormeVan.WinFinance
                     frmJobGeneralBalance fjgb = new frmJobGeneralBalance();
                     fjgb.id = this.UGJobGeneral.ActiveRow.Cells["JobID"].Value.ToString();
                     fjgb.ShowDialog();
+                    fjgb.Dispose();
                 }
                 else
                     DormeVan.WinMain.Helper.MsgInformation("请选择要察看结算表的作业！");
