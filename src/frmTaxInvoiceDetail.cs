@@ -1058,6 +1058,7 @@ namespace DormeVan.WinFinance
                         pfrmTaxInvoiceMng.mode = "M";
                         pfrmTaxInvoiceMng.id = this.UGTaxInvoice.ActiveRow.Cells["TaxInvoiceID"].Value.ToString();
                         pfrmTaxInvoiceMng.ShowDialog();
+                        pfrmTaxInvoiceMng.Dispose();
                         UBQuery_Click(null, null);
                     }
                     finally
@@ -1130,7 +1131,7 @@ namespace DormeVan.WinFinance
         {
             try
             {
-                if (this.UGTaxInvoice.ActiveRow != null)
+                if (this.UGTaxInvoice.ActiveRow != null && !(this.UGTaxInvoice.ActiveRow is UltraGridGroupByRow))
                 {
                     if (GHelper.GetDBString(this.UGTaxInvoice.ActiveRow.Cells["TaxInvoiceTypeID"].Value) == "DoFor")
                     {
