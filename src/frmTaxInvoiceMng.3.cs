@@ -575,7 +575,7 @@ namespace DormeVan.WinFinance
                         if (UCEIsDisplayOriginal.Checked)
                         {
                             if (!isPart)
-                                UTEFeeMemo.Text += Helper.GetMoneyTypeFSID(moneyTypeID) + amount.ToString("N");
+                                UTEFeeMemo.Text += Helper.GetMoneyTypeFSID(moneyTypeID) + GHelper.GetDBDecimal(dr["AccountAmount"]).ToString("N");
                             else
                                 UTEFeeMemo.Text = Helper.GetMoneyTypeFSID(GHelper.GetDBString(UCAccountMoneyType.Value)) + GHelper.GetDBDecimal(UNEAccountAmount.Value).ToString("N");
                         }
