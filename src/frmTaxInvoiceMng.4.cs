@@ -141,6 +141,7 @@ namespace DormeVan.WinFinance {
                 UNEAccountAmount.Value = allAmount;
                 FillTaxContent();
             }
+            frm.Dispose();
         }
     }
 }
