@@ -226,7 +226,7 @@ namespace DormeVan.WinFinance
 						{
 							string tChkNos = GetBegEndCondition();
 							if(tChkNos == "")
-								sCon = "1=1";
+								sCon = "1=0";
 							else
 								sCon = string.Format("{0} IN ({1})","JobID",tChkNos);
 						}
@@ -257,7 +257,7 @@ namespace DormeVan.WinFinance
 						{
 							string tChkNos = GetBegEndCondition();
 							if(tChkNos == "")
-								sCon = "1=1";
+								sCon = "1=0";
 							else
 								sCon = string.Format("{0} IN ({1})","FundID",tChkNos);
 						}
@@ -443,7 +443,9 @@ namespace DormeVan.WinFinance
 
 					//复制dBaseIII格式文件并重命名，导出的数据放置在sfdExport.FileName目录下
 
-					string fileName = Path.Combine(Path.GetDirectoryName(sfdExport.FileName),"voucher.dbf");		//对话框上选择的路径+文件名
+					string tempDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+					Directory.CreateDirectory(tempDir);
+					string fileName = Path.Combine(tempDir,"voucher.dbf");		//临时目录+文件名
 					string oldFile = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location),dbfFile);
 					File.Copy(oldFile,fileName,true);
 					File.SetAttributes(fileName,FileAttributes.Normal);
@@ -451,11 +453,9 @@ namespace DormeVan.WinFinance
 					DBFOleDbHelper dbfOleDb = new DBFOleDbHelper();
 					dbfOleDb.SaveToDBF(fileName,dsVoucher,dsVoucher.Tables[0].TableName);
 
-					if( !string.Equals(Path.GetFullPath(fileName),Path.GetFullPath(sfdExport.FileName),StringComparison.OrdinalIgnoreCase) )
-					{
-						File.Delete(sfdExport.FileName);
-						File.Move(fileName,sfdExport.FileName);
-					}
+					File.Delete(sfdExport.FileName);
+					File.Move(fileName,sfdExport.FileName);
+					Directory.Delete(tempDir,true);
 
 					Helper.MsgInformation(string.Format("已经成功导出至 {0}",sfdExport.FileName));
 				}
@@ -517,7 +517,7 @@ namespace DormeVan.WinFinance
 					//回写到主项目
 					DataRow[] drSource = vaccountData.Tables["VAccount"].Select("AccountID='" + source + "'");
 					if(drSource.Length != 1)
-						return;
+						continue;
 					else
 						drSource[0]["AccountAmount"] = dAddupAmount;
 				}
@@ -614,6 +614,11 @@ namespace DormeVan.WinFinance
 		{
 			try
 			{
+				if( dsFinanceSystemType == null )
+				{
+					Helper.MsgInformation("没有正确设置本帐务分公司的财务凭证配置信息！");
+					return;
+				}
 				string dataSet = GHelper.GetDBString(dsFinanceSystemType.Tables[0].Rows[0]["DataSetName"]);
 				//使用动态方式加载财务系统类型命名空间下的类
 				Assembly assembly = Assembly.LoadFrom(Path.Combine(frmMain.startupPath, "Common.dll"));
