@@ -390,17 +390,17 @@ namespace DormeVan.WinFinance
                         else
                         {
                             // In any other case (payments, or a commission charged by a different
-                            // bank), debit commission and credit the fund's bank subject with the
+                            // bank), debit commission and credit the charging bank's subject with the
                             // same amount, a pair that balances by itself.
                             entryID++;
-                            NewVoucherRecord(settleDate, fundIsInternal ? "内" : SettingGroupCodeFundIncome, fundVoucherNO, entryID, voucherMemo,
+                            NewVoucherRecord(settleDate, fundIsInternal ? "内" : (direction == "Income" ? SettingGroupCodeFundIncome : SettingGroupCodeFundPayment), fundVoucherNO, entryID, voucherMemo,
                                 SettingBankCommisionSubjectNo, Helper.GetMoneyTypeFSID(commisionMoneyType), Helper.GetExchangeRateToRMB(commisionMoneyType, settleDate), "D", fundCommision,
                                 GHelper.Round(fundCommision * Helper.GetExchangeRateToRMB(commisionMoneyType, settleDate), 2), 0M, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value,
                                 DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
 
                             entryID++;
-                            NewVoucherRecord(settleDate, fundIsInternal ? "内" : SettingGroupCodeFundIncome, fundVoucherNO, entryID, voucherMemo,
-                                Helper.GetBranchBankFSID(branchBankID), Helper.GetMoneyTypeFSID(commisionMoneyType), Helper.GetExchangeRateToRMB(commisionMoneyType, settleDate), "C", fundCommision,
+                            NewVoucherRecord(settleDate, fundIsInternal ? "内" : (direction == "Income" ? SettingGroupCodeFundIncome : SettingGroupCodeFundPayment), fundVoucherNO, entryID, voucherMemo,
+                                Helper.GetBranchBankFSID(commisionBankID), Helper.GetMoneyTypeFSID(commisionMoneyType), Helper.GetExchangeRateToRMB(commisionMoneyType, settleDate), "C", fundCommision,
                                 0M, GHelper.Round(fundCommision * Helper.GetExchangeRateToRMB(commisionMoneyType, settleDate), 2), DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value,
                                 DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
                         }
