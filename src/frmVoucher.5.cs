@@ -379,13 +379,13 @@ namespace DormeVan.WinFinance
 						else
 						{
 							// In every other case the fee debit is offset by an equal credit to
-							// the fund's bank account, recorded in the commission currency.
+							// the bank that charged the fee, recorded in the commission currency.
 							entryID++;
 							DataRow drNew1=dsVoucher.Tables["Voucher"].NewRow();
 						
 							drNew1["FDate"]=fundDate;
 							drNew1["FPeriod"]=UTEPeriod.Text;
-							drNew1["FGroup"]=isInVoucher?"内":SettingGroupCodeFundIncome;
+							drNew1["FGroup"]=isInVoucher?"内":(balanceDirectionID=="Income"?SettingGroupCodeFundIncome:SettingGroupCodeFundPayment);
 							drNew1["FNum"]=voucherNo;
 							drNew1["FEntryID"]=entryID;
 							drNew1["FExp"]=exp;
@@ -406,11 +406,11 @@ namespace DormeVan.WinFinance
 						
 							drNew2["FDate"]=fundDate;
 							drNew2["FPeriod"]=UTEPeriod.Text;
-							drNew2["FGroup"]=isInVoucher?"内":SettingGroupCodeFundIncome;
+							drNew2["FGroup"]=isInVoucher?"内":(balanceDirectionID=="Income"?SettingGroupCodeFundIncome:SettingGroupCodeFundPayment);
 							drNew2["FNum"]=voucherNo;
 							drNew2["FEntryID"]=entryID;
 							drNew2["FExp"]=exp;
-							drNew2["FAcctID"]=Helper.GetBranchBankFSID(bankID);
+							drNew2["FAcctID"]=Helper.GetBranchBankFSID(commisionBankID);
 							drNew2["FCyID"]=Helper.GetMoneyTypeFSID(commisionMoneyTypeID);
 							drNew2["FExchRate"]=Helper.GetExchangeRateToRMB(commisionMoneyTypeID,fundDate);
 							drNew2["FDC"]="C";

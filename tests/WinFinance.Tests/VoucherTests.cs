@@ -248,6 +248,31 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void PaymentCommisionOfAnotherBankIsCreditedToThatBankInThePaymentVoucherMergedOrNot()
+		{
+			Job("V10J35", "2013-07-17", "B001", "V10A35", "V10C1", "Payout", "RMB", 100m);
+			Fund("V10F35", "2013-07-17", 100m, 5m, 0m, "V10A35");
+			server.Sql("UPDATE Fund SET FundTypeID='Payout', BalanceDirectionID='Payout', CommisionBankID='V10B2' WHERE FundID='V10F35'");
+			server.Sql("INSERT INTO BranchBank (BranchBankID, DisplayName, BankMoneyType, BranchID, FSID) VALUES ('V10B2', '另一银行', 'RMB', 'B002', '1003')");
+			server.Login();
+			using (new Dialogs())
+				try
+				{
+					foreach (string merge in new[] { "0", "1" })
+					{
+						server.Sql("UPDATE SysParm SET SysParmValue=@p0 WHERE SysParmID='IsVoucherFundMerge'", merge);
+						List<UltraGridRow> lines = Lines(Build("Fund", "V10F35", ""));
+						Assert.Equal(new[] { "1002", "2121", "5503", "1003" }, lines.Select(line => line.Cells["FAcctID"].Value));
+						Assert.All(lines, line => Assert.Equal("付", line.Cells["FGroup"].Value));
+					}
+				}
+				finally
+				{
+					server.Sql("UPDATE SysParm SET SysParmValue='0' WHERE SysParmID='IsVoucherFundMerge'");
+				}
+		}
+
+		[Fact]
 		public void FundMergeOnPutsTheBillsOfOneCurrencyOnOneLine()
 		{
 			Job("V10J41", "2013-07-15", "B001", "V10A41", "V10C1", "Income", "RMB", 200m, "V10A42", "V10C1", "Income", "RMB", 100m,
