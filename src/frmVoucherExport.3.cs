@@ -189,10 +189,10 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     // example, typing A'1 gives WHERE (JobID='A''1') AND
                     // (AccountStatusID<>'Disabled').
                     strWhere = string.Format("WHERE ({0}='{1}') AND ({2}<>'{3}')", "JobID", UCNumber.Text.Replace("'", "''"), "AccountStatusID", "Disabled");
-                    // The result replaces the dsVAccount field, which is the same dataset the
-                    // batch path searches for ticked rows.
-                    dsVAccount = DormeVan.WinMain.WebServicesLayer.GetVAccountByCondition(strWhere);
-                    ProcessVAccount(dsVAccount);                                        
+                    // The result is kept in a local dataset, so the dsVAccount field that the
+                    // batch path searches for ticked rows stays as it was.
+                    System.Data.DataSet dsSingleVAccount = DormeVan.WinMain.WebServicesLayer.GetVAccountByCondition(strWhere);
+                    ProcessVAccount(dsSingleVAccount);                                        
                 }
                 if (manner == "FundID")
                 {
@@ -205,9 +205,10 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     // Uses the same quoting as the job query, but no status filter is applied to
                     // payments.
                     strWhere = string.Format("WHERE ({0} = '{1}')", "FundID", this.UCNumber.Text.Replace("'", "''")); 
-                    // The result replaces the dsFund field that the batch payment path searches.
-                    dsFund = DormeVan.WinMain.WebServicesLayer.GetFundByCondition(strWhere); ;
-                    ProcessFund(dsFund);
+                    // The result is kept in a local dataset, so the dsFund field that the batch
+                    // payment path searches stays as it was.
+                    System.Data.DataSet dsSingleFund = DormeVan.WinMain.WebServicesLayer.GetFundByCondition(strWhere); ;
+                    ProcessFund(dsSingleFund);
                 }
             }
             if (this.ultraTabControl1.ActiveTab.Key == "BatchExport")

@@ -391,6 +391,11 @@ namespace DormeVan.WinFinance.Tests
 				UltraGrid bills = Screen.Get<UltraGrid>(export, "UGVAccount");
 				Assert.Equal(3, bills.Rows.Count);
 				bills.Rows.Cast<UltraGridRow>().Single(row => Convert.ToString(row.Cells["AccountID"].Value) == "V10A73").Cells["Checked"].Value = false;
+				tabs.ActiveTab = tabs.Tabs.Cast<UltraTab>().Single(tab => tab.Key == "SingleExport");
+				Screen.Get<UltraOptionSet>(export, "UOSManner").Value = "JobID";
+				Screen.Get<ComboBoxHz2Py>(export, "UCNumber").Text = "V10J72";
+				Screen.Click(export, "UBBuild_Click");
+				tabs.ActiveTab = tabs.Tabs.Cast<UltraTab>().Single(tab => tab.Key == "BatchExport");
 
 				object asked = null;
 				dialogs.OnForm = form =>
