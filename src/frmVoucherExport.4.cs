@@ -519,14 +519,14 @@ namespace DormeVan.WinFinance
 						{
 							#region 银行费用科目不同于银行，算两张费用单
 							// Otherwise the fee becomes a debit to the fee subject plus a credit
-							// to the fund's bank account, both in the commission currency and at
+							// to the fee bank's account, both in the commission currency and at
 							// its rate.
 							entryID++;
 						
 							dr=dsVoucherKIS.Tables["VoucherKIS"].NewRow();
 							dr["FDate"]=fundDate;
 							dr["FPeriod"]=UTEPeriod.Text;
-							dr["FGroup"]=isInner?"内":UTEFundIncomeGroupCode.Text;
+							dr["FGroup"]=isInner?"内":(balanceDirectionID=="Income"?UTEFundIncomeGroupCode.Text:UTEFundPaymentGroupCode.Text);
 							dr["FNum"]=voucherNumber;
 							dr["FEntryID"]=entryID;
 							dr["FExp"]=fundMemoTemp;
@@ -563,12 +563,12 @@ namespace DormeVan.WinFinance
 							dr=dsVoucherKIS.Tables["VoucherKIS"].NewRow();
 							dr["FDate"]=fundDate;
 							dr["FPeriod"]=UTEPeriod.Text;
-							dr["FGroup"]=isInner?"内":UTEFundIncomeGroupCode.Text;
+							dr["FGroup"]=isInner?"内":(balanceDirectionID=="Income"?UTEFundIncomeGroupCode.Text:UTEFundPaymentGroupCode.Text);
 							dr["FNum"]=voucherNumber;
 							dr["FEntryID"]=entryID;
 							dr["FExp"]=fundMemoTemp;
                              
-							dr["FAcctID"]=Helper.GetBranchBankFSID(fundBranchBankID);
+							dr["FAcctID"]=Helper.GetBranchBankFSID(bankCommisionBankID);
 							dr["FCyID"]=Helper.GetMoneyTypeFSID(commisionMoneyTypeID);
 							dr["FExchRate"]=Helper.GetExchangeRate(commisionMoneyTypeID , fundDate);
 							dr["FDC"]="C";
