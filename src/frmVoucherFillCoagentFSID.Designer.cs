@@ -376,6 +376,8 @@ namespace DormeVan.WinFinance
 		{
 			try
 			{
+				if(e.Cell.Column.Key!="FSID")
+					return;
 				string FSID=DormeVan.Common.GHelper.GetDBString(e.Cell.Value);
 				string escapedFSID=(FSID==null) ? FSID : FSID.Replace("'","''");
 				bool repeated=false;
