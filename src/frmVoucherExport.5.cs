@@ -58,12 +58,14 @@ namespace DormeVan.WinFinance
                     if (dlg.ShowDialog() != DialogResult.OK) return;
 
                     //避免重名
-                    string targetPathFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dlg.FileName), "voucher.dbf");
+                    string tempDir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                    System.IO.Directory.CreateDirectory(tempDir);
+                    string targetPathFileName = System.IO.Path.Combine(tempDir, "voucher.dbf");
 
                     //拷贝空白model（原始dmb为只读）
                     string tempPathFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "voucher.dbf");
-                    // Data is always written first under the fixed name voucher.dbf in the chosen
-                    // folder; overwrite is true, so an older voucher.dbf there is replaced. The
+                    // Data is always written first under the fixed name voucher.dbf in a new
+                    // temporary folder, so a voucher.dbf in the chosen folder is left alone. The
                     // template must be deployed next to the executable or the copy throws.
                     System.IO.File.Copy(tempPathFileName, targetPathFileName, true);
                     // File.Copy keeps the source file's attributes, so a read-only template would
@@ -77,18 +79,13 @@ namespace DormeVan.WinFinance
                     // same VoucherKIS table checked at the start.
                     oleDbHelper.SaveToDBF(targetPathFileName, dsVoucherKIS, "VoucherKIS");
 
-                    // Paths are compared in full and ignoring case, as Windows paths are; when the
-                    // user picked voucher.dbf itself the written file is already in place and no
-                    // rename happens.
-                    if (!string.Equals(System.IO.Path.GetFullPath(targetPathFileName), System.IO.Path.GetFullPath(dlg.FileName), StringComparison.OrdinalIgnoreCase))
-                    {
-                        // File.Move throws when the destination exists, so the chosen file is
-                        // deleted first; File.Delete does nothing for a missing file, so a new
-                        // name works too. The dialog's OverwritePrompt has already asked the user
-                        // about replacing it.
-                        System.IO.File.Delete(dlg.FileName);
-                        System.IO.File.Move(targetPathFileName, dlg.FileName);
-                    }
+                    // File.Move throws when the destination exists, so the chosen file is
+                    // deleted first; File.Delete does nothing for a missing file, so a new
+                    // name works too. The dialog's OverwritePrompt has already asked the user
+                    // about replacing it.
+                    System.IO.File.Delete(dlg.FileName);
+                    System.IO.File.Move(targetPathFileName, dlg.FileName);
+                    System.IO.Directory.Delete(tempDir, true);
                     DormeVan.WinMain.Helper.MsgInformation(string.Format("已经成功导出至 {0}", dlg.FileName));
                 }
                 catch (Exception err)
