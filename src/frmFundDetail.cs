@@ -1056,7 +1056,7 @@ namespace DormeVan.WinFinance
 
                 DateTime tmpBeginDate = Convert.ToDateTime(this.UDTEBeginDate.Value);
                 DateTime tmpEndDate = Convert.ToDateTime(this.UDTEEndDate.Value);
-				timeManner = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","FundDate",tmpBeginDate,tmpEndDate);
+				timeManner = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'","FundDate",tmpBeginDate,tmpEndDate.AddDays(1));
 			}
 
 			string numberValue = Convert.ToString(this.UOSNumberManner.Value);

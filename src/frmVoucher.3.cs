@@ -262,7 +262,7 @@ namespace DormeVan.WinFinance
 								sCon = string.Format("{0} IN ({1})","FundID",tChkNos);
 						}
 					else
-						sCon = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","FundDate",this.UDTEBegDate.DateTime,this.UDTEEndDate.DateTime);
+						sCon = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'","FundDate",this.UDTEBegDate.DateTime,this.UDTEEndDate.DateTime.AddDays(1));
 
 					sCon += " AND " + string.Format("{0}='{1}' AND {2}='{3}'",
 						"AccountBranchID",frmMain.accountBranchID,

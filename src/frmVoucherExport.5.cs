@@ -263,9 +263,9 @@ namespace DormeVan.WinFinance
                     // Unlike the account query, no job status condition applies; only disabled
                     // fund records are excluded within the FundDate range.
                     dsFund = DormeVan.WinMain.WebServicesLayer.GetFundByCondition(
-                        string.Format(" WHERE {0}<>'{1}' AND {2} BETWEEN '{3:yyyy-MM-dd}' AND '{4:yyyy-MM-dd}' AND {5}",
+                        string.Format(" WHERE {0}<>'{1}' AND {2} >= '{3:yyyy-MM-dd}' AND {2} < '{4:yyyy-MM-dd}' AND {5}",
                         "FundStatusID", "Disabled",
-                        "FundDate", this.UDTEBeginDate.DateTime, this.UDTEEndDate.DateTime,
+                        "FundDate", this.UDTEBeginDate.DateTime, this.UDTEEndDate.DateTime.AddDays(1),
                         whereStatement));
                     this.LoadUGFund();
                 }

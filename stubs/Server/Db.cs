@@ -50,7 +50,7 @@ namespace DormeVan.Server
 
         /// <summary>
         /// A date at midnight is stored as "yyyy-MM-dd" (not "yyyy-MM-dd 00:00:00"), so that the screens'
-        /// date-only bounds (FundDate BETWEEN '2025-04-15' AND '2025-05-20') take in the end day as on the real server.
+        /// date-only bounds (SettleFlagDate BETWEEN '2025-04-15' AND '2025-05-20') take in the end day as on the real server.
         /// </summary>
         private static SqliteParameter DateOnly(SqliteParameter p)
         {

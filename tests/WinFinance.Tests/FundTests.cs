@@ -535,6 +535,9 @@ namespace DormeVan.WinFinance.Tests
 				Screen.Get<UltraTextEditor>(detail, "UTENumber").Text = fundID;
 				Screen.Click(detail, "UBQuery_Click");
 				Assert.Equal(new DateTime(2025, 5, 20), Screen.Get<UltraGrid>(detail, "UGFund").Rows[0].Cells["FundDate"].Value);
+				server.Sql("UPDATE Fund SET FundDate='2025-05-20 10:30:00' WHERE FundID=@p0", fundID);
+				Screen.Click(detail, "UBQuery_Click");
+				Assert.Equal(new DateTime(2025, 5, 20, 10, 30, 0), Screen.Get<UltraGrid>(detail, "UGFund").Rows[0].Cells["FundDate"].Value);
 			}
 		}
 
