@@ -164,10 +164,10 @@ namespace DormeVan.WinFinance
                             rowIn.Delete();
                     }
 
-                    // The kept row must be exactly one; otherwise the method stops here, the rows
-                    // of this ID already marked deleted stay deleted and later IDs are not merged.
+                    // The kept row must be exactly one; otherwise this ID gets no total (its rows
+                    // already marked deleted stay deleted) and the next ID is merged.
                     if ((rowsAdd = vaccountData.Tables["VAccount"].Select("AccountID='" + age + "'")).Length != 1)
-                        return;
+                        continue;
                     // The sum replaces the kept row's own amount rather than being added to it,
                     // which is right because its amount was already counted in the loop.
                     rowsAdd[0]["AccountAmount"] = accountAmount;
