@@ -1421,6 +1421,7 @@ namespace DormeVan.WinFinance
 								f.mode = "M";
 								f.id = GHelper.GetDBString(dsTaxInvoiceAccount.Tables["TaxInvoiceAccount"].Rows[0]["TaxInvoiceID"]);
 								f.ShowDialog();
+								f.Dispose();
 							}
 							return;
 						}

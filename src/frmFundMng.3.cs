@@ -147,7 +147,7 @@ namespace DormeVan.WinFinance
 							else
 								htRate.Add(key, f.UNEFundRate.Value);
 						}
-
+						f.Dispose();
 					}
 				}
 				else
@@ -231,6 +231,7 @@ namespace DormeVan.WinFinance
 				frm.mode="WF";
 				frm.id = id;
 				frm.ShowDialog();
+				frm.Dispose();
                 
 			}
 			catch (Exception ex)

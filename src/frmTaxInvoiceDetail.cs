@@ -1114,6 +1114,7 @@ namespace DormeVan.WinFinance
                 pfrmTaxInvoiceMng.mode = "N";
                 pfrmTaxInvoiceMng.isDoFor = true;
                 pfrmTaxInvoiceMng.ShowDialog();
+                pfrmTaxInvoiceMng.Dispose();
             }
             catch (Exception err)
             {

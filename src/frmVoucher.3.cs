@@ -578,6 +578,7 @@ namespace DormeVan.WinFinance
 				frmVoucherFillCoagentFSID frmVCFC = new frmVoucherFillCoagentFSID();
 				frmVCFC.dsCoagent = dsCoagent;
 				frmVCFC.ShowDialog();
+				frmVCFC.Dispose();
 			}
 		}
 

@@ -462,6 +462,7 @@ namespace DormeVan.WinFinance
                 // ShowDialog blocks until the dialog closes, so any caller continues only after
                 // the FSIDs were handled.
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 
