@@ -374,7 +374,7 @@ namespace DormeVan.WinFinance
 		{
 			if (!isLoading)
 			{
-				foreach (UltraGridRow row in this.UGAccount.Rows)
+				foreach (UltraGridRow row in this.UGAccount.Rows.GetAllNonGroupByRows())
 					row.Cells["IsAuditing"].Value = UCESelectAll.Checked;
 
 				UGAccount.UpdateData();

@@ -77,7 +77,7 @@ namespace DormeVan.WinFinance
                 LoadUGVAccount();
 
 
-                foreach (UltraGridRow ugr in UGVAccount.Rows)
+                foreach (UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
                 {
                     if (GHelper.GetDBString(ugr.Cells["PayApplyResultID"].Value) == "Permit")
                         ugr.Cells["Checked"].Value = true;
@@ -285,7 +285,7 @@ namespace DormeVan.WinFinance
 
                 System.Collections.Hashtable htAmount = new System.Collections.Hashtable();
 
-                foreach (UltraGridRow ur in UGVAccount.Rows)
+                foreach (UltraGridRow ur in UGVAccount.Rows.GetAllNonGroupByRows())
                 {
                     if (GHelper.GetDBBool(ur.Cells["CheckedPrint"].Value))
                     {
@@ -513,7 +513,7 @@ namespace DormeVan.WinFinance
         {
             System.Collections.Hashtable htAmount = new System.Collections.Hashtable();
 
-            foreach (UltraGridRow ur in UGVAccount.Rows)
+            foreach (UltraGridRow ur in UGVAccount.Rows.GetAllNonGroupByRows())
                 if (GHelper.GetDBBool(ur.Cells["Checked"].Value))
                 {
                     string direction = GHelper.GetDBString(ur.Cells["BalanceDirectionID"].Value);
@@ -543,7 +543,7 @@ namespace DormeVan.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ur in UGVAccount.Rows)
+            foreach (UltraGridRow ur in UGVAccount.Rows.GetAllNonGroupByRows())
                 ur.Cells["Checked"].Value = UCESelectAll.Checked;
 
             UGVAccount.UpdateData();

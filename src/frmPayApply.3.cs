@@ -78,7 +78,7 @@ namespace DormeVan.WinFinance
 		#region 全选/全部取消点击事件
 		private void UCEIsSelectAllPrint_CheckedChanged(object sender, System.EventArgs e)
 		{
-			foreach (UltraGridRow UGR in UGVAccount.Rows)
+			foreach (UltraGridRow UGR in UGVAccount.Rows.GetAllNonGroupByRows())
 				UGR.Cells["CheckedPrint"].Value = UCEIsSelectAllPrint.Checked;
 			UGVAccount.UpdateData();
 		}

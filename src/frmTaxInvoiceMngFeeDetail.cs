@@ -333,7 +333,7 @@ namespace DormeVan.WinFinance
                 condition = string.Format(" WHERE TaxInvoiceID<>'{0}' AND JobBalanceID IN " +
                     "(SELECT JobBalanceID FROM JobBalance WHERE AccountID IN({1}))", GHelper.GetDBString(taxInvoiceID).Replace("'", "''"), accountID);
             DataSet dsTax = WSLayer.GetTaxInvoiceJobBalanceByCondition(condition);
-            foreach (UltraGridRow ugr in UGJobBalance.Rows)
+            foreach (UltraGridRow ugr in UGJobBalance.Rows.GetAllNonGroupByRows())
             {
                 string balanceID = GHelper.GetDBString(ugr.Cells["JobBalanceID"].Value);
                 DataRow[] drs = dsTax.Tables[0].Select(
@@ -341,7 +341,7 @@ namespace DormeVan.WinFinance
                 if (drs.Length > 0) ugr.Hidden = true;
             }
 
-            foreach (UltraGridRow ugr in UGJobBalance.Rows)
+            foreach (UltraGridRow ugr in UGJobBalance.Rows.GetAllNonGroupByRows())
             {
                 string balanceID = GHelper.GetDBString(ugr.Cells["JobBalanceID"].Value);
                 DataRow[] drs = dsTaxInvoiceJobBalance.Tables[0].Select(
@@ -379,7 +379,7 @@ namespace DormeVan.WinFinance
         private void UBOK_Click(object sender, System.EventArgs e) {
             dsTaxInvoiceJobBalance.Tables[0].Clear();
             UGJobBalance.UpdateData();
-            foreach (UltraGridRow ugr in UGJobBalance.Rows)
+            foreach (UltraGridRow ugr in UGJobBalance.Rows.GetAllNonGroupByRows())
             {
                 if(GHelper.GetDBBool(ugr.Cells["Checked"].Value))
                 {

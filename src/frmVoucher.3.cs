@@ -344,7 +344,7 @@ namespace DormeVan.WinFinance
 			{
 				this.UGVAccount.DataSource = dsVAccount.Tables["VAccount"].DefaultView;
 				this.UGVAccount.DataBind();
-				foreach(UltraGridRow ugr in UGVAccount.Rows)		//全部选中
+				foreach(UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())		//全部选中
 					ugr.Cells["Checked"].Value = true;
 				this.UGVAccount.UpdateData();
 			}
@@ -364,7 +364,7 @@ namespace DormeVan.WinFinance
 			{
 				this.UGFund.DataSource = dsFund.Tables["Fund"].DefaultView;
 				this.UGFund.DataBind();
-				foreach(UltraGridRow ugr in UGFund.Rows)		//全部选中
+				foreach(UltraGridRow ugr in UGFund.Rows.GetAllNonGroupByRows())		//全部选中
 					ugr.Cells["Checked"].Value = true;
 				this.UGFund.UpdateData();
 			}
@@ -635,7 +635,7 @@ namespace DormeVan.WinFinance
 					#region 加入选择
 					DataSet dsVAccountSelected = new Common.Data.VAccountData();
 
-					foreach(UltraGridRow ugr in UGVAccount.Rows)
+					foreach(UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
 						if(Convert.ToBoolean(ugr.Cells["Checked"].Value)==true)
 						{
 							string tVAccountID = GHelper.GetDBString(ugr.Cells["AccountID"].Value);
@@ -651,7 +651,7 @@ namespace DormeVan.WinFinance
 					#region 加入选择
 					DataSet dsFundSelected = new Common.Data.FundData();
 
-					foreach(UltraGridRow ugr in UGFund.Rows)
+					foreach(UltraGridRow ugr in UGFund.Rows.GetAllNonGroupByRows())
 						if(Convert.ToBoolean(ugr.Cells["Checked"].Value)==true)
 						{
 							string tFundID = GHelper.GetDBString(ugr.Cells["FundID"].Value);

@@ -577,7 +577,7 @@ namespace DormeVan.WinFinance
 			{
 				if(GHelper.GetDBString(UOSBatchManner.Value)=="Account")
 				{
-					foreach(UltraGridRow ugr in UGVAccount.Rows)
+					foreach(UltraGridRow ugr in UGVAccount.Rows.GetAllNonGroupByRows())
 						ugr.Cells["Checked"].Value=UCESelectAll.Checked;
 					// UpdateData commits the changed cells to the grid's bound data, so the new
 					// Checked values are visible to code reading that data.
@@ -585,7 +585,7 @@ namespace DormeVan.WinFinance
 				}
 				else
 				{
-					foreach(UltraGridRow ugr in UGFund.Rows)
+					foreach(UltraGridRow ugr in UGFund.Rows.GetAllNonGroupByRows())
 						ugr.Cells["Checked"].Value=UCESelectAll.Checked;
 					UGFund.UpdateData();
 				}

@@ -220,7 +220,7 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     // Ticked rows are copied into a fresh typed dataset so only they reach
                     // ProcessVAccount; the full dsVAccount is only read here.
                     System.Data.DataSet dsVAccount1 = new DormeVan.Common.Data.VAccountData();
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGVAccount.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGVAccount.Rows.GetAllNonGroupByRows())
                         if (System.Convert.ToBoolean(itemRow.Cells["Checked"].Value))
                         {
                             string id = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["AccountID"].Value);
@@ -238,7 +238,7 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     // The same copy-only-ticked-rows step for payments, matched by FundID in
                     // dsFund.
                     System.Data.DataSet dsFund1 = new DormeVan.Common.Data.FundData();
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGFund.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGFund.Rows.GetAllNonGroupByRows())
                         if (System.Convert.ToBoolean(itemRow.Cells["Checked"].Value))
                         {
                             string id = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["FundID"].Value);

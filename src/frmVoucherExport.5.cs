@@ -287,7 +287,7 @@ namespace DormeVan.WinFinance
                 this.UGVAccount.DataBind();
                 // Every loaded row starts ticked, and UpdateData commits those cell values to the
                 // underlying rows so later reads of Checked see them.
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGVAccount.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGVAccount.Rows.GetAllNonGroupByRows())
                     rowIn.Cells["Checked"].Value = true;
                 this.UGVAccount.UpdateData();
             }
@@ -307,7 +307,7 @@ namespace DormeVan.WinFinance
                 this.UGFund.DataBind();
                 // Same pattern as the account grid: all fund rows start ticked and UpdateData
                 // pushes the values into the Fund table.
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGFund.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGFund.Rows.GetAllNonGroupByRows())
                     rowIn.Cells["Checked"].Value = true;
                 this.UGFund.UpdateData();
             }
@@ -525,13 +525,13 @@ namespace DormeVan.WinFinance
                 // Checked values to the bound table.
                 if (DormeVan.Common.GHelper.GetDBString(this.UOSBatchManner.Value) == "Account")
                 {
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGVAccount.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGVAccount.Rows.GetAllNonGroupByRows())
                         rowIn.Cells["Checked"].Value = this.UCESelectAll.Checked;
                     this.UGVAccount.UpdateData();
                 }
                 else
                 {
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGFund.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rowIn in this.UGFund.Rows.GetAllNonGroupByRows())
                         rowIn.Cells["Checked"].Value = this.UCESelectAll.Checked;
                     this.UGFund.UpdateData();
                 }

@@ -1074,6 +1074,20 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			return rows.GetEnumerator();
 		}
+
+		/// <summary>Every row that is not a group-by row, the rows under group-by rows included.</summary>
+		public UltraGridRow[] GetAllNonGroupByRows()
+		{
+			List<UltraGridRow> all = new List<UltraGridRow>();
+			foreach (UltraGridRow row in rows)
+			{
+				if (row.IsGroupByRow)
+					all.AddRange(((UltraGridGroupByRow)row).Rows.GetAllNonGroupByRows());
+				else
+					all.Add(row);
+			}
+			return all.ToArray();
+		}
 	}
 
 	public class UltraGridRow
