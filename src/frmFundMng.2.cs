@@ -396,7 +396,10 @@ namespace DormeVan.WinFinance
 							{
 								this.UCCoagent.Value = coagentIDP;
 								UBSearch_Click(null,null);
+								UOSBalanceDirection.Value = balanceDirectionP;
 							}
+							else
+								UBSearch_Click(null,null);
 							
 							return;
 						}

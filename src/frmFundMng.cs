@@ -49,7 +49,7 @@ namespace DormeVan.WinFinance
         /// runs. Code can read it without a null check unless something later replaces it.
         /// fundData, by contrast, starts as null.
         /// </summary>
-        private System.Data.DataSet accountFundData = new DataSet();
+        private System.Data.DataSet accountFundData = new DormeVan.Common.Data.AccountFundInfoData();
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECheckNo;
         /// <summary>

@@ -97,6 +97,23 @@ namespace DormeVan.WinFinance.Tests
 		}
 
 		[Fact]
+		public void NextReceiptAfterASaveStartsFromTheBillsLeftOpen()
+		{
+			Bill("FN01", "Income", "RMB", 60m);
+			Bill("FN02", "Income", "RMB", 40m);
+			using (Dialogs dialogs = new Dialogs())
+			using (frmFundMng fund = NewReceipt(60m))
+			{
+				UltraGrid grid = Screen.Get<UltraGrid>(fund, "UGAccount");
+				Screen.Call(fund, "AutoFill", Row(grid, "AccountID", "FN01"));
+				fund.UBSave_Click(null, EventArgs.Empty);
+				Assert.Contains("要继续核销下一笔吗？", dialogs.Texts);
+				Assert.Throws<InvalidOperationException>(() => Row(grid, "AccountID", "FN01"));
+				Assert.Equal(DBNull.Value, Row(grid, "AccountID", "FN02").Cells["SettleAmount"].Value);
+			}
+		}
+
+		[Fact]
 		public void SettlingStopsAtTheAvailableAmountAndUnsettlingGivesItBack()
 		{
 			Bill("FB01", "Income", "RMB", 80m);
