@@ -185,11 +185,11 @@ CREATE VIEW JobBalanceInfo AS
   FROM JobBalance jb
   LEFT JOIN Account a ON a.AccountID = jb.AccountID;
 
--- Job and pay-apply screens (issue 7): a job's containers (frmJobGerenalQuery finds a job by container no)
+-- Job and pay-apply screens: a job's containers (frmJobGerenalQuery finds a job by container no)
 CREATE TABLE JobContainer (JobContainerID INTEGER PRIMARY KEY AUTOINCREMENT, JobID TEXT, ContainerSizeID TEXT,
   ContainerNumber TEXT, SealNumber TEXT);
 
--- Tax-invoice screens (issue 8): the tax invoice list (frmTaxInvoiceDetail): each invoice with what Normal funds settled
+-- Tax-invoice screens: the tax invoice list (frmTaxInvoiceDetail): each invoice with what Normal funds settled
 -- of its bills (FundSumRMB at the ED0001 rates, the last FundDate) and so its collection status 未收 / 部分收 / 已收
 CREATE VIEW StatTaxInvoice AS
   SELECT t.TaxInvoiceID, t.CoagentID, t.MoneyTypeID, t.Amount, t.JobIDInfo, t.InvoiceNoInfo, t.TaxInvoiceNo, t.Payer,
@@ -203,7 +203,7 @@ CREATE VIEW StatTaxInvoice AS
     FROM TaxInvoiceAccount x INNER JOIN AccountFund af ON af.AccountID = x.AccountID
     INNER JOIN Fund f ON f.FundID = af.FundID AND f.FundStatusID = 'Normal' GROUP BY x.TaxInvoiceID) s ON s.TaxInvoiceID = t.TaxInvoiceID;
 
--- Bill screens (issue 9): the bill list (frmAccountMng) and the fee audit's settlement sheet (frmAccountAuditing)
+-- Bill screens: the bill list (frmAccountMng) and the fee audit's settlement sheet (frmAccountAuditing)
 -- A partner's pay terms, for the bill list's pay reminders: its PayCondition, the days to pay in and the days of notice before
 ALTER TABLE Coagent ADD COLUMN PayConditionID TEXT;
 ALTER TABLE Coagent ADD COLUMN PaySettleDays INTEGER;
@@ -239,7 +239,7 @@ CREATE VIEW GetFAccountAuditingJobBalance AS
   LEFT JOIN Branch br ON br.BranchID = jb.BranchID
   LEFT JOIN Account a ON a.AccountID = jb.AccountID;
 
--- Voucher screens (issue 10): Coagent.TimeStamp stands for the row version no partner row lacks (frmVoucherFillCoagentFSID
+-- Voucher screens: Coagent.TimeStamp stands for the row version no partner row lacks (frmVoucherFillCoagentFSID
 -- reads every partner's); a row written without one gets the lowest, SaveCoagentSimple gives saved rows rising ones
 CREATE TRIGGER CoagentTimeStamp AFTER INSERT ON Coagent WHEN NEW.TimeStamp IS NULL
   BEGIN UPDATE Coagent SET TimeStamp = X'0000000000000000' WHERE CoagentID = NEW.CoagentID; END;

@@ -95,7 +95,7 @@ INSERT INTO BranchVoucherConfig (BranchID, FinanceSystemTypeID, GroupCodeAccount
 INSERT INTO SysParm (SysParmID, SysParmValue, Memo) VALUES ('IsVoucherFundMerge', '0', '1: one voucher for the funds of a partner');
 UPDATE Operator SET FSID = '001' WHERE OperatorID = 'admin';
 
--- Job and pay-apply screens (issue 7): the job overview menu item; the pay application screen that the bill screen
+-- Job and pay-apply screens: the job overview menu item; the pay application screen that the bill screen
 -- opens (a Window row) with its approval button; the print templates of the pay application (frmPayApply) and of the
 -- settlement sheet (frmJobFeeDetail)
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
@@ -108,7 +108,7 @@ INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('R001', 'M0110'), ('R001', 'M011
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('PayApply', 'PayApply', '付款申请单', '付款申请单打印格式', 1);
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('Balance', 'Balance', '结算表', '结算表打印格式', 1);
 
--- Tax-invoice screens (issue 8): the tax invoice list menu item and its security filter; the print template of a tax
+-- Tax-invoice screens: the tax invoice list menu item and its security filter; the print template of a tax
 -- invoice (frmTaxInvoiceMng); the item text of its fee lines; the rates of kind ED0002 it divides by when the invoice
 -- is not in RMB; container sizes of its print; branch B001's seal, business licence no and tax registry no
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
@@ -124,9 +124,9 @@ INSERT INTO ExchangeRate (ExchangeRateID, ExchangeRateDefID, MoneyTypeID, ToMone
 INSERT OR IGNORE INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN) VALUES ('20GP', '20''GP', '20GP'), ('40GP', '40''GP', '40GP'), ('40HQ', '40''HQ', '40HQ');
 UPDATE Branch SET BusiSeal = '总公司发票专用章', BRNO = '310000000000001', TRNO = '310101000000001' WHERE BranchID = 'B001';
 
--- Bill screens (issue 9): the bill list's menu item (帐单管理), its query right (Memo = condition) and the buttons its
+-- Bill screens: the bill list's menu item (帐单管理), its query right (Memo = condition) and the buttons its
 -- designer disables; the fee audit screen (opened by the bill list) and its Save; pay conditions; the bill templates
--- (the settlement sheet's Balance template is issue 7's)
+-- (the settlement sheet's Balance template stands with the job screens' rows above)
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
   VALUES ('M0130', 'Finance', 'Form', 'M01', 'frmAccountMng', '帐单管理', '帐单管理', 40, '', 'Bills');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
@@ -147,7 +147,7 @@ INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, Is
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('CreditNote', 'CreditNote', '贷记单', '贷记单打印格式', 1);
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateName, TemplateDesc, IsDefault) VALUES ('DebitNote', 'DebitNote', '借记单', '借记单打印格式', 1);
 
--- Voucher screens (issue 10): menu items of the two voucher screens (frmVoucherFillCoagentFSID is opened by both),
+-- Voucher screens: menu items of the two voucher screens (frmVoucherFillCoagentFSID is opened by both),
 -- and frmVoucherExport's subject settings for account branch B001 (SysParmID = account branch + setting)
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, ParentID, SecuObjKey, SecuObjNameCN, SecuObjDesc, SN, Memo, SecuObjNameEN)
   VALUES ('M0140', 'Finance', 'Form', 'M01', 'frmVoucher', '凭证导出接口', '凭证导出接口', 50, '', 'Voucher Export Interface');
