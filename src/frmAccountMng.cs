@@ -1118,7 +1118,6 @@ namespace DormeVan.WinFinance
 				string wherestr7=string.Empty;
 				string wherestr8=string.Empty;
                 string wherestr9 = string.Empty;
-                string wherestr10 = string.Empty;
 				string strBalanceDirection =Convert.ToString(this.UOSBalanceDirection.Value);
 				if (strBalanceDirection=="All")
 				{
@@ -1341,7 +1340,7 @@ namespace DormeVan.WinFinance
 				//Get Rows
 				if(ugr.IsGroupByRow)
 				{
-					UltraGridGroupByRow ugbr = (UltraGridGroupByRow)(object)ugr;
+					UltraGridGroupByRow ugbr = (UltraGridGroupByRow)ugr;
 
 					foreach (UltraGridRow ugrChild in ugbr.Rows)
 					{
@@ -1811,10 +1810,8 @@ namespace DormeVan.WinFinance
 			{	
 				this.dsID = new IDData();//先清空ID集
 				//获得选中的帐单
-				bool tag;
 				foreach (UltraGridRow ugr in this.UGVAccount.Rows)
 				{
-					tag = !ugr.IsGroupByRow && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 					ProcessUltraGridRow(ugr);
 				}
 				
@@ -1877,7 +1874,7 @@ namespace DormeVan.WinFinance
 		{
 			if(ugr.IsGroupByRow)
 			{
-				UltraGridGroupByRow ugbr = (UltraGridGroupByRow)(object)ugr;
+				UltraGridGroupByRow ugbr = (UltraGridGroupByRow)ugr;
 				foreach (UltraGridRow ugrChild in ugbr.Rows)
 				{
 					SetRowChecked(ugrChild, value);
