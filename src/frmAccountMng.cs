@@ -1391,10 +1391,10 @@ namespace DormeVan.WinFinance
 						else
 						{
 							decimal currTaxAmount = GHelper.GetDBDecimal(dsTaxInvoice.Tables["TaxInvoice"].Compute("Sum(AccountAmount)", ""));
-							DataRow[] foo = dsVAccount.Tables[0].Select("AccountID='" + GHelper.GetDBString(dsID.Tables["ID"].Rows[0]["ID"]) + "'");
-							if(foo.Length == 1 ) //只有选择一张帐单时适用
+							DataRow[] accountRows = dsVAccount.Tables[0].Select("AccountID='" + GHelper.GetDBString(dsID.Tables["ID"].Rows[0]["ID"]) + "'");
+							if(accountRows.Length == 1 ) //只有选择一张帐单时适用
 							{
-								decimal taxInvoiceAmount = GHelper.GetDBDecimal(foo[0]["AccountAmount"]);
+								decimal taxInvoiceAmount = GHelper.GetDBDecimal(accountRows[0]["AccountAmount"]);
 								if(currTaxAmount >= taxInvoiceAmount)
 								{
 									Helper.MsgInformation("选择帐单已全数开具税票！");
@@ -1408,10 +1408,10 @@ namespace DormeVan.WinFinance
 				{
 					string currTypeID = "";
 					//选中多张帐单时
-					foreach(DataRow foo2 in dsID.Tables["ID"].Rows)
+					foreach(DataRow idRow in dsID.Tables["ID"].Rows)
 					{	
 						//判断是否已有部分帐单已开具税票
-						DataSet dsTaxInvoiceAccount = WebServicesLayer.GetTaxInvoiceAccountByCondition(String.Format(" WHERE {0}='{1}'", "AccountID", GHelper.GetDBString(foo2["ID"])));
+						DataSet dsTaxInvoiceAccount = WebServicesLayer.GetTaxInvoiceAccountByCondition(String.Format(" WHERE {0}='{1}'", "AccountID", GHelper.GetDBString(idRow["ID"])));
 						if(dsTaxInvoiceAccount.Tables["TaxInvoiceAccount"].Rows.Count>0)
 						{
 							if(DialogResult.Yes == Helper.MsgConfirm("选择帐单中有部分已经开具税票，要查看吗？"))
@@ -1426,10 +1426,10 @@ namespace DormeVan.WinFinance
 						}
 						else //判断是否有选中不同币种的帐单
 						{
-							DataRow[] foo = dsVAccount.Tables[0].Select("AccountID='" + foo2["ID"].ToString() + "'");
-							if(foo.Length == 1 ) //只有选择一张帐单时适用
+							DataRow[] accountRows = dsVAccount.Tables[0].Select("AccountID='" + idRow["ID"].ToString() + "'");
+							if(accountRows.Length == 1 ) //只有选择一张帐单时适用
 							{
-								string newTypeID = GHelper.GetDBString(foo[0]["AccountMoneyTypeID"]);
+								string newTypeID = GHelper.GetDBString(accountRows[0]["AccountMoneyTypeID"]);
 								if(currTypeID != "" && currTypeID != newTypeID)
 								{
 									if(DialogResult.Cancel == MessageBox.Show("选择的帐单涉及多种币种，确定开票吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
@@ -1616,7 +1616,7 @@ namespace DormeVan.WinFinance
 					{
 						DateTime settleFlagDate = GHelper.GetDBDateTime(e.Row.Cells["SettleFlagDate"].Value);
 						DateTime dt1 = settleFlagDate.AddMonths(1);
-						DateTime dt2 = Helper.GetSysTime();
+						DateTime dt2;
 						if(settleFlagDate.Day >= 15)
 							dt2 = new DateTime(dt1.Year, dt1.Month, 1);
 						else
@@ -1743,7 +1743,7 @@ namespace DormeVan.WinFinance
 					{
 						if(DialogResult.Yes == Helper.MsgConfirm("该帐单已经核销，要打开相应的收付信息吗？"))
 						{
-							string fundID = Convert.ToString(this.UGVAccount.ActiveRow.Cells["FundID"].Text);
+							string fundID = this.UGVAccount.ActiveRow.Cells["FundID"].Text;
                             if (fundTypeMode == "0")
                             {
                                 frmFundMng f = new frmFundMng();
