@@ -438,9 +438,9 @@ namespace DormeVan.WinFinance {
 			try {
 				if(!Helper.IsEmpty(UNESettleAmount,"请输入核销金额！"))
 				if(!Helper.IsEmpty(UNEFundAmount,"请输入收付金额！")) {
-					string moneyType1= GHelper.GetDBString(parm1);
-					string moneyType2= GHelper.GetDBString(parm2);
-					if( moneyType1 == moneyType2 && Convert.ToDecimal(UNEFundAmount.Value) > availableAmount ) {
+					string fundDirection= GHelper.GetDBString(parm1);
+					string accountDirection= GHelper.GetDBString(parm2);
+					if( fundDirection == accountDirection && Convert.ToDecimal(UNEFundAmount.Value) > availableAmount ) {
 						Helper.MsgInformation("可用余额不足！");
 						UNEFundAmount.SelectAll(); 
 						return;
@@ -470,9 +470,9 @@ namespace DormeVan.WinFinance {
 					if(!Helper.IsEmpty(UNEAccountRate,"请指定汇率！"))
 					if(!Helper.IsEmpty(UNEFundRate,"请指定汇率！")) {
 						if(Convert.ToDecimal(UNEFundRate.Value)==0) { Helper.MsgInformation("请指定汇率！"); return; }
-						decimal SettleAmount=Convert.ToDecimal(UNESettleAmount.Value)*Convert.ToDecimal(UNEAccountRate.Value)/Convert.ToDecimal(UNEFundRate.Value);
-						SettleAmount=GHelper.Round(SettleAmount,2);
-						UNEFundAmount.Value=SettleAmount;
+						decimal fundAmount=Convert.ToDecimal(UNESettleAmount.Value)*Convert.ToDecimal(UNEAccountRate.Value)/Convert.ToDecimal(UNEFundRate.Value);
+						fundAmount=GHelper.Round(fundAmount,2);
+						UNEFundAmount.Value=fundAmount;
 					}
 					break;
 				}
@@ -490,9 +490,9 @@ namespace DormeVan.WinFinance {
 					if(!Helper.IsEmpty(UNEAccountRate,"请指定汇率！"))
 					if(!Helper.IsEmpty(UNEFundRate,"请指定汇率！")) {
 						if(Convert.ToDecimal(UNEAccountRate.Value)==0) { Helper.MsgInformation("请指定汇率！"); return; }
-						decimal FundAmount=Convert.ToDecimal(UNEFundAmount.Value)*Convert.ToDecimal(UNEFundRate.Value)/Convert.ToDecimal(UNEAccountRate.Value);
-						FundAmount=GHelper.Round(FundAmount,2);
-						UNESettleAmount.Value=FundAmount;
+						decimal settleAmount=Convert.ToDecimal(UNEFundAmount.Value)*Convert.ToDecimal(UNEFundRate.Value)/Convert.ToDecimal(UNEAccountRate.Value);
+						settleAmount=GHelper.Round(settleAmount,2);
+						UNESettleAmount.Value=settleAmount;
 					}
 					break;
 				}
