@@ -46,24 +46,24 @@ namespace DormeVan.WinFinance
 				DormeVan.WinMain.Helper.BindUCMoneyType(this.UCCommisionMoneyType);
 
 				System.Data.DataRow[] drs = WinMain.frmMain.memoryDB.Tables["Branch"].Select("AccountBranchID='"+WinMain.frmMain.accountBranchID+"'");
-				System.Collections.ArrayList branchBankIDFilterArray = new System.Collections.ArrayList();
+				System.Collections.ArrayList branchIDFilterArray = new System.Collections.ArrayList();
 				foreach(DataRow dr in drs)
 				{
-					string branchBankID = GHelper.GetDBString(dr["BranchID"]);
-					if(!branchBankIDFilterArray.Contains(branchBankID))
-						branchBankIDFilterArray.Add(branchBankID);
+					string branchID = GHelper.GetDBString(dr["BranchID"]);
+					if(!branchIDFilterArray.Contains(branchID))
+						branchIDFilterArray.Add(branchID);
 				}
 				DormeVan.WinMain.Helper.BindUCBranchBank(this.UCBranchBank);
 				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Clear();
-				foreach(string branchBankID in branchBankIDFilterArray)
-					UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
+				foreach(string branchID in branchIDFilterArray)
+					UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchID);
 				UCBranchBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].LogicalOperator = FilterLogicalOperator.Or;
 
 
 				DormeVan.WinMain.Helper.BindUCBranchBank(this.UCCommisionBank);
 				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Clear();
-				foreach(string branchBankID in branchBankIDFilterArray)
-					UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchBankID);
+				foreach(string branchID in branchIDFilterArray)
+					UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].FilterConditions.Add(FilterComparisionOperator.Equals,branchID);
 				UCCommisionBank.DisplayLayout.Bands[0].ColumnFilters["BranchID"].LogicalOperator = FilterLogicalOperator.Or;
 
 
@@ -206,11 +206,9 @@ namespace DormeVan.WinFinance
 						this.UCEIsConfirmed.Enabled = false;
 					}
 				}
-				Infragistics.Win.UltraWinGrid.UltraGridBand band;
-				foreach(Infragistics.Win.UltraWinGrid.UltraGridBand splitter in this.UGAccount.DisplayLayout.Bands)
+				foreach(Infragistics.Win.UltraWinGrid.UltraGridBand band in this.UGAccount.DisplayLayout.Bands)
 				{
-					band = splitter as Infragistics.Win.UltraWinGrid.UltraGridBand;
-					if(band!=null && band.Summaries.Count == 0 && band.Columns.Exists("FundAmount"))												
+					if(band.Summaries.Count == 0 && band.Columns.Exists("FundAmount"))												
 					{							
 						//个数
 						band.Summaries.Add(SummaryType.Count,
@@ -449,17 +447,17 @@ namespace DormeVan.WinFinance
 			try
 			{
 				this.UGAccount.UpdateData();
-				decimal temp = 0;
+				decimal settledTotal = 0;
 				System.Data.DataRow[] accountRows = accountFundData.Tables["AccountFundInfo"].Select("SettleAmount IS NOT NULL");
 				foreach(DataRow dr in accountRows)
 				{	
 					if(dr.RowState==DataRowState.Deleted)
 						continue;
 					
-					string accountMoneyTypeID = GHelper.GetDBString(dr["FundMoneyTypeID"]);
+					string fundMoneyTypeID = GHelper.GetDBString(dr["FundMoneyTypeID"]);
 
 					//货币
-					if(accountMoneyTypeID != this.UCMoneyType.Value.ToString())
+					if(fundMoneyTypeID != this.UCMoneyType.Value.ToString())
 						return false;
 
 					decimal fundAmount = GHelper.GetDBDecimal(dr["FundAmount"]);
@@ -467,14 +465,14 @@ namespace DormeVan.WinFinance
 					
 					//借贷
 					if(balanceDirectionID == this.UOSBalanceDirection.Value.ToString())
-						temp += fundAmount;
+						settledTotal += fundAmount;
 					else
-						temp -= fundAmount;
+						settledTotal -= fundAmount;
 				}
 
 				//总金额
-				decimal temp2 = GHelper.GetDBDecimal(this.UNEAmount.Value) - GHelper.GetDBDecimal(this.UNEPrePayAmount.Value);
-				if(temp != temp2)
+				decimal expectedTotal = GHelper.GetDBDecimal(this.UNEAmount.Value) - GHelper.GetDBDecimal(this.UNEPrePayAmount.Value);
+				if(settledTotal != expectedTotal)
 					return false;
 
 				decimal fundAmount2 = Convert.ToDecimal(this.UNEAmount.Value);
@@ -561,8 +559,8 @@ namespace DormeVan.WinFinance
 						{
 							decimal newFundAmount = Convert.ToDecimal(e.NewValue);
 							decimal preFundAmount = (e.Cell.Value==null || e.Cell.Value==System.DBNull.Value)?0:Convert.ToDecimal(e.Cell.Value); 
-							string becomeAmount = e.Cell.Row.Cells["BalanceDirectionID"].Value.ToString();
-							if(becomeAmount==this.UOSBalanceDirection.Value.ToString())
+							string balanceDirectionID = e.Cell.Row.Cells["BalanceDirectionID"].Value.ToString();
+							if(balanceDirectionID==this.UOSBalanceDirection.Value.ToString())
 							{
 								decimal newAvailableAmount = Convert.ToDecimal(this.UNEAvailableAmount.Value) - newFundAmount + preFundAmount;
 								if(newAvailableAmount<0)
