@@ -16,11 +16,11 @@ namespace DormeVan.WinFinance
 			try
 			{
 				if (this.mode != "M") return;
-				if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&((Infragistics.Shared.KeyedSubObjectBase)(this.UTM.OptionSets["OSNextType"].SelectedTool)).Key=="FundID")
+				if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&this.UTM.OptionSets["OSNextType"].SelectedTool.Key=="FundID")
 				{
 					if (!this.GetNextFundID(this.id)) return;
 				}
-				else if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&((Infragistics.Shared.KeyedSubObjectBase)(this.UTM.OptionSets["OSNextType"].SelectedTool)).Key=="VoucherNumber")
+				else if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&this.UTM.OptionSets["OSNextType"].SelectedTool.Key=="VoucherNumber")
 					this.GetNextVoucherNumber(this.UTEVoucherNumber.Text);
 				this.SetControlsValue();
 
@@ -55,11 +55,11 @@ namespace DormeVan.WinFinance
 			try
 			{
 				if (this.mode != "M") return;
-				if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&((Infragistics.Shared.KeyedSubObjectBase)(this.UTM.OptionSets["OSNextType"].SelectedTool)).Key=="FundID")
+				if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&this.UTM.OptionSets["OSNextType"].SelectedTool.Key=="FundID")
 				{
 					if (!this.GetPreviousFundID(this.id)) return;
 				}
-				else if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&((Infragistics.Shared.KeyedSubObjectBase)(this.UTM.OptionSets["OSNextType"].SelectedTool)).Key=="VoucherNumber")
+				else if (this.UTM.OptionSets["OSNextType"].SelectedTool!=null&&this.UTM.OptionSets["OSNextType"].SelectedTool.Key=="VoucherNumber")
 					this.GetPreviousVoucherNumber(this.UTEVoucherNumber.Text);
 				this.SetControlsValue();
 
@@ -129,10 +129,8 @@ namespace DormeVan.WinFinance
 			string firstPart=voucherNumber.Substring(0,dashIndex);
 			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"-%' order by LEN(VoucherNumber),VoucherNumber");
 			bool findIt=false;
-			string nextVoucher;
 			foreach(System.Data.DataRow dr in ds.Tables["Fund"].Rows)
 			{
-				nextVoucher=GHelper.GetDBString(dr["VoucherNumber"]);
 				if (findIt)
 				{
 					this.fundData=new DormeVan.Common.Data.FundData();
@@ -159,12 +157,12 @@ namespace DormeVan.WinFinance
 				WinMain.Helper.MsgInformation("已到收付号起始！");
 				return false;
 			}
-			string nextFundID="";
+			string previousFundID="";
 			for (int i=0;i<count;i++)
-				nextFundID+="0";
-			nextFundID=prefix+id.ToString(nextFundID);
+				previousFundID+="0";
+			previousFundID=prefix+id.ToString(previousFundID);
 
-			System.Data.DataSet myds=WebServicesLayer.GetFundByFundID(nextFundID);
+			System.Data.DataSet myds=WebServicesLayer.GetFundByFundID(previousFundID);
 			if (myds==null || myds.Tables["Fund"].Rows.Count<1)
 			{
 				WinMain.Helper.MsgInformation("已到收付号起始！");
@@ -173,7 +171,7 @@ namespace DormeVan.WinFinance
 			else
 			{
 				this.fundData=myds;
-				this.id=nextFundID;
+				this.id=previousFundID;
 				return true;
 			}
 		}
@@ -187,10 +185,8 @@ namespace DormeVan.WinFinance
 			string firstPart=voucherNumber.Substring(0,dashIndex);
 			System.Data.DataSet ds=WebServicesLayer.GetFundByCondition(" WHERE VoucherNumber like '"+firstPart.Replace("'","''")+"-%' order by LEN(VoucherNumber) DESC,VoucherNumber DESC");
 			bool findIt=false;
-			string nextVoucher;
 			foreach(System.Data.DataRow dr in ds.Tables["Fund"].Rows)
 			{
-				nextVoucher=GHelper.GetDBString(dr["VoucherNumber"]);
 				if (findIt)
 				{
 					this.fundData=new DormeVan.Common.Data.FundData();
