@@ -288,17 +288,17 @@ namespace DormeVan.WinFinance
 					strPointer = i;
 				i++;
 			}
-			string startStr = jobID.Substring(strPointer+1);
-			string endStr = jobID.Substring(0,strPointer+1);
-			int tempLen = startStr.Length;
-			int tempInt = Convert.ToInt32(startStr);
+			string numberPart = jobID.Substring(strPointer+1);
+			string prefix = jobID.Substring(0,strPointer+1);
+			int tempLen = numberPart.Length;
+			int tempInt = Convert.ToInt32(numberPart);
 			tempInt++;
 			
 			string fillStr = "";
 
 			for(int j = 0;j<tempLen;j++)
 				fillStr += "0";
-			string newJobID = endStr + tempInt.ToString(fillStr);
+			string newJobID = prefix + tempInt.ToString(fillStr);
 
 			DataSet ds = DormeVan.WinMain.WebServicesLayer.GetJobByJobID(newJobID);
 			if(ds.Tables["Job"].Rows.Count == 1)
@@ -335,17 +335,17 @@ namespace DormeVan.WinFinance
 					strPointer = i;
 				i++;
 			}
-			string startStr = jobID.Substring(strPointer+1);
-			string endStr = jobID.Substring(0,strPointer+1);
-			int tempLen = startStr.Length;
-			int tempInt = Convert.ToInt32(startStr);
+			string numberPart = jobID.Substring(strPointer+1);
+			string prefix = jobID.Substring(0,strPointer+1);
+			int tempLen = numberPart.Length;
+			int tempInt = Convert.ToInt32(numberPart);
 			tempInt--;
 
 			string fillStr = "";
 
 			for(int j = 0;j<tempLen;j++)
 				fillStr += "0";
-			string newJobID = endStr + tempInt.ToString(fillStr);
+			string newJobID = prefix + tempInt.ToString(fillStr);
 
 			DataSet ds = DormeVan.WinMain.WebServicesLayer.GetJobByJobID(newJobID);
 			if(ds.Tables["Job"].Rows.Count == 1)
