@@ -540,21 +540,21 @@ namespace DormeVan.WinFinance
 			DataTable dtCoagent = frmMain.memoryDB.Tables["Coagent"];				// FSID(客户)代码
 			DataSet dsCoagent = new Common.Data.CoagentData();						// 代理公司
 			
-			UltraGrid FormClass=null;
+			UltraGrid grid=null;
 			string FieldName="";
 
 			if( batchManner == "Fund")		//收付帐
 			{
-				FormClass = UGFund;
+				grid = UGFund;
 				FieldName = "CoagentID";
 			}
 			else if( batchManner == "Account" ) //费用帐
 			{
-				FormClass = UGVAccount;
+				grid = UGVAccount;
 				FieldName = "CoagentID";
 			}
 
-			foreach(UltraGridRow ugr in FormClass.Rows)
+			foreach(UltraGridRow ugr in grid.Rows)
 				if( !ugr.IsGroupByRow && GHelper.GetDBBool(ugr.Cells["Checked"].Value) )
 				{	
 					string tCoagentID = GHelper.GetDBString(ugr.Cells[FieldName].Value);

@@ -175,17 +175,15 @@ namespace DormeVan.WinFinance
                     // instead, so later automatic numbers still move on.
                     num++;
                     string fundID = Convert.ToString(drvFund["FundID"]);
-                    string memo = Convert.ToString(drvFund["Memo"]);
                     string coagentID = Convert.ToString(drvFund["CoagentID"]);
                     string direction = Convert.ToString(drvFund["BalanceDirectionID"]);
                     string moneyTypeID = Convert.ToString(drvFund["FundMoneyTypeID"]);
                     decimal fundFee = Convert.ToDecimal(drvFund["FundAmount"]);
-                    decimal fundCommision = Convert.ToDecimal(GHelper.GetDBDecimal(drvFund["BankCommision"]));
+                    decimal fundCommision = GHelper.GetDBDecimal(drvFund["BankCommision"]);
                     string branchBankID = Convert.ToString(drvFund["BranchBankID"]);
                     DateTime settleDate = Convert.ToDateTime(drvFund["FundDate"]);
                     string commisionBankID = Convert.ToString(drvFund["CommisionBankID"]);
                     string commisionMoneyType = Convert.ToString(drvFund["CommisionMoneyTypeID"]);
-                    string accuntBranchID = GHelper.GetDBString(drvFund["AccountBranchID"]);
                     bool fundIsInternal = false;		//是否内部往来		
                     int fundVoucherNO = 0;	//凭证编号
 
@@ -270,19 +268,19 @@ namespace DormeVan.WinFinance
                     {
                         entryID++;
 
-                        decimal currencyF = 0;
+                        decimal bankAmount = 0;
                         // When the commission was taken by the same bank that received the money,
                         // the bank is debited with the net amount and the commission is debited
                         // separately further down. Example: 1000 received with 15 commission gives
                         // a bank debit of 985.
                         if (fundCommision != 0 && branchBankID == commisionBankID)
-                            currencyF = fundFee - fundCommision;
+                            bankAmount = fundFee - fundCommision;
                         else
-                            currencyF = fundFee;
+                            bankAmount = fundFee;
 
                         NewVoucherRecord(settleDate, fundIsInternal ? "内" : SettingGroupCodeFundIncome,
                              fundVoucherNO, entryID, voucherMemo, Helper.GetBranchBankFSID(branchBankID), currencyType,
-                             currencySet, "D", currencyF, GHelper.Round(currencyF * currencySet, 2), 0M,
+                             currencySet, "D", bankAmount, GHelper.Round(bankAmount * currencySet, 2), 0M,
                              DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value,
                              DBNull.Value, DBNull.Value, DBNull.Value,
                              DBNull.Value, DBNull.Value, DBNull.Value,
@@ -313,7 +311,6 @@ namespace DormeVan.WinFinance
                         string orgJobID = GHelper.GetDBString(drVAccount["JobID"]);
                         string orgSalesID = GHelper.GetDBString(drVAccount["SalesID"]);
                         string orgBranch = GHelper.GetDBString(drVAccount["BranchID"]);
-                        decimal orgMoney = GHelper.Round(Helper.GetExchangeRate(orgCurrencyType, "ED0001") * orgFee, 2);
                         string orgCurrency = Helper.GetMoneyTypeFSID(orgCurrencyType);
                         decimal orgCurrencySet = Helper.GetExchangeRateToRMB(orgCurrencyType, settleDate);
 

@@ -44,17 +44,15 @@ namespace DormeVan.WinFinance
 					// numbers are not used.
 					num++;
 					string fundID=Convert.ToString(drvFund["FundID"]);
-					string memo=Convert.ToString(drvFund["Memo"]);
 					string coagentID=Convert.ToString(drvFund["CoagentID"]);
 					string balanceDirectionID=Convert.ToString(drvFund["BalanceDirectionID"]);
 					string moneyTypeID=Convert.ToString(drvFund["FundMoneyTypeID"]);
 					decimal fundAmount=Convert.ToDecimal(drvFund["FundAmount"]);
-					decimal bankCommision=Convert.ToDecimal(DormeVan.Common.GHelper.GetDBDecimal(drvFund["BankCommision"]));
+					decimal bankCommision=DormeVan.Common.GHelper.GetDBDecimal(drvFund["BankCommision"]);
 					string bankID=Convert.ToString(drvFund["BranchBankID"]);
 					DateTime fundDate=Convert.ToDateTime(drvFund["FundDate"]);
 					string commisionBankID=Convert.ToString(drvFund["CommisionBankID"]);
 					string commisionMoneyTypeID=Convert.ToString(drvFund["CommisionMoneyTypeID"]);
-					string memo2=GHelper.GetDBString(drvFund["AccountBranchID"]);
 					
 
 					bool isInVoucher=false;
@@ -67,10 +65,10 @@ namespace DormeVan.WinFinance
 					{
 						try
 						{
-							string tmp1=Convert.ToString(drvFund["VoucherNumber"]);
-							tmp1=tmp1.Substring(tmp1.IndexOf("-")+1);
+							string numberText=Convert.ToString(drvFund["VoucherNumber"]);
+							numberText=numberText.Substring(numberText.IndexOf("-")+1);
 
-							System.CharEnumerator et=tmp1.GetEnumerator();
+							System.CharEnumerator et=numberText.GetEnumerator();
 							int cnt=0;
 							while(et.MoveNext())
 							{
@@ -79,15 +77,15 @@ namespace DormeVan.WinFinance
 								else
 									break;
 							}
-							// If no digit follows, s is empty and Convert.ToInt32 throws. The
+							// If no digit follows, digits is empty and Convert.ToInt32 throws. The
 							// catch then shows the message and returns, so LoadUGVoucher is
 							// skipped and lines already added stay in the table.
-							string s=tmp1.Substring(0,cnt);
-							voucherNo=Convert.ToInt32(s);
-							if(tmp1.Length>cnt)
+							string digits=numberText.Substring(0,cnt);
+							voucherNo=Convert.ToInt32(digits);
+							if(numberText.Length>cnt)
 							{
-								string s1=tmp1.Substring(cnt,1);
-								if(s1=="*")
+								string suffix=numberText.Substring(cnt,1);
+								if(suffix=="*")
 									isInVoucher=true;
 							}
 
@@ -191,8 +189,6 @@ namespace DormeVan.WinFinance
 					DataView view1=new DataView();
 					view1.Table=dsVAccount.Tables["VAccount"];
 					view1.Sort="AccountMoneyTypeID";
-					String preAccountMoneyTypeID=String.Empty;
-					decimal balanceAmount=new decimal(0);
 					// Nets the fund's account amounts per currency, adding Income rows and
 					// subtracting all others. For example, USD rows of Income 100 and another
 					// direction 30 leave USD 70.
@@ -201,21 +197,21 @@ namespace DormeVan.WinFinance
 					{
 						string sBalanceDirectionID=Convert.ToString(dr1["BalanceDirectionID"]);
 						string moneytypeid=Convert.ToString(dr1["AccountMoneyTypeID"]);
-						decimal fundamount=Convert.ToDecimal(dr1["AccountAmount"]);
+						decimal accountAmount=Convert.ToDecimal(dr1["AccountAmount"]);
 
 						if(ht.Contains(moneytypeid))
 						{
 							if(sBalanceDirectionID=="Income")
-								ht[moneytypeid]=Convert.ToDecimal(ht[moneytypeid])+fundamount;
+								ht[moneytypeid]=Convert.ToDecimal(ht[moneytypeid])+accountAmount;
 							else
-								ht[moneytypeid]=Convert.ToDecimal(ht[moneytypeid])-fundamount;
+								ht[moneytypeid]=Convert.ToDecimal(ht[moneytypeid])-accountAmount;
 						}
 						else
 						{
 							if(sBalanceDirectionID=="Income")
-								ht.Add(moneytypeid,fundamount);
+								ht.Add(moneytypeid,accountAmount);
 							else
-								ht.Add(moneytypeid,new decimal(0)-fundamount);
+								ht.Add(moneytypeid,new decimal(0)-accountAmount);
 						}
 					}
 					// Each nonzero net becomes one line for the customer: a positive net credits
@@ -224,9 +220,6 @@ namespace DormeVan.WinFinance
 					foreach(string key in ht.Keys)
 					{
 						decimal amount=Convert.ToDecimal(ht[key]);
-						// Rounds each currency's converted amount using the "ED0001" rate and
-						// totals them in balanceAmount.
-						balanceAmount+=DormeVan.Common.GHelper.Round(Helper.GetExchangeRate(key,"ED0001")*amount,2);
 						if(amount!=new decimal(0))
 						{
 							if(amount>new decimal(0))
