@@ -223,12 +223,12 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGVAccount.Rows.GetAllNonGroupByRows())
                         if (System.Convert.ToBoolean(itemRow.Cells["Checked"].Value))
                         {
-                            string id = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["AccountID"].Value);
+                            string accountID = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["AccountID"].Value);
                             // A ticked row is matched by AccountID in dsVAccount, so that dataset
                             // must still hold the rows the grid shows. A ticked row with no match
                             // is skipped without notice, and if several rows share the ID only the
                             // first is copied.
-                            System.Data.DataRow[] drFound = this.dsVAccount.Tables["VAccount"].Select("AccountID='" + id + "'");
+                            System.Data.DataRow[] drFound = this.dsVAccount.Tables["VAccount"].Select("AccountID='" + accountID + "'");
                             if (drFound.Length > 0) dsVAccount1.Tables["VAccount"].ImportRow(drFound[0]);
                         }
                     ProcessVAccount(dsVAccount1);                  
@@ -241,8 +241,8 @@ public partial class frmVoucherExport : DormeVan.WinMain.frmBaseMng
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow itemRow in this.UGFund.Rows.GetAllNonGroupByRows())
                         if (System.Convert.ToBoolean(itemRow.Cells["Checked"].Value))
                         {
-                            string id = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["FundID"].Value);
-                            System.Data.DataRow[] drFound = this.dsFund.Tables["Fund"].Select("FundID='" + id + "'");
+                            string fundID = DormeVan.Common.GHelper.GetDBString(itemRow.Cells["FundID"].Value);
+                            System.Data.DataRow[] drFound = this.dsFund.Tables["Fund"].Select("FundID='" + fundID + "'");
                             if (drFound.Length > 0) dsFund1.Tables["Fund"].ImportRow(drFound[0]);
                         }
                     ProcessFund(dsFund1);

@@ -49,13 +49,12 @@ namespace DormeVan.WinFinance
 					DataRow dr;
 
 					string fundID=Convert.ToString(drv["FundID"]);
-					string fundMemo=Convert.ToString(drv["Memo"]);
 					string coagentID=Convert.ToString(drv["CoagentID"]);
 					string balanceDirectionID=Convert.ToString(drv["BalanceDirectionID"]);
 					string fundMoneyTypeID=Convert.ToString(drv["FundMoneyTypeID"]);
 					decimal fundAmount=Convert.ToDecimal(drv["FundAmount"]);
 
-					decimal bankCommision=Convert.ToDecimal(GHelper.GetDBDecimal(drv["BankCommision"]));
+					decimal bankCommision=GHelper.GetDBDecimal(drv["BankCommision"]);
 					string fundBranchBankID=Convert.ToString(drv["BranchBankID"]);
 					DateTime fundDate=Convert.ToDateTime(drv["FundDate"]);
 					string bankCommisionBankID=Convert.ToString(drv["CommisionBankID"]);

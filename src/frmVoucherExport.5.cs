@@ -150,23 +150,23 @@ namespace DormeVan.WinFinance
                 // differs from the source ID is deleted, so the row with AccountID equal to the
                 // source ID carries the total. Example: source A with rows A 100, B 30 and C 20
                 // ends with B and C deleted and A holding 150.
-                foreach (string age in listAccountID)
+                foreach (string sourceAccountID in listAccountID)
                 {
                     accountAmount = 0;
                     // The ID is concatenated into the filter as is; Select with a filter alone
                     // returns current rows.
-                    selectedRows = vaccountData.Tables["VAccount"].Select("SourceAccountID='" + age + "'");
+                    selectedRows = vaccountData.Tables["VAccount"].Select("SourceAccountID='" + sourceAccountID + "'");
                     foreach (System.Data.DataRow rowIn in selectedRows)
                     {
                         if (rowIn.RowState == DataRowState.Deleted) continue;
                         accountAmount += DormeVan.Common.GHelper.GetDBDecimal(rowIn["AccountAmount"]);
-                        if (DormeVan.Common.GHelper.GetDBString(rowIn["AccountID"]) != age)
+                        if (DormeVan.Common.GHelper.GetDBString(rowIn["AccountID"]) != sourceAccountID)
                             rowIn.Delete();
                     }
 
                     // The kept row must be exactly one; otherwise this ID gets no total (its rows
                     // already marked deleted stay deleted) and the next ID is merged.
-                    if ((rowsAdd = vaccountData.Tables["VAccount"].Select("AccountID='" + age + "'")).Length != 1)
+                    if ((rowsAdd = vaccountData.Tables["VAccount"].Select("AccountID='" + sourceAccountID + "'")).Length != 1)
                         continue;
                     // The sum replaces the kept row's own amount rather than being added to it,
                     // which is right because its amount was already counted in the loop.
