@@ -334,13 +334,13 @@ namespace DormeVan.WinFinance
 
                 ValueListsCollection valueLists = UGList.DisplayLayout.ValueLists;
 
-                ValueList ddFundType = valueLists.Add("Coagent");
+                ValueList ddCoagent = valueLists.Add("Coagent");
 
                 // The frmMain.memoryDB tables must already be loaded. A missing table throws here,
                 // and the error is reported and rethrown.
                 foreach (DataRow dr in frmMain.memoryDB.Tables["Coagent"].Rows)
                 {
-                    ddFundType.ValueListItems.Add(dr["CoagentID"].ToString(), dr["CoagentShort"].ToString());
+                    ddCoagent.ValueListItems.Add(dr["CoagentID"].ToString(), dr["CoagentShort"].ToString());
                 }
 
                 ValueList ddFundTypeID = valueLists.Add("FundType");
@@ -442,7 +442,7 @@ namespace DormeVan.WinFinance
                 li.ShowDialog();
                 id = li.id;
                 li.Dispose();
-                this.Fefresh(this.id);
+                this.RefreshList(this.id);
             }
             catch (Exception exc)
             {
@@ -465,7 +465,7 @@ namespace DormeVan.WinFinance
                     li.ShowDialog();
                     id = li.id;
                     li.Dispose();
-                    this.Fefresh(this.id);
+                    this.RefreshList(this.id);
                 }
                 else
                 {
@@ -513,7 +513,7 @@ namespace DormeVan.WinFinance
 		/// stored query string is used; otherwise the combo's typed text is used as the search
 		/// condition. The id argument does not affect which query runs.
 		/// </summary>
-		private void Fefresh(string id)
+		private void RefreshList(string id)
 		{
             try
             {
