@@ -1756,7 +1756,7 @@ namespace DormeVan.WinFinance
         {
             try
             {
-                string strWcl = string.Format("WHERE {0}='{1}'", "AccountID", EscapeSql(Convert.ToString(this.id)));
+                string strWcl = string.Format("WHERE {0}='{1}'", "AccountID", EscapeSql(this.id));
                 dsVAccount = WebServicesLayer.GetVAccountByCondition(strWcl);
 
                 DataRow rowVAccount = dsVAccount.Tables["VAccount"].Rows[0];
@@ -1933,7 +1933,6 @@ namespace DormeVan.WinFinance
 
                 if (cbTool.Value != null)
                 {
-                    DataSet dsAccount = WebServicesLayer.GetAccountByAccountID(accountID);
                     DataSet dsF = BuildAccountFileData(accountID);
                     dsF.Tables["File"].Rows[0]["InvoiceNo"] = invoiceNo;
                     string templatefile = System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), cbTool.Value.ToString() + ".rpx");
@@ -2039,10 +2038,10 @@ namespace DormeVan.WinFinance
                 rowF["ReferenceNo"] = rowJob["ReferenceNo"];
                 rowF["JobMemo"] = rowJob["Memo"];
 
-                DateTime datetimeNowt = GHelper.GetDBDateTime(rowJob["SettleFlagDate"]);
+                DateTime settleFlagDate = GHelper.GetDBDateTime(rowJob["SettleFlagDate"]);
 
                 // 根据汇率计算美元毛利润
-                rowF["GrossProfitUSD"] = GHelper.Round(GHelper.GetDBDecimal(rowJob["GrossProfit"]) / Helper.GetExchangeRateToRMB("Dollar", datetimeNowt), 2);
+                rowF["GrossProfitUSD"] = GHelper.Round(GHelper.GetDBDecimal(rowJob["GrossProfit"]) / Helper.GetExchangeRateToRMB("Dollar", settleFlagDate), 2);
 
                 //根据汇率计算总收入
                 DataSet dsAccountTemp = WebServicesLayer.GetAccountByCondition(" WHERE JobID='" + EscapeSql(UTEJobID.Text) + "' AND AccountStatusID<>'Disabled' AND BalanceDirectionID='Income'");
@@ -2052,7 +2051,7 @@ namespace DormeVan.WinFinance
                 {
                     decimal decTempAmount = GHelper.GetDBDecimal(rowTemp["AccountAmount"]);
                     string strTempMoneyType = GHelper.GetDBString(rowTemp["AccountMoneyTypeID"]);
-                    decTempAmount = decTempAmount * Helper.GetExchangeRateToRMB(strTempMoneyType, datetimeNowt);
+                    decTempAmount = decTempAmount * Helper.GetExchangeRateToRMB(strTempMoneyType, settleFlagDate);
 
                     decSumPrice += decTempAmount;
                 }
@@ -2071,7 +2070,7 @@ namespace DormeVan.WinFinance
                 rowF["GoodsMemo"] = GetGoodsMemo(dsJobGoods);
 
                 DataRow[] rowAs = dsVAccount.Tables["VAccount"].Select("AccountID='" + accountID + "'");
-                decimal decTemp = GHelper.GetDBDecimal(rowAs[0]["AccountAmount"]);
+                decimal accountAmount = GHelper.GetDBDecimal(rowAs[0]["AccountAmount"]);
                 string strMoneyTypeID = GHelper.GetDBString(rowAs[0]["AccountMoneyTypeID"]);
                 string coagentID = GHelper.GetDBString(rowAs[0]["CoagentID"]);
                 rowF["OtherNo"] = rowAs[0]["OtherNo"];
@@ -2079,12 +2078,12 @@ namespace DormeVan.WinFinance
                 rowF["AccountAmount"] = GHelper.GetDBDecimal(rowAs[0]["AccountAmount"]);
                 rowF["AccountMoneyType"] = GHelper.GetDBString(rowAs[0]["AccountMoneyTypeID"]);
                 rowF["Creator"] = GHelper.GetDBString(rowAs[0]["Creator"]);
-                rowF["SumAmount"] = Helper.GetMoneyTypeDefEN(strMoneyTypeID) + " " + Convert.ToString(decTemp);
+                rowF["SumAmount"] = Helper.GetMoneyTypeDefEN(strMoneyTypeID) + " " + Convert.ToString(accountAmount);
                 rowF["InvoiceNo"] = rowAs[0]["InvoiceNo"];
                 rowF["InvoiceHeader"] = rowAs[0]["InvoiceHeader"];
                 rowF["CreateTime"] = rowAs[0]["CreateTime"] == DBNull.Value ? Helper.GetSysTime().ToString("yyyy-MM-dd") : GHelper.GetDBDateTimeString(rowAs[0]["CreateTime"], "yyyy-MM-dd");
-                rowF["SumLower"] = Helper.GetMoneyTypeDefEN(strMoneyTypeID) + " " + Convert.ToString(decTemp);
-                rowF["SumUpper"] = Helper.GetMoneyTypeDefCN(strMoneyTypeID) + " " + Helper.ToUpper(decTemp);
+                rowF["SumLower"] = Helper.GetMoneyTypeDefEN(strMoneyTypeID) + " " + Convert.ToString(accountAmount);
+                rowF["SumUpper"] = Helper.GetMoneyTypeDefCN(strMoneyTypeID) + " " + Helper.ToUpper(accountAmount);
                 rowF["CoagentNameCN"] = Helper.GetCoagentNameCN(coagentID);
                 rowF["CoagentNameEN"] = Helper.GetCoagentNameEN(coagentID);
                 rowF["CoagentAddressCN"] = Helper.GetCoagentAddressCN(coagentID);
@@ -2227,7 +2226,7 @@ namespace DormeVan.WinFinance
                 switch (e.Tool.Key)
                 {
                     case "Preview": //选择预览
-                        if (this.UTM.OptionSets["OSPreview"].SelectedTool != null && ((Infragistics.Win.UltraWinToolbars.StateButtonTool)this.UTM.OptionSets["OSPreview"].SelectedTool).Key == "Preview")
+                        if (this.UTM.OptionSets["OSPreview"].SelectedTool != null && this.UTM.OptionSets["OSPreview"].SelectedTool.Key == "Preview")
                         {
                             this.IsPreview = true;
                             this.IsEmail = false;
@@ -2236,7 +2235,7 @@ namespace DormeVan.WinFinance
                             this.IsPreview = false;
                         break;
                     case "Email":    //选择邮件
-                        if (this.UTM.OptionSets["OSPreview"].SelectedTool != null && ((Infragistics.Win.UltraWinToolbars.StateButtonTool)this.UTM.OptionSets["OSPreview"].SelectedTool).Key == "Email")
+                        if (this.UTM.OptionSets["OSPreview"].SelectedTool != null && this.UTM.OptionSets["OSPreview"].SelectedTool.Key == "Email")
                         {
                             this.IsPreview = false;
                             this.IsEmail = true;
@@ -2246,7 +2245,7 @@ namespace DormeVan.WinFinance
                         break;
 
                     case "FillPrint":  //选择套打
-                        if (this.UTM.OptionSets["OSPrintOption"].SelectedTool != null && ((Infragistics.Win.UltraWinToolbars.StateButtonTool)this.UTM.OptionSets["OSPrintOption"].SelectedTool).Key == "FillPrint")
+                        if (this.UTM.OptionSets["OSPrintOption"].SelectedTool != null && this.UTM.OptionSets["OSPrintOption"].SelectedTool.Key == "FillPrint")
                             this.IsFillPrint = true;
                         else
                             this.IsFillPrint = false;
