@@ -176,7 +176,7 @@ namespace DormeVan.WinFinance
 
 		private void UCBranchBank_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
-			e.Layout.Bands[0].Columns["BankMoneyType"].ValueList = (Infragistics.Win.IValueList)e.Layout.ValueLists["MoneyType"];
+			e.Layout.Bands[0].Columns["BankMoneyType"].ValueList = e.Layout.ValueLists["MoneyType"];
 		}
 
 		private void UGAccount_AfterRowActivate(object sender, System.EventArgs e)

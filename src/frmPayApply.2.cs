@@ -581,7 +581,7 @@ namespace DormeVan.WinFinance
                 string coagentID = GHelper.GetDBString(ugr.Cells["CoagentID"].Value);
  
                 #region 结算单位帐信息
-                this.UNEArrearageAmount.Value = WebServicesLayer.GetCoagentArrearageAmountRMB(GHelper.GetDBString(coagentID));
+                this.UNEArrearageAmount.Value = WebServicesLayer.GetCoagentArrearageAmountRMB(coagentID);
                 DataRow[] drs = frmMain.memoryDB.Tables["Coagent"].Select("CoagentID='" + EscapeSql(coagentID) + "'");
 
                 if (drs.Length > 0)

@@ -22,7 +22,7 @@ namespace DormeVan.WinFinance
 		{
 			try
 			{
-				DataSet dsChange = (DataSet) dsVAccount.GetChanges();
+				DataSet dsChange = dsVAccount.GetChanges();
 				if(dsChange == null)
 					return;
 				DataSet dsPermit = new IDData();
