@@ -1327,7 +1327,6 @@ namespace DormeVan.WinFinance
                 this.InitUGAccount();
                 Helper.BindUCCode(UCFundType, "FundType");
                 Helper.BindUCCode(UCFundStatus, "FundStatus");
-                DataRow[] dRows = frmMain.memoryDB.Tables["Branch"].Select("AccountBranchID='" + frmMain.accountBranchID + "'");
                 Helper.BindUCCoagent(UCCoagent);
 				Helper.BindUCOperator(UCCreator);
                 Helper.BindUCOperator(UCConfirmOp);
@@ -1712,12 +1711,6 @@ namespace DormeVan.WinFinance
 						if (!this.IsModifyByProgram)
 						{
 							decimal dcmSettleAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["SettleAmount"].Value);
-							string balanceDirectionID = GHelper.GetDBString(e.Cell.Row.Cells["BalanceDirectionID"].Value);
-							string accountMoneyTypeID = GHelper.GetDBString(e.Cell.Row.Cells["AccountMoneyTypeID"].Value);
-							decimal dcmAccountAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["AccountAmount"].Value);
-							if ((balanceDirectionID != GHelper.GetDBString(this.UOSBalanceDirection.Value) && dcmSettleAmount == 0) ||
-								(balanceDirectionID == GHelper.GetDBString(this.UOSBalanceDirection.Value) && dcmSettleAmount != 0)) 
-								dcmAccountAmount = -1 * dcmAccountAmount;
 							decimal dcmFundAmount = GHelper.GetDBDecimal(e.Cell.Row.Cells["FundAmount"].Value);
 
 							if (dcmSettleAmount == 0) 
@@ -1781,7 +1774,6 @@ namespace DormeVan.WinFinance
 				this.IsModifyByProgram = true;
 				decimal dcmSettleAmount = GHelper.GetDBDecimal(row.Cells["SettleAmount"].Value);
 				string balanceDirectionID = GHelper.GetDBString(row.Cells["BalanceDirectionID"].Value);
-				string accountMoneyTypeID = GHelper.GetDBString(row.Cells["AccountMoneyTypeID"].Value);
 				decimal dcmAccountAmount = GHelper.GetDBDecimal(row.Cells["AccountAmount"].Value);
 				if ((balanceDirectionID != GHelper.GetDBString(this.UOSBalanceDirection.Value) && dcmSettleAmount == 0) ||
 					(balanceDirectionID == GHelper.GetDBString(this.UOSBalanceDirection.Value) && dcmSettleAmount != 0)) 
@@ -1823,8 +1815,6 @@ namespace DormeVan.WinFinance
 				foreach (UltraGridRow row in this.UGAccount.Rows)
 				{
 					string balanceDirectionID = GHelper.GetDBString(row.Cells["BalanceDirectionID"].Value);
-					decimal dcmAmount = GHelper.GetDBDecimal(row.Cells["AccountAmount"].Value);
-					decimal dcmSettleAmount = GHelper.GetDBDecimal(row.Cells["SettleAmount"].Value);
 					decimal dcmFundAmount = GHelper.GetDBDecimal(row.Cells["FundAmount"].Value);
 					string moneyType = GHelper.GetDBString(row.Cells["AccountMoneyTypeID"].Value);
 
