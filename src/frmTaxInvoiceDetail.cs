@@ -913,8 +913,8 @@ namespace DormeVan.WinFinance
                 else
                     strNumberManner =string.Format("{0} LIKE '%{1}%'",strNumberCol,this.UTENumber.Text.Replace("'", "''"));
 
-                string strTimePanner = Convert.ToString(this.UOSTimeManner.Value);
-                if (strTimePanner == "All")
+                string timeMannerOption = Convert.ToString(this.UOSTimeManner.Value);
+                if (timeMannerOption == "All")
                     strTimeManner = "1=1";
                 else
                 {
@@ -997,8 +997,8 @@ namespace DormeVan.WinFinance
         {
             try
             {
-                string strTimePanner = Convert.ToString(this.UOSTimeManner.Value);
-                if (strTimePanner == "All")
+                string timeMannerOption = Convert.ToString(this.UOSTimeManner.Value);
+                if (timeMannerOption == "All")
                 {
                     this.UDTEBeginDate.Enabled = false;
                     this.UDTEEndDate.Enabled = false;

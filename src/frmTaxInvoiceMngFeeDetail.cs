@@ -314,24 +314,24 @@ namespace DormeVan.WinFinance
         /// </summary>
         private void SetDefaultValue()
         {
-            string accountID = "";
+            string accountIDList = "";
             foreach (DataRow dr in dsVAccount.Tables[0].Rows)
             {
-                if (accountID != "") accountID += ",";
-                accountID += "'" + GHelper.GetDBString(dr["AccountID"]).Replace("'", "''") + "'";
+                if (accountIDList != "") accountIDList += ",";
+                accountIDList += "'" + GHelper.GetDBString(dr["AccountID"]).Replace("'", "''") + "'";
             }
             dsJobBalance = DormeVan.WinMain.WebServicesLayer.GetJobBalanceByCondition(
-                string.Format(" WHERE {0} IN ({1})", "AccountID", accountID));
+                string.Format(" WHERE {0} IN ({1})", "AccountID", accountIDList));
 
             LoadUGJobBalance();
 
             string condition = "";
             if (GHelper.GetDBString(taxInvoiceID) == "")
                 condition = string.Format(" WHERE JobBalanceID IN " +
-                    "(SELECT JobBalanceID FROM JobBalance WHERE AccountID IN({0}))", accountID);
+                    "(SELECT JobBalanceID FROM JobBalance WHERE AccountID IN({0}))", accountIDList);
             else
                 condition = string.Format(" WHERE TaxInvoiceID<>'{0}' AND JobBalanceID IN " +
-                    "(SELECT JobBalanceID FROM JobBalance WHERE AccountID IN({1}))", GHelper.GetDBString(taxInvoiceID).Replace("'", "''"), accountID);
+                    "(SELECT JobBalanceID FROM JobBalance WHERE AccountID IN({1}))", GHelper.GetDBString(taxInvoiceID).Replace("'", "''"), accountIDList);
             DataSet dsTax = WSLayer.GetTaxInvoiceJobBalanceByCondition(condition);
             foreach (UltraGridRow ugr in UGJobBalance.Rows.GetAllNonGroupByRows())
             {
