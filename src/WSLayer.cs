@@ -74,7 +74,7 @@ namespace DormeVan.WinFinance
             switch (soapEx.Actor)
             {
                 case "Security":
-                    MessageBox.Show("系统没有通过鉴权！", "鉴权错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(SP_SECURITY_TEXT, SP_SECURITY_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 case "Logon":
                     MessageBox.Show(SP_LOGON_TEXT, SP_LOGON_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -83,7 +83,7 @@ namespace DormeVan.WinFinance
                     MessageBox.Show("该用户名已失效！", SP_LOGON_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 case "Logic":
-                    MessageBox.Show("系统发生错误，请通知系统管理员！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(SP_LOGIC_TEXT, SP_LOGIC_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 case "Concurrency":
                     MessageBox.Show(SP_CONCURRENCY_TEXT, SP_CONCURRENCY_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
