@@ -1862,28 +1862,12 @@ namespace DormeVan.WinFinance
 
 		private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
 		{
-			foreach (UltraGridRow ugr in this.UGVAccount.Rows)
+			foreach (UltraGridRow ugr in this.UGVAccount.Rows.GetAllNonGroupByRows())
 			{
-				SetRowChecked(ugr, UCESelectAll.Checked);
+				ugr.Cells["Checked"].Value=UCESelectAll.Checked;
 			}
 			
 			UGVAccount.UpdateData();
-		}
-
-		private void SetRowChecked(UltraGridRow ugr, bool value)
-		{
-			if(ugr.IsGroupByRow)
-			{
-				UltraGridGroupByRow ugbr = (UltraGridGroupByRow)ugr;
-				foreach (UltraGridRow ugrChild in ugbr.Rows)
-				{
-					SetRowChecked(ugrChild, value);
-				}
-			}
-			else
-			{
-				ugr.Cells["Checked"].Value = value;
-			}
 		}
 
 	}

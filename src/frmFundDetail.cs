@@ -1155,22 +1155,11 @@ namespace DormeVan.WinFinance
                     Band.Summaries[3].DisplayFormat = "银行金额支出合计:{0:N}";
                 }
             }
-            foreach (UltraGridRow row in UGFund.Rows)
+            foreach (UltraGridRow row in UGFund.Rows.GetAllNonGroupByRows())
             {
-                ResetCheckedRow(row);
+                row.Cells["Checked"].Value = false;
             }
             UGFund.UpdateData();
-        }
-
-        private void ResetCheckedRow(UltraGridRow ugr)
-        {
-            if (ugr.IsGroupByRow)
-            {
-                foreach (UltraGridRow row in ((UltraGridGroupByRow)ugr).Rows)
-                    ResetCheckedRow(row);
-            }
-            else
-                ugr.Cells["Checked"].Value = false;
         }
 
         private void UGList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
