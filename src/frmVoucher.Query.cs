@@ -502,6 +502,11 @@ namespace DormeVan.WinFinance
 				{
 					decimal dAddupAmount = new Decimal(0);
 
+					//无主项目时不合并，保留分摊账目
+					DataRow[] drSource = vaccountData.Tables["VAccount"].Select("AccountID='" + source + "'");
+					if(drSource.Length != 1)
+						continue;
+
 					//调账与分摊的金额累计，并删除分摊账目
 					DataRow[] drSources = vaccountData.Tables["VAccount"].Select("SourceAccountID='" + source + "'");
 					foreach(DataRow dr in drSources)
@@ -515,11 +520,7 @@ namespace DormeVan.WinFinance
 					}
 
 					//回写到主项目
-					DataRow[] drSource = vaccountData.Tables["VAccount"].Select("AccountID='" + source + "'");
-					if(drSource.Length != 1)
-						continue;
-					else
-						drSource[0]["AccountAmount"] = dAddupAmount;
+					drSource[0]["AccountAmount"] = dAddupAmount;
 				}
 			}
 			catch(Exception ex)

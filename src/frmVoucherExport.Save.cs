@@ -153,6 +153,10 @@ namespace DormeVan.WinFinance
                 foreach (string sourceAccountID in listAccountID)
                 {
                     accountAmount = 0;
+                    // The kept row must be exactly one; otherwise this ID's rows stay as they are
+                    // and the next ID is merged.
+                    if ((rowsAdd = vaccountData.Tables["VAccount"].Select("AccountID='" + sourceAccountID + "'")).Length != 1)
+                        continue;
                     // The ID is concatenated into the filter as is; Select with a filter alone
                     // returns current rows.
                     selectedRows = vaccountData.Tables["VAccount"].Select("SourceAccountID='" + sourceAccountID + "'");
@@ -164,10 +168,6 @@ namespace DormeVan.WinFinance
                             rowIn.Delete();
                     }
 
-                    // The kept row must be exactly one; otherwise this ID gets no total (its rows
-                    // already marked deleted stay deleted) and the next ID is merged.
-                    if ((rowsAdd = vaccountData.Tables["VAccount"].Select("AccountID='" + sourceAccountID + "'")).Length != 1)
-                        continue;
                     // The sum replaces the kept row's own amount rather than being added to it,
                     // which is right because its amount was already counted in the loop.
                     rowsAdd[0]["AccountAmount"] = accountAmount;

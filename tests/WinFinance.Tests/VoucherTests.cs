@@ -161,7 +161,8 @@ namespace DormeVan.WinFinance.Tests
 		public void VoucherBuildsBillVouchersAfterTheMissingCodeIsFilledAndExportsThem()
 		{
 			Job("V10J11", "2013-07-19", "B001", "V10A11", "V10C1", "Income", "RMB", 1000m, "V10A12", "V10C2", "Payout", "Dollar", 100m);
-			Job("V10J12", "2013-07-19", "B001", "V10A13", "V10C1", "Income", "HKDollar", 200m);
+			Job("V10J12", "2013-07-19", "B001", "V10A10", "V10C1", "Income", "HKDollar", 300m, "V10A13", "V10C1", "Income", "HKDollar", 200m);
+			server.Sql("UPDATE Account SET AccountStatusID=CASE AccountID WHEN 'V10A10' THEN 'Disabled' ELSE 'Normal' END, SourceAccountID='V10A10' WHERE AccountID IN ('V10A10', 'V10A13')");
 			string file = Path.Combine(folder, "vouchers.dbf");
 			object asked = null;
 			using (Dialogs dialogs = new Dialogs())
@@ -344,7 +345,8 @@ namespace DormeVan.WinFinance.Tests
 		[Fact]
 		public void VoucherExportBuildsOneJobOrOneFundAndExportsTheJob()
 		{
-			Job("V10J61", "2013-07-13", "B001", "V10A61", "V10C1", "Payout", "Dollar", 20m);
+			Job("V10J61", "2013-07-13", "B001", "V10A60", "V10C1", "Payout", "Dollar", 50m, "V10A61", "V10C1", "Payout", "Dollar", 20m);
+			server.Sql("UPDATE Account SET AccountStatusID=CASE AccountID WHEN 'V10A60' THEN 'Disabled' ELSE 'Normal' END, SourceAccountID='V10A60' WHERE AccountID IN ('V10A60', 'V10A61')");
 			Fund("V10F61", "2013-07-13", 50m, 0m, 0m);
 			string file = Path.Combine(folder, "job.dbf");
 			using (Dialogs dialogs = new Dialogs())
